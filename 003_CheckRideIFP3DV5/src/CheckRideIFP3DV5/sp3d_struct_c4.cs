@@ -1,0 +1,3 @@
+internal struct RateSettings {
+    public static double Rate;
+}

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+[StructLayout(LayoutKind.Sequential, Pack = 1)]
+public struct TripleRecord
+{
+  public double Value01;
+  public double Value02;
+  public double Value03;
+}

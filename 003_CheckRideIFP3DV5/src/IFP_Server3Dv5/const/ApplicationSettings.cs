@@ -1,0 +1,4 @@
+public struct EmptyStrings
+{
+    public static string Value01 = string.Empty;
+}

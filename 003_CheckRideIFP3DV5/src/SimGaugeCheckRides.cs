@@ -1,0 +1,4 @@
+public struct TextStrings
+{
+    public static string Value01 = TextLookup.ue(-939546140);
+}

@@ -1,0 +1,6 @@
+public struct SpacerStrings
+{
+    public static string Value01 = string.Empty;
+    public static string Value02 = string.Empty;
+    public static string Value03 = string.Empty;
+}

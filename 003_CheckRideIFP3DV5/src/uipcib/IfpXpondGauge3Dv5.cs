@@ -1,0 +1,4 @@
+internal struct CaptionStrings
+{
+    public static string Value01 = TextLookup.ue(-939546140);
+}

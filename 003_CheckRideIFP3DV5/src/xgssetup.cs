@@ -1,0 +1,4 @@
+public struct AppDataStrings
+{
+    public static string AppDataPath = string.Empty;
+}
