@@ -5,6 +5,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using IniParser;
+using IniParser.Model;
 using Microsoft.FlightSimulator.SimConnect;
 
 public sealed partial class MainForm : Form
