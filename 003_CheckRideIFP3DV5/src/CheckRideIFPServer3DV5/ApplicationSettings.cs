@@ -12,7 +12,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
     private System.Net.IPAddress ipAddressShift;
     private System.Net.IPEndPoint endPointShift;
     private static LockheedMartin.Prepar3D.SimConnect.SimConnect simConnect;
-    private IniParser.IniData checkRideIniData;
+    private IniParser.Model.IniData checkRideIniData;
 
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.PictureBox pictureBox;
@@ -34,6 +34,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
         AppDataStrings.AppDataPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + TextLookup.ue(-939540887);
 
         CheckForMicrosoftFlightSimExecutableFile();
+        LoadSettings();
         UdpListener.Start(ConnectionSettings.DefaultPort, ConnectionSettings.Host);
     }
 
