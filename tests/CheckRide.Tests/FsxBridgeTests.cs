@@ -170,6 +170,7 @@ namespace CheckRide.Tests
             Assert.Contains("ToPort = " + ListenSettings.RemotePort, ini);
             Assert.Contains("Host2 = " + ListenSettings.RemoteLabel, ini);
             Assert.Contains("Auto = False", ini);
+            Assert.True(Pump(() => IsBound(ListenSettings.ListenPort)));
         }
 
         [Fact]
