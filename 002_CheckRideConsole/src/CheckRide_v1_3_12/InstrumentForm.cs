@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-public sealed class InstrumentForm : Form
+public sealed partial class InstrumentForm : Form
 {
 	public static void WriteAllSettings()
 	{

@@ -7,10 +7,6 @@ using System.Windows.Forms;
 
 internal sealed partial class SqliteHelper
 {
-    public static string CachedText;
-
-    public static Image CachedImage = null;
-
     public static string ReadStringValue(string dbPath, string fieldName, string tableName)
     {
         string FieldType = string.Empty;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms;
 
-internal sealed class SqliteHelper
+internal sealed partial class SqliteHelper
 {
 	public static string[] LoadRecordRows(string id, string by)
 	{

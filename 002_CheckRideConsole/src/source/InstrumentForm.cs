@@ -4,16 +4,6 @@ using TatukGIS.NDK.WinForms;
 
 public sealed partial class InstrumentForm : Form
 {
-        private TGIS_LayerVector LineLayerSecond;
-        private TGIS_LayerVector LineLayerThird;
-        private TGIS_LayerVector LabelLayerMain;
-        private TGIS_LayerVector LabelLayerSecond;
-        private TGIS_LayerVector MapSiteLayer;
-        private TGIS_CSCoordinateSystem sourceCoordinateSystem;
-        private TGIS_CSCoordinateSystem targetCoordinateSystem;
-        private TGIS_ViewerWnd MainViewer;
-        private TGIS_ViewerWnd mapViewer;
-        private TGIS_ViewerWnd fourthViewer;
 
         private void DrawArrow(double latitude, double longitude, double heading)
         {

@@ -11,8 +11,6 @@ using System.Collections.Generic;
 using PerpetuumSoft.Instrumentation.Model;
 using PerpetuumSoft.Instrumentation.Model.Specialized;
 
-namespace CheckRideConsole
-{
   public sealed partial class InstrumentForm : Form
   {
     private void LoadSettings(string key)
@@ -697,4 +695,3 @@ namespace CheckRideConsole
       }
     }
   }
-}
