@@ -389,7 +389,7 @@ public sealed partial class MainForm
     private void simConnect_OnRecvOpen(SimConnect sender, SIMCONNECT_RECV_OPEN data)
     {
         SetStatus(StringTableB.Item02);
-        Send("USINGIMPERIAL" + StringTableS.Item03 + data.szApplicationName + StringTableS.Item04 + "VALIDIGNITION" + StringTableS.Item03 + "1");
+        Send("USINGIMPERIAL" + StringTableS.Item03 + "FSX" + StringTableS.Item04 + "VALIDIGNITION" + StringTableS.Item03 + "1");
     }
 
     private void simConnect_OnRecvQuit(SimConnect sender, SIMCONNECT_RECV data)

@@ -387,7 +387,7 @@ public sealed partial class MainForm
     private void simConnect_OnRecvOpen(SimConnect sender, SIMCONNECT_RECV_OPEN data)
     {
         SetStatus(MessageStrings.Value02);
-        Send("USINGIMPERIAL" + SimVarStrings.Value03 + data.szApplicationName + SimVarStrings.Value04 + "VALIDIGNITION" + SimVarStrings.Value03 + "1");
+        Send("USINGIMPERIAL" + SimVarStrings.Value03 + "P3DV5" + SimVarStrings.Value04 + "VALIDIGNITION" + SimVarStrings.Value03 + "1");
     }
 
     private void simConnect_OnRecvQuit(SimConnect sender, SIMCONNECT_RECV data)
