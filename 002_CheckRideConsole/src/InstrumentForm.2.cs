@@ -168,7 +168,7 @@ public sealed partial class InstrumentForm : Form
 					{
 						'|'
 					});
-					this.AppendLogEntry(array3[0], Convert.ToDouble(array3[1]), Convert.ToDouble(array3[2]), array3[3], array3[4], array3[5], array3[6], array3[7]);
+					AppendLogEntry(array3[0], Convert.ToDouble(array3[1]), Convert.ToDouble(array3[2]), array3[3], array3[4], array3[5], array3[6], array3[7]);
 				}
 			}
 			if (EventList.Events.Count > 0)

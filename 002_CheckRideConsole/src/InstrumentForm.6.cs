@@ -304,7 +304,7 @@ public sealed partial class InstrumentForm : Form
             else if (profile == 2)
             {
                 listenPort = ResultCodes.CodeWarning;
-                address = ResultCodes.doc;
+                address = ResultCodes.HelpCaption;
                 sendPort = ResultCodes.CodeSuccess;
                 secondaryPort = ResultCodes.CodeError;
                 controlPort = ResultCodes.CodeFatal;
@@ -388,7 +388,7 @@ public sealed partial class InstrumentForm : Form
                 address = ServiceCodes.ServiceUrl;
                 sendPort = ServiceCodes.ReadErrorCode;
                 secondaryPort = ServiceCodes.TimeoutErrorCode;
-                controlPort = ServiceCodes.ftp;
+                controlPort = ServiceCodes.MissingFileCode;
                 AppEnvironment.WindowWidth = 10;
             }
             else if (profile == 12)
@@ -708,10 +708,10 @@ public sealed partial class InstrumentForm : Form
         if (dialog.ShowDialog() == DialogResult.OK)
         {
             DateTime from = dialog.GetFromDate();
-            DateTime end = dialog.elf();
+            DateTime end = dialog.GetToDate();
             string role = dialog.GetPrimaryItem();
             string firstKey = dialog.GetKeyItem();
-            string secondKey = dialog.elg();
+            string secondKey = dialog.GetSecondaryItem();
             ToggleState.Prefix = role;
 
             string[] rows = null;

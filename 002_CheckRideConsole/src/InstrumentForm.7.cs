@@ -754,7 +754,7 @@ public sealed partial class InstrumentForm : Form
                         ThresholdValues.SixthLimit = 0.0;
                         ThresholdValues.NinthLimit = 0.0;
                     }
-                    this.ReportAllValues();
+                    ReportAllValues();
                     this.DispatchTabAction(StringLookup.Get(-1937076870));
                 }
             }

@@ -1,5 +1,6 @@
 // Stand-in for System.Speech (Windows speech synthesis), which Mono does not have. It speaks through
-// the espeak-ng program when that is installed, and otherwise says nothing.
+// the espeak-ng program when that is installed (at the rate and volume set), and otherwise says nothing.
+// It has no System.Speech voices, so SelectVoice refuses every name, as Windows does for a missing voice.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -9,6 +10,42 @@ namespace System.Speech.Synthesis
     public class SpeechSynthesizer : IDisposable
     {
         private string waveFile;
+        private int rate;
+        private int volume = 100;
+
+        /// <summary>Speaking rate, -10 (slowest) to 10 (fastest); 0 is normal.</summary>
+        public int Rate
+        {
+            get { return rate; }
+            set
+            {
+                if (value < -10 || value > 10)
+                {
+                    throw new ArgumentOutOfRangeException(nameof(value));
+                }
+                rate = value;
+            }
+        }
+
+        /// <summary>Volume, 0 to 100.</summary>
+        public int Volume
+        {
+            get { return volume; }
+            set
+            {
+                if (value < 0 || value > 100)
+                {
+                    throw new ArgumentOutOfRangeException(nameof(value));
+                }
+                volume = value;
+            }
+        }
+
+        /// <summary>Selects an installed voice by name; no System.Speech voice is installed here.</summary>
+        public void SelectVoice(string name)
+        {
+            throw new ArgumentException("Cannot set voice. No matching voice is installed or the voice was disabled.", nameof(name));
+        }
 
         /// <summary>Speaks to the default audio device (the default).</summary>
         public void SetOutputToDefaultAudioDevice()
@@ -57,7 +94,8 @@ namespace System.Speech.Synthesis
             }
             ProcessStartInfo info = new ProcessStartInfo(program)
             {
-                Arguments = waveFile == null ? "--stdin" : "--stdin -w \"" + waveFile.Replace("\"", "\\\"") + "\"",
+                Arguments = "-s " + (int)Math.Round(175.0 * Math.Pow(3.0, rate / 10.0)) + " -a " + volume + " "
+                    + (waveFile == null ? "--stdin" : "--stdin -w \"" + waveFile.Replace("\"", "\\\"") + "\""),
                 UseShellExecute = false,
                 RedirectStandardInput = true,
                 CreateNoWindow = true

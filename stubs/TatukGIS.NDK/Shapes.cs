@@ -37,6 +37,12 @@ namespace TatukGIS.NDK
         {
         }
 
+        // Removes every part and point, so that the shape can be drawn anew (a marker moved to a new position).
+        public void Reset()
+        {
+            Parts.Clear();
+        }
+
         public void AddPart()
         {
             Parts.Add(new List<TGIS_Point>());

@@ -177,7 +177,7 @@ public sealed partial class InstrumentForm : System.Windows.Forms.Form
 
     private void SaveSettingsByRef()
     {
-        IniFile.LoadInt(StringLookup.Get(-1937021994), StringLookup.Get(-1937015870), ref MapSettings.Selected);
+        IniFile.LoadString(StringLookup.Get(-1937021994), StringLookup.Get(-1937015870), ref MapSettings.Selected);
         IniFile.LoadString(StringLookup.Get(-1937021994), StringLookup.Get(-1937020837), ref AppEnvironment.LicenseKey);
     }
 

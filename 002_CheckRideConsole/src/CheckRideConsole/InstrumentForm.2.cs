@@ -142,9 +142,9 @@ public sealed partial class InstrumentForm : Form
             label9.Text = string.Empty;
         }
 
-        if (StationDefaults2.err != string.Empty && StationDefaults2.err != null)
+        if (StationDefaults2.DefaultName != string.Empty && StationDefaults2.DefaultName != null)
         {
-            label10.Text = StationDefaults2.err;
+            label10.Text = StationDefaults2.DefaultName;
             circle9.Visible = true;
             label10.Visible = true;
         }
@@ -316,9 +316,9 @@ public sealed partial class InstrumentForm : Form
             label9.Text = string.Empty;
         }
 
-        if (StationDefaults2.err != string.Empty && StationDefaults2.err != null)
+        if (StationDefaults2.DefaultName != string.Empty && StationDefaults2.DefaultName != null)
         {
-            label10.Text = StationDefaults2.err;
+            label10.Text = StationDefaults2.DefaultName;
             circle9.Visible = true;
             label10.Visible = true;
         }

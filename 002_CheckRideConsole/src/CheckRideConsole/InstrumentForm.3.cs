@@ -14,7 +14,7 @@ public sealed partial class InstrumentForm : Form
         IniFile.LoadString(StringLookup.zr(-1937021939), StringLookup.zr(-1937002871), ref SecondaryThresholds.AltTemperatureUnit);
         IniFile.LoadString(StringLookup.zr(-1937021907), StringLookup.zr(-1937002871), ref StationDefaults.DefaultStationName);
         IniFile.LoadString(StringLookup.zr(-1937021875), StringLookup.zr(-1937002871), ref WeatherDefaults.Notes);
-        IniFile.LoadString(StringLookup.zr(-1937021843), StringLookup.zr(-1937002871), ref StationDefaults2.DefaultTitle);
+        IniFile.LoadString(StringLookup.zr(-1937021843), StringLookup.zr(-1937002871), ref StationDefaults2.DefaultName);
         IniFile.LoadString(StringLookup.zr(-1937021043), StringLookup.zr(-1937002871), ref FallbackDefaults.EmptyName);
         IniFile.LoadString(StringLookup.zr(-1937021022), StringLookup.zr(-1937002871), ref AltWeatherDefaults.Notes);
         IniFile.LoadLocalizedDouble(StringLookup.zr(-1937021653), StringLookup.zr(-1937067033), ref WeatherAlarmLimits.HighTempLimit);

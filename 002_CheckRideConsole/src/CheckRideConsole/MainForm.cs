@@ -706,7 +706,7 @@ public sealed partial class InstrumentForm : Form
         SensorDefaults.LabelUnits = array2[42];
         SensorDefaults.AlarmLatched = (array2[43] == "True");
         SensorDefaults.SensorsEnabled = (array2[44] == "True");
-        RuntimeOptions.Factor = ((array2[19] == string.Empty) ? 0.0 : Convert.ToDouble(array2[19]));
+        RuntimeOptions.Amount = ((array2[19] == string.Empty) ? 0.0 : Convert.ToDouble(array2[19]));
         RuntimeOptions.Count = ((array2[20] == string.Empty) ? 0 : Convert.ToInt32(array2[20]));
         RuntimeOptions.Index = ((array2[21] == string.Empty) ? 0 : Convert.ToInt32(array2[21]));
         RuntimeOptions.Ratio = ((array2[22] == string.Empty) ? 0.0 : Convert.ToDouble(array2[22]));

@@ -755,4 +755,13 @@ struct AppEnvironment
 
     public static int RetryCount = 0;
     public static int MaxRecent = 1;
+
+    public static string ReportFormat1 = StringLookup.Get(-1937005254);
+    public static string ReportFormat2 = StringLookup.Get(-1937005261);
+    public static string ReportFormat3 = StringLookup.Get(-1937005272);
+    public static string ReportFormat4 = StringLookup.Get(-1937005279);
+    public static string ReportFormat5 = StringLookup.Get(-1937005223);
+    public static string ReportFormat6 = StringLookup.Get(-1937005226);
+    public static string SeparatorText1 = StringLookup.Get(-1937005233);
+    public static string SeparatorText2 = StringLookup.Get(-1937005241);
 }

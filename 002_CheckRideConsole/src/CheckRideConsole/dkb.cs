@@ -22,7 +22,7 @@ public sealed partial class InstrumentForm : Form {
 				IniFile.WriteValue(StringLookup.zr(-1937021977), StringLookup.zr(-1937022167), ListenerSettings.SecondaryPort.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021977), StringLookup.zr(-1937022114), ListenerSettings.TertiaryPort.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937022130), StringLookup.zr(-1937002871), ResultCodes.HelpText);
-				IniFile.WriteValue(StringLookup.zr(-1937022130), StringLookup.zr(-1937022194), ResultCodes.doc);
+				IniFile.WriteValue(StringLookup.zr(-1937022130), StringLookup.zr(-1937022194), ResultCodes.HelpCaption);
 				IniFile.WriteValue(StringLookup.zr(-1937022130), StringLookup.zr(-1937022146), ResultCodes.CodeSuccess.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937022130), StringLookup.zr(-1937022167), ResultCodes.CodeWarning.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937022130), StringLookup.zr(-1937022114), ResultCodes.CodeError.ToString());
@@ -162,7 +162,7 @@ public sealed partial class InstrumentForm : Form {
 				IniFile.WriteValue(StringLookup.zr(-1937022268), StringLookup.zr(-1937021146), PortNumbers.PortStatus.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937022225), StringLookup.zr(-1937021146), CommandDefaults.MenuCommand04.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937022442), StringLookup.zr(-1937021146), ReplyCodes.SuccessCode.ToString());
-				IniFile.WriteValue(StringLookup.zr(-1937022407), StringLookup.zr(-1937021146), ServiceCodes.ftp.ToString());
+				IniFile.WriteValue(StringLookup.zr(-1937022407), StringLookup.zr(-1937021146), ServiceCodes.MissingFileCode.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937022431), StringLookup.zr(-1937021146), CommandCodes.EventPort.ToString());
 			}
 			bool flag13 = IniFile.KeyExists(StringLookup.zr(-1937021956), StringLookup.zr(-1937021111));
@@ -445,7 +445,7 @@ public sealed partial class InstrumentForm : Form {
 				IniFile.WriteValue(StringLookup.zr(-1937021875), StringLookup.zr(-1937019837), WeatherDefaults.RangeA.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021843), StringLookup.zr(-1937019837), StationDefaults2.RangeThresholdB.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021043), StringLookup.zr(-1937019837), FallbackDefaults.FallbackGustLimitHigh.ToString());
-				IniFile.WriteValue(StringLookup.zr(-1937021022), StringLookup.zr(-1937019837), AltWeatherDefaults.dst.ToString());
+				IniFile.WriteValue(StringLookup.zr(-1937021022), StringLookup.zr(-1937019837), AltWeatherDefaults.RangeA.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021653), StringLookup.zr(-1937019785), WeatherAlarmLimits.GustMaxLimit.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021587), StringLookup.zr(-1937019785), PrimaryThresholds.LimitJ.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021811), StringLookup.zr(-1937019785), EnvironmentDefaults.SpeedLimitHigh.ToString());
@@ -501,7 +501,7 @@ public sealed partial class InstrumentForm : Form {
 				IniFile.WriteValue(StringLookup.zr(-1937021747), StringLookup.zr(-1937018971), SecondarySensorDefaults.OffsetR.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021715), StringLookup.zr(-1937018971), WeatherAlarmDefaults.DefaultGustLowLimit.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021939), StringLookup.zr(-1937018971), SecondaryThresholds.AltOffsetI.ToString());
-				IniFile.WriteValue(StringLookup.zr(-1937021907), StringLookup.zr(-1937018971), StationDefaults.abs.ToString());
+				IniFile.WriteValue(StringLookup.zr(-1937021907), StringLookup.zr(-1937018971), StationDefaults.DewMin.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021875), StringLookup.zr(-1937018971), WeatherDefaults.OffsetI.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021843), StringLookup.zr(-1937018971), StationDefaults2.RangeOffsetC.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021043), StringLookup.zr(-1937018971), FallbackDefaults.FallbackDewMin.ToString());
@@ -660,7 +660,7 @@ public sealed partial class InstrumentForm : Form {
 				IniFile.WriteValue(StringLookup.zr(-1937021907), StringLookup.zr(-1937018474), StationDefaults.AltUnitSymbol.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021875), StringLookup.zr(-1937018474), WeatherDefaults.LabelKeyD.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021843), StringLookup.zr(-1937018474), StationDefaults2.MidBandUnit.ToString());
-				IniFile.WriteValue(StringLookup.zr(-1937021043), StringLookup.zr(-1937018474), FallbackDefaults.act.ToString());
+				IniFile.WriteValue(StringLookup.zr(-1937021043), StringLookup.zr(-1937018474), FallbackDefaults.FallbackAltUnitSymbol.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021022), StringLookup.zr(-1937018474), AltWeatherDefaults.LabelKeyD.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021653), StringLookup.zr(-1937018440), WeatherAlarmLimits.LeafUnitAlt.ToString());
 				IniFile.WriteValue(StringLookup.zr(-1937021587), StringLookup.zr(-1937018440), PrimaryThresholds.LabelSix.ToString());

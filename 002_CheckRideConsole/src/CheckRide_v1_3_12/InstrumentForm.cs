@@ -40,7 +40,7 @@ public sealed partial class InstrumentForm : Form
 			SecondaryThresholds.AltTemperatureUnit ?? string.Empty,
 			StationDefaults.DefaultStationName ?? string.Empty,
 			WeatherDefaults.Notes ?? string.Empty,
-			StationDefaults2.err ?? string.Empty,
+			StationDefaults2.DefaultName ?? string.Empty,
 			FallbackDefaults.EmptyName ?? string.Empty,
 			AltWeatherDefaults.Notes ?? string.Empty);
 
@@ -363,7 +363,7 @@ public sealed partial class InstrumentForm : Form
 			StationDefaults.AltUnitSymbol ?? string.Empty,
 			WeatherDefaults.LabelKeyD ?? string.Empty,
 			StationDefaults2.MidBandUnit ?? string.Empty,
-			FallbackDefaults.act ?? string.Empty,
+			FallbackDefaults.FallbackAltUnitSymbol ?? string.Empty,
 			AltWeatherDefaults.LabelKeyD ?? string.Empty);
 
 		WriteRow(-1937018440,
@@ -406,7 +406,7 @@ public sealed partial class InstrumentForm : Form
 			WeatherDefaults.RangeA.ToString(),
 			StationDefaults2.RangeThresholdB.ToString(),
 			FallbackDefaults.FallbackGustLimitHigh.ToString(),
-			AltWeatherDefaults.dst.ToString());
+			AltWeatherDefaults.RangeA.ToString());
 
 		WriteRow(-1937019785,
 			WeatherAlarmLimits.GustMaxLimit.ToString(),
@@ -458,7 +458,7 @@ public sealed partial class InstrumentForm : Form
 			SecondarySensorDefaults.OffsetR.ToString(),
 			WeatherAlarmDefaults.DefaultGustLowLimit.ToString(),
 			SecondaryThresholds.AltOffsetI.ToString(),
-			StationDefaults.abs.ToString(),
+			StationDefaults.DewMin.ToString(),
 			WeatherDefaults.OffsetI.ToString(),
 			StationDefaults2.RangeOffsetC.ToString(),
 			FallbackDefaults.FallbackDewMin.ToString(),

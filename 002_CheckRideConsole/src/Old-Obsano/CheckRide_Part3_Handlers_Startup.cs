@@ -10,7 +10,7 @@ public sealed partial class InstrumentForm : System.Windows.Forms.Form {
 		IniFile.LoadInt(StringLookup.Get(-1937021977), StringLookup.Get(-1937022114), ref ListenerSettings.TertiaryPort);
 		IniFile.LoadInt(StringLookup.Get(-1937021977), StringLookup.Get(-1937021146), ref ListenerSettings.ControlPort);
 		IniFile.LoadString(StringLookup.Get(-1937022130), StringLookup.Get(-1937002871), ref ResultCodes.HelpText);
-		IniFile.LoadString(StringLookup.Get(-1937022130), StringLookup.Get(-1937022194), ref ResultCodes.DetailText);
+		IniFile.LoadString(StringLookup.Get(-1937022130), StringLookup.Get(-1937022194), ref ResultCodes.HelpCaption);
 		IniFile.LoadInt(StringLookup.Get(-1937022130), StringLookup.Get(-1937022146), ref ResultCodes.CodeSuccess);
 		IniFile.LoadInt(StringLookup.Get(-1937022130), StringLookup.Get(-1937022167), ref ResultCodes.CodeWarning);
 		IniFile.LoadInt(StringLookup.Get(-1937022130), StringLookup.Get(-1937022114), ref ResultCodes.CodeError);
@@ -68,7 +68,7 @@ public sealed partial class InstrumentForm : System.Windows.Forms.Form {
 		IniFile.LoadInt(StringLookup.Get(-1937022407), StringLookup.Get(-1937022146), ref ServiceCodes.ReadErrorCode);
 		IniFile.LoadInt(StringLookup.Get(-1937022407), StringLookup.Get(-1937022167), ref ServiceCodes.WriteErrorCode);
 		IniFile.LoadInt(StringLookup.Get(-1937022407), StringLookup.Get(-1937022114), ref ServiceCodes.TimeoutErrorCode);
-		IniFile.LoadInt(StringLookup.Get(-1937022407), StringLookup.Get(-1937021146), ref ServiceCodes.ConnectErrorCode);
+		IniFile.LoadInt(StringLookup.Get(-1937022407), StringLookup.Get(-1937021146), ref ServiceCodes.MissingFileCode);
 		IniFile.LoadString(StringLookup.Get(-1937022431), StringLookup.Get(-1937002871), ref CommandCodes.AuthToken);
 		IniFile.LoadString(StringLookup.Get(-1937022431), StringLookup.Get(-1937022194), ref CommandCodes.BaseAddress);
 		IniFile.LoadInt(StringLookup.Get(-1937022431), StringLookup.Get(-1937022146), ref CommandCodes.CommandPort);
@@ -206,11 +206,11 @@ public sealed partial class InstrumentForm : System.Windows.Forms.Form {
 		IniFile.LoadString(StringLookup.Get(-1937020531), StringLookup.Get(-1937027662), ref DisplayOptions.DefaultLayout);
 		IniFile.LoadBool(StringLookup.Get(-1937020531), StringLookup.Get(-1937027632), ref DisplayOptions.CompactView);
 		IniFile.LoadBool(StringLookup.Get(-1937020531), StringLookup.Get(-1937027647), ref DisplayOptions.EnableSounds);
-		IniFile.LoadInt(StringLookup.Get(-1937020531), StringLookup.Get(-1937027600), ref DisplayOptions.GridSpacing);
+		IniFile.LoadDouble(StringLookup.Get(-1937020531), StringLookup.Get(-1937027600), ref DisplayOptions.GridSpacing);
 		IniFile.LoadDouble(StringLookup.Get(-1937020531), StringLookup.Get(-1937027813), ref DisplayOptions.ZoomFactor);
 		IniFile.LoadDouble(StringLookup.Get(-1937020531), StringLookup.Get(-1937027836), ref DisplayOptions.OpacityLevel);
-		IniFile.LoadInt(StringLookup.Get(-1937020531), StringLookup.Get(-1937027807), ref DisplayOptions.BorderWidth);
-		IniFile.LoadInt(StringLookup.Get(-1937020531), StringLookup.Get(-1937027763), ref DisplayOptions.PaddingSize);
+		IniFile.LoadDouble(StringLookup.Get(-1937020531), StringLookup.Get(-1937027807), ref DisplayOptions.BorderWidth);
+		IniFile.LoadDouble(StringLookup.Get(-1937020531), StringLookup.Get(-1937027763), ref DisplayOptions.PaddingSize);
 		IniFile.LoadString(StringLookup.Get(-1937020531), StringLookup.Get(-1937020519), ref DisplayOptions.DefaultTheme);
 	}
 	private void     PlayStartSequence() {

@@ -323,7 +323,7 @@ public sealed partial class ActionRunner
                     }
                     if (Limits.PrimaryKey == StringLookup.zr(-1937003510))
                     {
-                        RuntimeState.ItemCount += ((ScanState)Lists.gps[index]).Index05;
+                        RuntimeState.ItemCount += ((ScanState)Lists.Third[index]).Index05;
                     }
                     InstrumentForm.AppendLogEntry(UnitConverter.FormatDuration(RuntimeState.TickCount), LocationDefaults.LatitudeA, LocationDefaults.LongitudeA, RuntimeState.StatusText, RuntimeState.LastError, RuntimeState.CommandText, category, detailText);
                     return;

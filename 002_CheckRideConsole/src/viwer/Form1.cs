@@ -507,7 +507,7 @@ public sealed partial class InstrumentForm : Form
 
     }
 
-    public static void OpenConnection()
+    public void OpenConnection()
     {
         DatabaseConnection = new SQLiteConnection();
         DatabaseConnection.ConnectionString = "Data Source=" + DataFolder + ";Pooling=True";
@@ -515,7 +515,7 @@ public sealed partial class InstrumentForm : Form
         DatabaseConnection.Open();
     }
 
-    public static void CloseConnection()
+    public void CloseConnection()
     {
         DatabaseConnection.Close();
     }

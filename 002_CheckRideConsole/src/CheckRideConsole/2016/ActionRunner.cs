@@ -8,8 +8,8 @@ public sealed partial class ActionRunner
         string distanceFormat = StringLookup.zr(-1937036898);
         string metricFormat = StringLookup.zr(-1937036908);
         string angleFormat = StringLookup.zr(-1937005210);
-        RecordData record = Lists.First[index];
-        ScanState scan = Lists.gps[index];
+        RecordData record = (RecordData)Lists.First[index];
+        ScanState scan = (ScanState)Lists.Third[index];
         if (record.NameM == StringLookup.zr(-1937033359))
         {
             expectedText = StringLookup.zr(-1937033373);
@@ -367,7 +367,7 @@ public sealed partial class ActionRunner
             headingChecked = true;
             double heading = Math.Round(LocationDefaults.Offset2);
             string headingLabel = StringLookup.zr(-1937036691);
-            if (Lists.Second[index].Text14 == StringLookup.zr(-1937036478))
+            if (((ConfigState2)Lists.Second[index]).Text14 == StringLookup.zr(-1937036478))
             {
                 heading = Math.Round(LocationDefaults.Offset3);
                 headingLabel = StringLookup.zr(-1937035883);

@@ -1316,7 +1316,7 @@ public sealed class UdpListener
                     if (ToggleState.IsModified)
                     {
                         RuntimeState.IsBusy = true;
-                        InstrumentForm.AppendLogEntry(UnitConverter.FormatDuration(RuntimeState.TickCount), LocationDefaults.LatitudeA, LocationDefaults.LongitudeA, RuntimeState.StatusText, "NORMAL", AppPaths.je + "Cond" + ".bmp", AppPaths.je + "Secondary" + ".bmp", AppPaths.je + "Engine" + ".bmp");
+                        InstrumentForm.AppendLogEntry(UnitConverter.FormatDuration(RuntimeState.TickCount), LocationDefaults.LatitudeA, LocationDefaults.LongitudeA, RuntimeState.StatusText, "NORMAL", AppPaths.ConfigPath + "Cond" + ".bmp", AppPaths.ConfigPath + "Secondary" + ".bmp", AppPaths.ConfigPath + "Engine" + ".bmp");
                         InstrumentForm.UpdateProgressDisplay(true, false);
                         if (AppPaths.IsBusy)
                         {

@@ -345,7 +345,7 @@ public sealed partial class ActionRunner {
 	}
 	public static void LoadSecondaryRecords(string[] sIn) {
 
-		Lists.gps = new ArrayList();
+		Lists.Third = new ArrayList();
 
 		string[] sSA = new string[93];
 
@@ -446,7 +446,7 @@ public sealed partial class ActionRunner {
 			scan.IsToggle28 = sSA[91] != string.Empty ? Convert.ToBoolean(sSA[91]) : false;
 			scan.Text13 = sSA[92];
 
-			Lists.gps.Add(scan);
+			Lists.Third.Add(scan);
 		}
 	}
 	public static void LoadTertiaryRecords(string[] sIn) {

@@ -224,9 +224,9 @@ public sealed class SettingsForm : Form
         // 設定を読み込む
         IniFile.LoadColor("UserConfig_Website_" + profileName, "LinkColor", ref ColorSettings.HeaderColor);
         IniFile.LoadColor("UserConfig_Website_" + profileName, "WidgetTime", ref ColorSettings.BodyColor);
-        IniFile.LoadDouble("UserConfig_Website_" + profileName, "WebsiteTime", ref ColorSettings.LineWidth);
+        IniFile.LoadInt("UserConfig_Website_" + profileName, "WebsiteTime", ref ColorSettings.LineWidth);
         IniFile.LoadString("UserConfig_Website_" + profileName, "StringTranslation", ref ColorSettings.FontName);
-        IniFile.LoadDouble("UserConfig_Website_" + profileName, "TileServerTime", ref ColorSettings.Opacity);
+        IniFile.LoadInt("UserConfig_Website_" + profileName, "TileServerTime", ref ColorSettings.Opacity);
         IniFile.LoadBool("UserConfig_Website_" + profileName, "LineBreak", ref ColorSettings.ShowGrid);
         IniFile.LoadBool("UserConfig_Website_" + profileName, "Scroll", ref ColorSettings.Printable);
 
@@ -990,44 +990,44 @@ public sealed class UnitConverter
 
 internal struct LabelTexts
 {
-    public static String Text01 = "FocusTracking";
-    public static String Text02 = "VerticalMode";
-    public static String Text03 = "Glide2";
-    public static String Text04 = "PitchRoll";
-    public static String Text05 = "GyroRoll";
-    public static String Text06 = "GyroPitch_new";
-    public static String Text07 = "Level";
-    public static String Text08 = "Variometer";
-    public static String Text09 = "VerticalMode";
-    public static String Text10 = "VerticalMode";
-    public static String Text11 = "VerticalMode";
-    public static String Text12 = "VerticalMode";
-    public static String Text13 = "VerticalMode";
-    public static String Text14 = "VerticalMode";
-    public static String Text15 = "VerticalMode";
-    public static String Text16 = "GMeter";
-    public static String Text17 = "GMeter";
-    public static String Text18 = "GMeter";
-    public static String Text19 = "GMeter";
-    public static String Text20 = "GMeter";
-    public static String Text21 = "GMeter";
-    public static String Text22 = "GMeter";
-    public static String Text23 = "RPM";
-    public static String Text24 = "RPM";
-    public static String Text25 = "RPM";
-    public static String Text26 = "RPM";
-    public static String Text27 = "RPM";
-    public static String Text28 = "RPM";
-    public static String Text29 = "RPM";
-    public static String Text30 = "RPM";
-    public static String Text31 = "RPM";
+    public static String Text01 = "ELE";
+    public static String Text02 = "VAC";
+    public static String Text03 = "PITOT";
+    public static String Text04 = "STAT";
+    public static String Text05 = "HYDR";
+    public static String Text06 = "SYS6";
+    public static String Text07 = "SYS7";
+    public static String Text08 = "ENG1";
+    public static String Text09 = "ENG2";
+    public static String Text10 = "ENG3";
+    public static String Text11 = "ENG4";
+    public static String Text12 = "FIR1";
+    public static String Text13 = "FIR2";
+    public static String Text14 = "FIR3";
+    public static String Text15 = "FIR4";
+    public static String Text16 = "ASI";
+    public static String Text17 = "ALTM";
+    public static String Text18 = "ATT";
+    public static String Text19 = "DG";
+    public static String Text20 = "TC";
+    public static String Text21 = "VSI";
+    public static String Text22 = "IN8";
+    public static String Text23 = "IN4";
+    public static String Text24 = "NDB";
+    public static String Text25 = "CM1";
+    public static String Text26 = "CM2";
+    public static String Text27 = "NV1";
+    public static String Text28 = "NV2";
+    public static String Text29 = "TPDR";
+    public static String Text30 = "RAD4";
+    public static String Text31 = "RAD8";
 }
 #endregion
 
 #region プログラム内で独自使用する定数群
 internal struct StationDefaults2
 {
-    public static String DefaultText = String.Empty;
+    public static String DefaultName = String.Empty;
     public static Double DefaultWindSpeed = 11;
     public static Double DefaultGustSpeed = 10;
     public static Double DefaultPressure = 29.920000076293945;

@@ -513,7 +513,7 @@ public sealed partial class InstrumentForm : System.Windows.Forms.Form
         System.Threading.Thread.Sleep(50);
         UdpSender3.SendMessage(StringLookup.zr(-1937032110) + RuntimeOptions.Index.ToString());
         System.Threading.Thread.Sleep(50);
-        UdpSender3.SendMessage(StringLookup.zr(-1937040614) + RuntimeOptions.gpu.ToString());
+        UdpSender3.SendMessage(StringLookup.zr(-1937040614) + RuntimeOptions.Amount.ToString());
         System.Threading.Thread.Sleep(50);
         UdpSender3.SendMessage(StringLookup.zr(-1937040618) + RuntimeOptions.Ratio.ToString());
         System.Threading.Thread.Sleep(50);

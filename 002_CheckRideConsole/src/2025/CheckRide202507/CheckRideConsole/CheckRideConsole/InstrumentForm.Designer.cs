@@ -829,7 +829,7 @@ public sealed partial class InstrumentForm : Form
                 SensorDefaults.StepC = SizeSteps.StepZero;
                 return;
             case 1:
-                SensorDefaults.StepC = SizeSteps.dom;
+                SensorDefaults.StepC = SizeSteps.StepSmall;
                 return;
             case 2:
                 SensorDefaults.StepC = SizeSteps.StepMedium;
