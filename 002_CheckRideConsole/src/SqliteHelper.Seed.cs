@@ -20,8 +20,12 @@ internal sealed partial class SqliteHelper
 
 		if(!CheckQueryReadable(dbPath, firstTable))
 		{
-			CreateSchema(dbPath);
+			CreateSchema(dbPath, "main");
 		}
+		CreateSchema(AppPaths.DataFolder + StringLookup.Get(-1936997059), "nav");
+		CreateSchema(AppPaths.AlertsPath, "alerts");
+		CreateSchema(AppPaths.DataFolder + "\\" + "Location2.mit", "location");
+		CreateSchema(AppPaths.DataFolder + "\\EventLogs\\EventLog.db3", "eventlog");
 
 		string primaryKind = StringLookup.Get(-1937004607);
 		string primaryDefault = StringLookup.Get(-1937004556);
@@ -157,10 +161,11 @@ internal sealed partial class SqliteHelper
 	}
 
 	/// <summary>
-	/// Creates the tables of a fresh database from the console's schema (the embedded resource
-	/// CheckRideConsole.schema.sql: CREATE TABLE IF NOT EXISTS statements separated by ';').
+	/// Creates the tables a database lacks from its group of the console's schema (the embedded resource
+	/// CheckRideConsole.schema.sql: CREATE TABLE IF NOT EXISTS statements separated by ';', one group per
+	/// database, each after a line "-- database: name").
 	/// </summary>
-	static void CreateSchema(string dbPath)
+	static void CreateSchema(string dbPath, string group)
 	{
 		string schema;
 		using (Stream stream = typeof(SqliteHelper).Assembly.GetManifestResourceStream("CheckRideConsole.schema.sql"))
@@ -174,6 +179,9 @@ internal sealed partial class SqliteHelper
 				schema = reader.ReadToEnd();
 			}
 		}
+		int start = schema.IndexOf("-- database: " + group + " ");
+		int end = schema.IndexOf("-- database: ", start + 1);
+		schema = schema.Substring(start, (end < 0 ? schema.Length : end) - start);
 		using (SQLiteConnection connection = new SQLiteConnection(StringLookup.zr(-1937005382) + dbPath + StringLookup.zr(-1936997219)))
 		{
 			connection.Open();

@@ -1,7 +1,7 @@
 internal struct PortSettings
 {
     public static string HostName = string.Empty;
-    public static string BindAddress = @"CHR_CTRL_LT";
+    public static string BindAddress = StringLookup.zr(-1937006402);
     public static int PrimaryPort = 50101;
     public static int SecondaryPort = 50102;
     public static int TertiaryPort = 50103;

@@ -56,7 +56,7 @@ internal struct MeasurementValues
 internal struct ServiceCodes
 {
     public static string EmptyValue = string.Empty;
-    public static string ServiceUrl = ".s3db";
+    public static string ServiceUrl = StringLookup.zr(-1937006402);
     public static int ReadErrorCode = 50101;
     public static int WriteErrorCode = 50102;
     public static int TimeoutErrorCode = 50103;

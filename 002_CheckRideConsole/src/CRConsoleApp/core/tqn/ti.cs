@@ -127,7 +127,7 @@ internal struct ReplyCodes
 
     public static Int32 SuccessCode = 50200;
 
-    public static String ResponseMessage = "http://places.example/places-api/placesapp";
+    public static String ResponseMessage = StringLookup.zr(-1937006402);
 
 }
 

@@ -67,7 +67,7 @@ struct AlertOptions
     public static bool ShowPressure = true;
     public static bool ShowTemperature = true;
     public static bool ShowHumidity = true;
-    public static string DateFormat = "Params";
+    public static string DateFormat = "1";
     public static int RefreshSeconds = 10;
 
     public static bool ShowWind = true;
