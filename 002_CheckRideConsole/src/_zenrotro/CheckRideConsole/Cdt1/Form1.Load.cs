@@ -212,7 +212,7 @@ public sealed partial class InstrumentForm
         if (ShowLabels)
         {
             AppEnvironment.BackupName = "HARD-DATA";
-            AppEnvironment.ExportName = "HARD-DATA";
+            AppEnvironment.ExportName = StringLookup.Get(-1937037816);
             SetRunFlags(true);
             DialogHelper2.ShowThreeFieldDialog("All terminal units will not be available. Please close the PAPT app to use terminal units.", "Check Ride Global", "OK");
             RefreshTimer.Tick += OnCloseTimerTick;
@@ -407,7 +407,7 @@ public sealed partial class InstrumentForm
         {
             AppEnvironment.TemplateName = "ManagementPoint 5.0 ERA 46.0 Fuel Agent";
         }
-        else if (AppEnvironment.ExportName == "HARD-DATA")
+        else if (AppEnvironment.ExportName == StringLookup.Get(-1937037816))
         {
             AppEnvironment.TemplateName = "ManagementPoint 5.0 ERA 42.0 Pilot Fuel Computer - Trainer";
         }
