@@ -1,9 +1,11 @@
 // Stand-in for TatukGIS's NDK (the map engine): the WinForms map viewer, a plain control that keeps the
 // layers, the coordinate system and the view (centre and zoom) and converts screen points to map points.
-// It draws no map; when painted it lets the layers raise their PaintShapeLabel events.
+// It draws the vector layers' shapes plainly (lines and points in one colour, no styles) and, when painted,
+// lets the layers raise their PaintShapeLabel events.
 using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace TatukGIS.NDK.WinForms
@@ -117,6 +119,27 @@ namespace TatukGIS.NDK.WinForms
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            double z = Zoom;
+            TGIS_Point c = Center;
+            Size size = ClientSize;
+            foreach (TGIS_LayerAbstract layer in Items)
+            {
+                TGIS_LayerVector vector = layer as TGIS_LayerVector;
+                if (vector == null || !vector.Active)
+                    continue;
+                foreach (TGIS_Shape shape in vector.Shapes)
+                {
+                    foreach (var part in shape.Parts)
+                    {
+                        PointF[] points = part.ConvertAll(p => new PointF((float)((p.X - c.X) * z + size.Width / 2.0),
+                                                                          (float)(size.Height / 2.0 - (p.Y - c.Y) * z))).ToArray();
+                        if (points.Length > 1)
+                            e.Graphics.DrawLines(Pens.DimGray, points);
+                        else if (points.Length == 1)
+                            e.Graphics.FillEllipse(Brushes.DimGray, points[0].X - 2, points[0].Y - 2, 4, 4);
+                    }
+                }
+            }
             viewer.PaintLabels(this);
         }
     }
