@@ -925,7 +925,7 @@ public sealed partial class InstrumentForm : Form
     {
       if ( ((ConfigState2)Lists.Second[i]).Flag36 && c < 10 )
       {
-        string[] tmpLatLons = ((SettingsState)Lists.Second[i]).OptionTextFifteen.Split( '#' );
+        string[] tmpLatLons = ((ConfigState2)Lists.Second[i]).Text22.Split( '#' );
         bool result = SqliteHelper2.TryReadWithFlag( AppPaths.AlertsPath, tmpLatLons[0], tmpLatLons[1], out RuntimeState.Samples[c], out RuntimeState.Averages[c], out RuntimeState.Totals[c] );
         RuntimeState.Labels[c] = tmpLatLons[0];
         RuntimeState.Values[c] = tmpLatLons[1];

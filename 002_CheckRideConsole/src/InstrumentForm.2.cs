@@ -21,7 +21,7 @@ public sealed partial class InstrumentForm : Form
 			ToggleState.Notes = string.Empty;
 			ToggleState.Caption = string.Empty;
 			this.titleLabel.Text = this.HistoryList.SelectedItems[0].Text;
-			this.statusLabel.Text = "--전국--";
+			this.statusLabel.Text = StringLookup.zr(-1937026732);
 			this.CloseAllViewers(false, false);
 			double centerLatitude = 0.0;
 			double centerLongitude = 0.0;
@@ -76,7 +76,7 @@ public sealed partial class InstrumentForm : Form
 			{
 				num = -1;
 			}
-			string text = DateTime.Parse(this.HistoryList.SelectedItems[0].SubItems[1].Text).ToString("yyyy-MM-dd");
+			string text = DateTime.Parse(this.HistoryList.SelectedItems[0].SubItems[1].Text).ToString(StringLookup.zr(-1936992927));
 			string[] array;
 			if (AppPaths.IsBusy)
 			{

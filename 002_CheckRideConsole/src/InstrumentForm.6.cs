@@ -506,7 +506,7 @@ public sealed partial class InstrumentForm : Form
             {
                 ReportState.IsBusy = true;
                 startTime = DateTime.Now;
-                baseTime = NoDataDefaults.ZeroValue01 + (NoDataDefaults.ZeroValue02 / 100d);
+                baseTime = NoDataDefaults.ZeroValue01 + (NoDataDefaults.ZeroValue02 / 60d);
                 button100.Visible = false;
                 button141.Visible = true;
                 button142.Enabled = true;
@@ -591,7 +591,7 @@ public sealed partial class InstrumentForm : Form
         {
             ReportState.IsBusy = false;
             endTime = DateTime.Now;
-            endHours = NoDataDefaults.ZeroValue01 + (NoDataDefaults.ZeroValue02 / 100d);
+            endHours = NoDataDefaults.ZeroValue01 + (NoDataDefaults.ZeroValue02 / 60d);
             elapsedHours = endHours - baseTime;
             int hours = Convert.ToInt32(Math.Floor(elapsedHours));
             int    minutes;

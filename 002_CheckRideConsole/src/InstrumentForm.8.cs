@@ -287,8 +287,9 @@ public sealed partial class InstrumentForm : Form
 		}
 	}
 
-	// The step buttons of the button panel: start (or resume), stop (pause), mark and run. The first and fourth
-	// steps (the finished-session and session-in-progress steps) have no button of their own in the panel.
+	// The step buttons of the button panel: start (or resume), stop (pause), mark and run. The first step (a
+	// scenario chosen, or its session aborted) prepares it with the run button (RunSequence), and the fourth
+	// (a session in progress) has no button of its own in the panel.
 	private void UpdateStepStates(bool first, bool start, bool stop, bool fourth, bool mark, bool run)
 	{
 		if (ButtonPanelWidget.InvokeRequired)
@@ -302,8 +303,8 @@ public sealed partial class InstrumentForm : Form
 		SetElementVisible(ButtonPanelWidget, -1937028090, stop);
 		SetElementVisible(ButtonPanelWidget, -1937022959, mark);
 		SetElementVisible(ButtonPanelWidget, -1937022915, mark);
-		SetElementVisible(ButtonPanelWidget, -1937022791, run);
-		SetElementVisible(ButtonPanelWidget, -1937022812, run);
+		SetElementVisible(ButtonPanelWidget, -1937022791, run || first);
+		SetElementVisible(ButtonPanelWidget, -1937022812, run || first);
 		ButtonPanelWidget.Visible = first || start || stop || fourth || mark || run;
 		ButtonPanelWidget.Instrument.Recalculate();
 	}

@@ -571,8 +571,8 @@ public sealed partial class MainForm : Form
       {
         foreach (string file in System.IO.Directory.GetFiles(path1, System.IO.Path.ChangeExtension(fileName, StringLookup.Get(-1937059412))))
         {
-          if (!System.IO.File.Exists(str2 + StringLookup.Get(-1937005399) + System.IO.Path.GetFileName(file)))
-            System.IO.File.Copy(path1 + StringLookup.Get(-1937005399) + System.IO.Path.GetFileName(file), str2 + StringLookup.Get(-1937005399) + System.IO.Path.GetFileName(file), true);
+          if (!System.IO.File.Exists(str2 + System.IO.Path.GetFileName(file)))
+            System.IO.File.Copy(file, str2 + System.IO.Path.GetFileName(file), true);
         }
         this.ItemList.Items.Add(fileNameWithoutExtension);
         this.ItemList.SelectedItem = this.ItemList.Items[this.ItemList.Items.Count - 1];

@@ -159,7 +159,7 @@ S('bg.InsertRecord new id', M, ['14010'], readers=['13929'])
 S('bg.InsertRecord update', M,
   concat_keys('bg.cs', 'InsertRecord', 'sql = StringLookup.zr(-1936996500)', 'using (SQLiteCommand detailCommand'),
   params=params_in('bg.cs', 'InsertRecord'))
-S('bg.RunUpdate', M, ['12576', '12529', L("Name = 'x'"), '12490', L('id = 1')])
+S('bg.RunUpdate', M, ['12576', '12529', L('2'), '12490', ID])
 S('bg.SaveImage text', M, ['12708', '12558', ID], params=['12703'])
 S('bg.SaveImage image', M, ['12643', '12558', ID], params=['12636'])
 S('bg.InsertBatch', M, ['11823'], params=params_in('bg.cs', 'InsertBatch'))

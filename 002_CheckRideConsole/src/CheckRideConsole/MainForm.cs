@@ -396,15 +396,15 @@ public sealed partial class InstrumentForm : Form
             if (ToggleState.IsChecked)
             {
                 double num = ToggleState.Multiplier;
-                UdpSender3.SendMessage(ConfigKeys.ConfigKeyThree + "air.isclear.exe");
-                UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + "air.isclear.exe");
+                UdpSender3.SendMessage(ConfigKeys.ConfigKeyThree + StringLookup.zr(-1937043782));
+                UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + StringLookup.zr(-1937043782));
                 System.Threading.Thread.Sleep(500);
-                UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + "НМ.одиночн.выбрать.exe");
+                UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + StringLookup.zr(-1937043800));
                 System.Threading.Thread.Sleep(50);
-                UdpSender3.SendMessage(ConfigKeys.ConfigKeyTwo + "НМ.одиночн.выбрать.exe");
+                UdpSender3.SendMessage(ConfigKeys.ConfigKeyTwo + StringLookup.zr(-1937043800));
                 System.Threading.Thread.Sleep(500);
-                UdpSender3.SendMessage(ConfigKeys.ConfigKeyTwo + "air.isclear.exe");
-                UdpSender3.SendMessage(ConfigKeys.ConfigKeyThree + "НМ.одиночн.стрелка" + num.ToString());
+                UdpSender3.SendMessage(ConfigKeys.ConfigKeyTwo + StringLookup.zr(-1937043782));
+                UdpSender3.SendMessage(ConfigKeys.ConfigKeyThree + StringLookup.zr(-1937031189) + num.ToString());
             }
             this.UpdateReadout();
             this.pollTimer2.Interval = AlertOptions.RefreshSeconds * 1000;
@@ -413,11 +413,11 @@ public sealed partial class InstrumentForm : Form
         else if (this.mainTabs.SelectedIndex == 19)
         {
             this.optionsPanel.Visible = AlertOptions.ShowSolar;
-            if (AlertOptions.HumidityLabel == "Client")
+            if (AlertOptions.HumidityLabel == StringLookup.zr(-1936990868))
             {
                 this.settingsTabs.SelectedIndex = 0;
             }
-            else if (AlertOptions.HumidityLabel == "Server")
+            else if (AlertOptions.HumidityLabel == StringLookup.zr(-1937028914))
             {
                 this.settingsTabs.SelectedIndex = 1;
             }
@@ -455,7 +455,7 @@ public sealed partial class InstrumentForm : Form
                 {
                     this.comboBox03.Items.Add(array2[j]);
                 }
-                string[] array3 = IniFile.GetSectionNames("Windows.Уцелевшие");
+                string[] array3 = IniFile.GetSectionNames(StringLookup.zr(-1937026771));
                 for (int k = 0; k < array3.Count<string>(); k++)
                 {
                     string[] array4 = array3[k].Split(new char[]
@@ -467,9 +467,9 @@ public sealed partial class InstrumentForm : Form
                 string text = string.Empty;
                 string text2 = string.Empty;
                 string text3 = string.Empty;
-                IniFile.LoadString("Windows.CurrentAssistantPart", "CurrentAssistantPartNP1", ref text);
-                IniFile.LoadString("Windows.CurrentAssistantPart", "CurrentAssistantPartNP2", ref text2);
-                IniFile.LoadString("Windows.CurrentAssistantPart", "CurrentAssistantPartNZ", ref text3);
+                IniFile.LoadString(StringLookup.zr(-1937021562), StringLookup.zr(-1937020751), ref text);
+                IniFile.LoadString(StringLookup.zr(-1937021562), StringLookup.zr(-1937020792), ref text2);
+                IniFile.LoadString(StringLookup.zr(-1937021562), StringLookup.zr(-1937020709), ref text3);
                 if (text != string.Empty && AlertOptions.UseAltitudeCorrection)
                 {
                     this.comboBox02.Text = text;
@@ -721,14 +721,14 @@ public sealed partial class InstrumentForm : Form
     }
     private void RunSequence()
     {
-        UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + "НМ.одиночн.выбрать.exe");
+        UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + StringLookup.zr(-1937043800));
         System.Threading.Thread.Sleep(50);
         if (!ToggleState.IsChecked)
         {
-            UdpSender3.SendMessage(ConfigKeys.ConfigKeyTwo + "air.isclear.exe");
+            UdpSender3.SendMessage(ConfigKeys.ConfigKeyTwo + StringLookup.zr(-1937043782));
         }
         this.label31.Visible = true;
-        if (ToggleState.Path.Substring(0, 3) == "SZD")
+        if (ToggleState.Path.Substring(0, 3) == StringLookup.zr(-1937041029))
         {
             this.SendShortStatus();
         }
@@ -738,13 +738,13 @@ public sealed partial class InstrumentForm : Form
         }
         if (SensorDefaults.SensorsEnabled && DisplayOptions.EnableLogging)
         {
-            if (ToggleState.Path == "NM3=филиал" || ToggleState.Path == "NM3" || ToggleState.Path == "NM4")
+            if (ToggleState.Path == StringLookup.zr(-1937041851) || ToggleState.Path == StringLookup.zr(-1937041807) || ToggleState.Path == StringLookup.zr(-1937041811))
             {
                 this.SendSummaryStatus();
                 System.Threading.Thread.Sleep(50);
                 this.SendClockStatus();
             }
-            else if (ToggleState.Path == "NM2=филиал")
+            else if (ToggleState.Path == StringLookup.zr(-1937043909))
             {
                 this.SendExtendedStatus();
                 System.Threading.Thread.Sleep(50);

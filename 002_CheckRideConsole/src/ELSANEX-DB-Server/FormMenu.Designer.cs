@@ -907,14 +907,13 @@ public sealed partial class InstrumentForm
         // 
         // tabPage04
         // 
-        this.tabPage04.Controls.Add(this.label06);
-        this.tabPage04.Controls.Add(this.historyList);
+        this.tabPage04.Controls.Add(this.CheckTitleLabel);
+        this.tabPage04.Controls.Add(this.CheckList);
         this.tabPage04.Controls.Add(this.label07);
         this.tabPage04.Controls.Add(this.MainList);
         this.tabPage04.Controls.Add(this.button01);
         this.tabPage04.Controls.Add(this.button02);
         this.tabPage04.Controls.Add(this.button03);
-        this.tabPage04.Controls.Add(this.button04);
         this.tabPage04.AutoScroll = true;
         this.tabPage04.Name = "tabPage04";
         this.tabPage04.TabIndex = 29;
@@ -1185,8 +1184,9 @@ public sealed partial class InstrumentForm
         // 
         // tabPage05
         // 
-        this.tabPage05.Controls.Add(this.SelectedTitleLabel);
-        this.tabPage05.Controls.Add(this.HistoryList);
+        this.tabPage05.Controls.Add(this.label06);
+        this.tabPage05.Controls.Add(this.historyList);
+        this.tabPage05.Controls.Add(this.button04);
         this.tabPage05.Controls.Add(this.button13);
         this.tabPage05.Controls.Add(this.button14);
         this.tabPage05.Controls.Add(this.button15);
@@ -1297,8 +1297,8 @@ public sealed partial class InstrumentForm
         // 
         // tabPage06
         // 
-        this.tabPage06.Controls.Add(this.CheckTitleLabel);
-        this.tabPage06.Controls.Add(this.CheckList);
+        this.tabPage06.Controls.Add(this.SelectedTitleLabel);
+        this.tabPage06.Controls.Add(this.HistoryList);
         this.tabPage06.Controls.Add(this.button18);
         this.tabPage06.Controls.Add(this.button19);
         this.tabPage06.Controls.Add(this.button20);
@@ -5858,6 +5858,7 @@ public sealed partial class InstrumentForm
         // 
         this.comboBox05.Location = new System.Drawing.Point(6, 35);
         this.comboBox05.Name = "comboBox05";
+        this.comboBox05.Items.AddRange(new object[] { "Inbound", "Outbound" });
         this.comboBox05.Size = new System.Drawing.Size(130, 23);
         this.comboBox05.TabIndex = 329;
         this.comboBox05.SelectedIndexChanged += new System.EventHandler(this.RecalculateHeading);

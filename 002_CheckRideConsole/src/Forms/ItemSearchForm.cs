@@ -57,7 +57,7 @@ public sealed class ItemSearchForm: Form {
     private Button keyN2Button;
     private Button keyM2Button;
     private Button keyL2Button;
-    private string searchMode = "Name";
+    private string searchMode = StringLookup.Get(-1937038361);
     public ItemSearchForm() {
         this.InitializeComponent();
         this.ApplyColors();
@@ -293,15 +293,15 @@ public sealed class ItemSearchForm: Form {
     }
     private void NamesListView_ColumnClick(object sender, ColumnClickEventArgs e) {
         ColumnHeader column = this.namesListView.Columns[e.Column];
-        if(column.Text == "ชื่อสถานที่" && this.searchMode != "Name") {
-            this.searchMode = "Name";
+        if(column.Text == "ชื่อสถานที่" && this.searchMode != StringLookup.Get(-1937038361)) {
+            this.searchMode = StringLookup.Get(-1937038361);
             this.keywordLabel.Text = "ชื่อสถานที่";
             this.keywordTextBox.Text = string.Empty;
             this.LoadResults(this.keywordTextBox.Text, this.searchMode);
             return;
         }
-        if(column.Text == "ชื่อสถานที่ใกล้เคียง" && this.searchMode != "Near") {
-            this.searchMode = "Near";
+        if(column.Text == "ชื่อสถานที่ใกล้เคียง" && this.searchMode != StringLookup.Get(-1937014568)) {
+            this.searchMode = StringLookup.Get(-1937014568);
             this.keywordLabel.Text = "สถานที่ใกล้เคียง";
             this.keywordTextBox.Text = string.Empty;
             this.LoadResults(this.keywordTextBox.Text, this.searchMode);
@@ -554,7 +554,7 @@ public sealed class ItemSearchForm: Form {
         this.keyPButton.Name = "btnP";
         this.keyPButton.Size = new Size(66, 66);
         this.keyPButton.TabIndex = 126;
-        this.keyPButton.Text = "Near";
+        this.keyPButton.Text = "P";
         this.keyPButton.UseVisualStyleBackColor = true;
         this.keyPButton.Click += new EventHandler(this.KeyButton_Click);
         this.key0Button.FlatStyle = FlatStyle.Popup;
@@ -743,7 +743,7 @@ public sealed class ItemSearchForm: Form {
         this.keyVButton.Name = "btnV";
         this.keyVButton.Size = new Size(66, 66);
         this.keyVButton.TabIndex = 105;
-        this.keyVButton.Text = "Name";
+        this.keyVButton.Text = "V";
         this.keyVButton.UseVisualStyleBackColor = true;
         this.keyVButton.Click += new EventHandler(this.KeyButton_Click);
         this.keyCButton.FlatStyle = FlatStyle.Popup;

@@ -3,7 +3,7 @@ using System.IO;
 
 public sealed partial class ActionRunner
 {
-    private static Random random;
+    private static Random random = new Random();
 
     public static void ExecuteQueuedCommand(int index)
     {
@@ -25,7 +25,7 @@ public sealed partial class ActionRunner
                 message = message.Replace(StringLookup.zr(-1937033498), MapSettings.Owner);
             }
             InstrumentForm.AppendLogEntry(UnitConverter.FormatDuration(RuntimeState.TickCount), LocationDefaults.LatitudeA, LocationDefaults.LongitudeA, RuntimeState.StatusText, RuntimeState.LastError, RuntimeState.CommandText, StringLookup.zr(-1937033705), ((RecordData)Lists.First[index]).NameC + StringLookup.zr(-1937002876) + message);
-            VoiceAlerts.SpeakMessageForLocale(((RecordData)Lists.First[index]).NameD, ((RecordData)Lists.First[index]).NameC);
+            VoiceAlerts.SpeakMessageForLocale(message, ((RecordData)Lists.First[index]).NameC);
             return;
         }
         string clipName, failureClip, randomClip;

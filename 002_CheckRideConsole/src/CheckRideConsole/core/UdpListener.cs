@@ -439,7 +439,7 @@ public sealed class UdpListener
         byte[] array = new byte[4092];
         if (!ToggleState.IsPaused)
         {
-            UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + "glass\\annunWarnMain.bmp");
+            UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + StringLookup.Get(-1937043782));
             ToggleState.IsPaused = true;
             return;
         }
@@ -465,9 +465,9 @@ public sealed class UdpListener
                 }
                 if (!ToggleState.IsChecked && !ToggleState.IsSelected && !ToggleState.IsHighlighted)
                 {
-                    UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + "glass\\annunEng.bmp");
+                    UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + StringLookup.Get(-1937043800));
                     Thread.Sleep(50);
-                    UdpSender3.SendMessage(ConfigKeys.ConfigKeyTwo + "glass\\annunWarnMain.bmp");
+                    UdpSender3.SendMessage(ConfigKeys.ConfigKeyTwo + StringLookup.Get(-1937043782));
                     ToggleState.IsChecked = true;
                 }
                 ToggleState.IsSelected = false;
@@ -1292,9 +1292,9 @@ public sealed class UdpListener
                         if (ToggleState.IsExpanded && !ToggleState.IsChecked && !ToggleState.IsSelected && !ToggleState.IsHighlighted)
                         {
                             ToggleState.IsChecked = true;
-                            UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + "glass\\annunEng.bmp");
+                            UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + StringLookup.Get(-1937043800));
                             Thread.Sleep(50);
-                            UdpSender3.SendMessage(ConfigKeys.ConfigKeyTwo + "glass\\annunWarnMain.bmp");
+                            UdpSender3.SendMessage(ConfigKeys.ConfigKeyTwo + StringLookup.Get(-1937043782));
                         }
                     }
                     if (ToggleState.IsExpanded)
@@ -1320,23 +1320,23 @@ public sealed class UdpListener
                         InstrumentForm.UpdateProgressDisplay(true, false);
                         if (AppPaths.IsBusy)
                         {
-                            DatabaseHelper.InsertFullRecord(AppEnvironment.SelectedIndex, RuntimeState.CurrentIndex, "B1", "B1", "B1", "B1", ProgramOptions.Mode3, ProgramOptions.Mode1, ProgramOptions.TextA, DefaultSettings.Setting01, DefaultSettings.Setting02, DefaultSettings.Setting03);
+                            DatabaseHelper.InsertFullRecord(AppEnvironment.SelectedIndex, RuntimeState.CurrentIndex, StringLookup.Get(-1937014568), StringLookup.Get(-1937003510), StringLookup.Get(-1937014568), StringLookup.Get(-1937014568), ProgramOptions.Mode3, ProgramOptions.Mode1, ProgramOptions.TextA, DefaultSettings.Setting01, DefaultSettings.Setting02, DefaultSettings.Setting03);
                             DatabaseHelper.SaveSnapshot(AppEnvironment.SelectedIndex, RuntimeState.CurrentIndex);
                         }
                         else
                         {
-                            SqliteHelper.InsertDetailedEntry(AppPaths.ReadingsPath, AppEnvironment.SelectedIndex, RuntimeState.CurrentIndex, "B1", "B1", "B1", "B1", ProgramOptions.Mode3, ProgramOptions.Mode1, ProgramOptions.TextA, DefaultSettings.Setting01, DefaultSettings.Setting02, DefaultSettings.Setting03);
+                            SqliteHelper.InsertDetailedEntry(AppPaths.ReadingsPath, AppEnvironment.SelectedIndex, RuntimeState.CurrentIndex, StringLookup.Get(-1937014568), StringLookup.Get(-1937003510), StringLookup.Get(-1937014568), StringLookup.Get(-1937014568), ProgramOptions.Mode3, ProgramOptions.Mode1, ProgramOptions.TextA, DefaultSettings.Setting01, DefaultSettings.Setting02, DefaultSettings.Setting03);
                             SqliteHelper.SaveBatch(AppPaths.ReadingsPath, AppEnvironment.SelectedIndex, RuntimeState.CurrentIndex);
                         }
                         DefaultSettings.Blank02 = RuntimeState.StatusText;
                         DefaultSettings.Blank03 = "NORMAL";
                     }
                     Thread.Sleep(1500);
-                    UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + "glass\\annunWarnMain.bmp");
+                    UdpSender3.SendMessage(ConfigKeys.ConfigKeyOne + StringLookup.Get(-1937043782));
                     Thread.Sleep(50);
                     if (ToggleState.IsChecked)
                     {
-                        UdpSender3.SendMessage(ConfigKeys.ConfigKeyTwo + "glass\\annunEng.bmp");
+                        UdpSender3.SendMessage(ConfigKeys.ConfigKeyTwo + StringLookup.Get(-1937043800));
                     }
                 }
                 else if (string.Compare(pair[0], stopLoggingKey) == 0)

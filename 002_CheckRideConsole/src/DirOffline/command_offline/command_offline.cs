@@ -177,7 +177,7 @@ public sealed partial class MainForm : Form
 	void ActivateLicense(object sender, EventArgs e)
 	{
 		if (licenseNameBox.Text != string.Empty && licenseKeyBox.Text != string.Empty) {
-			String hasil = Marshal.PtrToStringUni(LicenseNative.GetInstallCode(LicenseNative.LicenseFilePath), 20);
+			String hasil = Marshal.PtrToStringUni(LicenseNative.GetInstallCode(LicenseNative.LicenseFilePath), 20).TrimEnd('\0');
 			if (hasil != string.Empty) {
 				Cursor = Cursors.WaitCursor;
 				if (LicenseNative.RequestActivationCodeEMail(LicenseNative.LicenseMessage01, LicenseNative.LicenseRecordLength, LicenseNative.LicenseMessage02, LicenseNative.LicenseMessage03, LicenseNative.LicenseMessage04, licenseNameBox.Text, licenseKeyBox.Text, hasil)) {
@@ -203,7 +203,7 @@ public sealed partial class MainForm : Form
 	{
 
 		if (licenseNameBox.Text != string.Empty && licenseKeyBox.Text != string.Empty) {
-			String hasil = Marshal.PtrToStringUni(LicenseNative.GetInstallCode(LicenseNative.LicenseFilePath), 20);
+			String hasil = Marshal.PtrToStringUni(LicenseNative.GetInstallCode(LicenseNative.LicenseFilePath), 20).TrimEnd('\0');
 			if (hasil != string.Empty) {
 				InfoForm loginmulti = new InfoForm();
 				loginmulti.SetTitleText(licenseNameBox.Text);
@@ -275,7 +275,7 @@ public sealed partial class MainForm : Form
 			fileName = Path.GetFileName(fileDialog.FileName);
 			if (!Directory.Exists(targetFolder)) { Directory.CreateDirectory(targetFolder); }
 			foreach (string file in Directory.GetFiles(sourceFolder, Path.ChangeExtension(fileName, StringLookup.Get(-1937059412)))) {
-				if (!File.Exists(targetFolder + StringLookup.Get(-1937005399) + Path.GetFileName(file))) { File.Copy(sourceFolder + StringLookup.Get(-1937005399) + Path.GetFileName(file), targetFolder + StringLookup.Get(-1937005399) + Path.GetFileName(file), true); }
+				if (!File.Exists(targetFolder + Path.GetFileName(file))) { File.Copy(file, targetFolder + Path.GetFileName(file), true); }
 			}
 			if (sender == browseButtonA) { browseTextA.Text = fileName; return; }
 			if (sender == SecondActionButton) { SecondValueBox.Text = fileName; return; }

@@ -201,13 +201,13 @@ public sealed class SettingsForm : Form
     private void SaveSettings()
     {
         // 設定を保存
-        IniFile.WriteValue("UserConfig_Website_" + profileName, "WebsiteTime", searchTimeUpDown.Value.ToString());
-        IniFile.WriteValue("UserConfig_Website_" + profileName, "TileServerTime", windowWidthUpDown.Value.ToString());
-        IniFile.WriteValue("UserConfig_Website_" + profileName, "LinkColor", cellColorLinkLabel.LinkColor.Name);
-        IniFile.WriteValue("UserConfig_Website_" + profileName, "StringTranslation", stringTranslationComboBox.Text);
-        IniFile.WriteValue("UserConfig_Website_" + profileName, "WidgetTime", informationLinkLabel.LinkColor.Name);
-        IniFile.WriteValue("UserConfig_Website_" + profileName, "LineBreak", lineBreakCheckBox.Checked.ToString());
-        IniFile.WriteValue("UserConfig_Website_" + profileName, "Scroll", scrollCheckBox.Checked.ToString());
+        IniFile.WriteValue(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937047486), searchTimeUpDown.Value.ToString());
+        IniFile.WriteValue(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937047438), windowWidthUpDown.Value.ToString());
+        IniFile.WriteValue(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937047455), cellColorLinkLabel.LinkColor.Name);
+        IniFile.WriteValue(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937046639), stringTranslationComboBox.Text);
+        IniFile.WriteValue(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937046656), informationLinkLabel.LinkColor.Name);
+        IniFile.WriteValue(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937046608), lineBreakCheckBox.Checked.ToString());
+        IniFile.WriteValue(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937046623), scrollCheckBox.Checked.ToString());
 
 
     }
@@ -222,13 +222,13 @@ public sealed class SettingsForm : Form
     private void LoadSettings()
     {
         // 設定を読み込む
-        IniFile.LoadColor("UserConfig_Website_" + profileName, "LinkColor", ref ColorSettings.HeaderColor);
-        IniFile.LoadColor("UserConfig_Website_" + profileName, "WidgetTime", ref ColorSettings.BodyColor);
-        IniFile.LoadInt("UserConfig_Website_" + profileName, "WebsiteTime", ref ColorSettings.LineWidth);
-        IniFile.LoadString("UserConfig_Website_" + profileName, "StringTranslation", ref ColorSettings.FontName);
-        IniFile.LoadInt("UserConfig_Website_" + profileName, "TileServerTime", ref ColorSettings.Opacity);
-        IniFile.LoadBool("UserConfig_Website_" + profileName, "LineBreak", ref ColorSettings.ShowGrid);
-        IniFile.LoadBool("UserConfig_Website_" + profileName, "Scroll", ref ColorSettings.Printable);
+        IniFile.LoadColor(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937047455), ref ColorSettings.HeaderColor);
+        IniFile.LoadColor(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937046656), ref ColorSettings.BodyColor);
+        IniFile.LoadInt(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937047486), ref ColorSettings.LineWidth);
+        IniFile.LoadString(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937046639), ref ColorSettings.FontName);
+        IniFile.LoadInt(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937047438), ref ColorSettings.Opacity);
+        IniFile.LoadBool(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937046608), ref ColorSettings.ShowGrid);
+        IniFile.LoadBool(StringLookup.Get(-1937047466) + profileName, StringLookup.Get(-1937046623), ref ColorSettings.Printable);
 
         ApplyLinkColor(cellColorLinkLabel, ColorSettings.HeaderColor);
         ApplyLinkColor(informationLinkLabel, ColorSettings.BodyColor);
@@ -367,7 +367,7 @@ public sealed class SettingsForm : Form
         this.websiteGroupBox.Text = "Website";
         this.stringTranslationComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.stringTranslationComboBox.FormattingEnabled = true;
-        this.stringTranslationComboBox.Items.AddRange(new object[] { "NotActive", "Almost", "Strict", "Full" });
+        this.stringTranslationComboBox.Items.AddRange(new object[] { StringLookup.Get(-1937037372), StringLookup.Get(-1937046771), StringLookup.Get(-1937046728), StringLookup.Get(-1937046730) });
         this.stringTranslationComboBox.Location = new System.Drawing.Point(196, 54);
         this.stringTranslationComboBox.Name = "ComboBox_StringTranslation";
         this.stringTranslationComboBox.Size = new System.Drawing.Size(101, 21);
@@ -617,62 +617,62 @@ public sealed class UnitConverter
                 }
                 else
                 {
-                    srBuffer = "\r\n" + item.IntegerSetting.ToString();
+                    srBuffer = StringLookup.zr(-1937005302) + item.IntegerSetting.ToString();
                 }
-                srBuffer = srBuffer + "," + item.Coefficient01.ToString(AppEnvironment.ReportFormat1);
-                srBuffer = srBuffer + "," + item.Coefficient02.ToString(AppEnvironment.ReportFormat1);
-                srBuffer = srBuffer + "," + item.Coefficient03.ToString(AppEnvironment.ReportFormat2);
-                srBuffer = srBuffer + "," + item.Coefficient04.ToString(AppEnvironment.ReportFormat2);
-                srBuffer = srBuffer + "," + item.Coefficient05.ToString(AppEnvironment.ReportFormat2);
-                srBuffer = srBuffer + "," + item.Coefficient06.ToString(AppEnvironment.ReportFormat2);
-                srBuffer = srBuffer + "," + item.Coefficient07.ToString(AppEnvironment.ReportFormat2);
-                srBuffer = srBuffer + "," + item.Coefficient08.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient09.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient10.ToString();
-                srBuffer = srBuffer + "," + item.Coefficient11.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient12.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient13.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient14.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient17.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient18.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient15.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient16.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient23.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient24.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient21.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient22.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient19.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient20.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient25.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient26.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient27.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient28.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient29.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient30.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient31.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient32.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient33.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient34.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient35.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient36.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.DecimalPlaces01.ToString(AppEnvironment.ReportFormat4);
-                srBuffer = srBuffer + "," + item.DecimalPlaces02.ToString(AppEnvironment.ReportFormat4);
-                srBuffer = srBuffer + "," + item.DecimalPlaces03.ToString(AppEnvironment.ReportFormat4);
-                srBuffer = srBuffer + "," + item.Coefficient37.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient38.ToString(AppEnvironment.ReportFormat5);
-                srBuffer = srBuffer + "," + item.Coefficient39.ToString(AppEnvironment.ReportFormat5);
-                srBuffer = srBuffer + "," + item.Coefficient40.ToString(AppEnvironment.ReportFormat5);
-                srBuffer = srBuffer + "," + item.Coefficient41.ToString(AppEnvironment.ReportFormat5);
-                srBuffer = srBuffer + "," + item.Coefficient42.ToString(AppEnvironment.ReportFormat5);
-                srBuffer = srBuffer + "," + item.Coefficient43.ToString(AppEnvironment.ReportFormat6);
-                srBuffer = srBuffer + "," + item.Coefficient44.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient45.ToString(AppEnvironment.ReportFormat3);
-                srBuffer = srBuffer + "," + item.Coefficient46.ToString(AppEnvironment.ReportFormat6);
-                srBuffer = srBuffer + "," + item.Coefficient47.ToString(AppEnvironment.ReportFormat6);
-                srBuffer = srBuffer + "," + item.TitleText;
-                srBuffer = srBuffer + "," + item.Coefficient48.ToString(AppEnvironment.ReportFormat6);
-                srBuffer = srBuffer + "," + item.Coefficient49.ToString(AppEnvironment.ReportFormat6);
-                srBuffer = srBuffer + "," + item.NoteText;
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient01.ToString(AppEnvironment.ReportFormat1);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient02.ToString(AppEnvironment.ReportFormat1);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient03.ToString(AppEnvironment.ReportFormat2);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient04.ToString(AppEnvironment.ReportFormat2);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient05.ToString(AppEnvironment.ReportFormat2);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient06.ToString(AppEnvironment.ReportFormat2);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient07.ToString(AppEnvironment.ReportFormat2);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient08.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient09.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient10.ToString();
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient11.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient12.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient13.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient14.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient17.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient18.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient15.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient16.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient23.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient24.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient21.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient22.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient19.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient20.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient25.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient26.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient27.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient28.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient29.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient30.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient31.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient32.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient33.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient34.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient35.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient36.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.DecimalPlaces01.ToString(AppEnvironment.ReportFormat4);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.DecimalPlaces02.ToString(AppEnvironment.ReportFormat4);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.DecimalPlaces03.ToString(AppEnvironment.ReportFormat4);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient37.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient38.ToString(AppEnvironment.ReportFormat5);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient39.ToString(AppEnvironment.ReportFormat5);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient40.ToString(AppEnvironment.ReportFormat5);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient41.ToString(AppEnvironment.ReportFormat5);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient42.ToString(AppEnvironment.ReportFormat5);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient43.ToString(AppEnvironment.ReportFormat6);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient44.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient45.ToString(AppEnvironment.ReportFormat3);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient46.ToString(AppEnvironment.ReportFormat6);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient47.ToString(AppEnvironment.ReportFormat6);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.TitleText;
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient48.ToString(AppEnvironment.ReportFormat6);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.Coefficient49.ToString(AppEnvironment.ReportFormat6);
+                srBuffer = srBuffer + StringLookup.zr(-1937005310) + item.NoteText;
                 hdlBuffer += srBuffer;
             }
         }

@@ -612,6 +612,7 @@ public sealed partial class InstrumentForm : Form
 			AppEnvironment.MaxRecent = 1;
 			this.stepLabel.Text = StringLookup.Get(-1937025507) + AppEnvironment.MaxRecent.ToString();
 			LoadMapLayers();
+			AppEnvironment.WindowWidth = -1; // the first profile may have changed: apply it even when it is the current one
 			ApplyConnectionProfile(1);
 			DatabaseHelper.BuildConnectionString();
 

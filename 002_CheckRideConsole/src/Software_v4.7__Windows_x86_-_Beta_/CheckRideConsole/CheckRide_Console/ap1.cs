@@ -783,5 +783,7 @@ public sealed partial class InstrumentForm : System.Windows.Forms.Form
             ProgramOptions.Mode2 = ProgramOptions.Mode1;
             ApplyLayout2();
         }
+        // the failure lamps show the state the bridge echoes
+        UpdateCircleVisibility();
     }
 }

@@ -262,6 +262,19 @@ public sealed partial class InstrumentForm
         fileReportSlot03.FilePath = AppEnvironment.ConfigPath + @"ChecklistSets\TURBO CHKL.dat";
         fileReportSlot07.FilePath = AppEnvironment.ConfigPath + @"ChecklistSets\VSTOL CHKL.dat";
         fileReportSlot08.FilePath = AppEnvironment.ConfigPath + @"ChecklistSets\MP CHKL.dat";
+        // The flight times report ships in the program, in its plainest form; written where the slots read it when missing
+        foreach (PerpetuumSoft.Reporting.Components.FileReportSlot slot in new[] { fileReportSlot07, fileReportSlot08 })
+        {
+            if (!System.IO.File.Exists(slot.FilePath))
+            {
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(slot.FilePath));
+                using (System.IO.Stream template = typeof(InstrumentForm).Assembly.GetManifestResourceStream("CheckRideConsole.FlightTimes.txt"))
+                using (System.IO.Stream file = System.IO.File.Create(slot.FilePath))
+                {
+                    template.CopyTo(file);
+                }
+            }
+        }
         if (AppEnvironment.AutoSave && AppEnvironment.ShowGrid)
         {
             SelectTab(0);

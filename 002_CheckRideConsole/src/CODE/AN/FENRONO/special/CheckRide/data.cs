@@ -429,10 +429,10 @@ internal sealed partial class SqliteHelper
                         try
                         {
                             rtn[n] = sqlReader[StringLookup.zr(-1937004854)].ToString();
-                            rtn[n] = rtn[n] + "?" + sqlReader[StringLookup.zr(-1937004823)].ToString();
-                            rtn[n] = rtn[n] + "?" + sqlReader[StringLookup.zr(-1937004973)].ToString();
-                            rtn[n] = rtn[n] + "?" + sqlReader[StringLookup.zr(-1937004980)].ToString();
-                            rtn[n] = rtn[n] + "?" + sqlReader[StringLookup.zr(-1937004956)].ToString();
+                            rtn[n] = rtn[n] + StringLookup.zr(-1937005310) + sqlReader[StringLookup.zr(-1937004823)].ToString();
+                            rtn[n] = rtn[n] + StringLookup.zr(-1937005310) + sqlReader[StringLookup.zr(-1937004973)].ToString();
+                            rtn[n] = rtn[n] + StringLookup.zr(-1937005310) + sqlReader[StringLookup.zr(-1937004980)].ToString();
+                            rtn[n] = rtn[n] + StringLookup.zr(-1937005310) + sqlReader[StringLookup.zr(-1937004956)].ToString();
                             n++;
                         }
                         catch (Exception exp)

@@ -83,7 +83,7 @@ struct AlertOptions
     public static bool ShowGust = true;
     public static string PressureLabel = "Automatic";
     public static string TempLabel = "History";
-    public static string HumidityLabel = "Next ID";
+    public static string HumidityLabel = StringLookup.zr(-1936990868);
     public static bool AlarmOnHigh = true;
     public static bool AlarmOnLow = true;
     public static bool AlarmOnRain = true;
