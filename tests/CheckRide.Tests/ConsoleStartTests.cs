@@ -38,6 +38,13 @@ namespace CheckRide.Tests
             {
                 File.Delete(readings);
             }
+            // A fresh machine has nothing on 50102: a listener of an earlier test stopped before it bound keeps its
+            // socket until it is collected
+            for (DateTime free = DateTime.Now.AddSeconds(10); DateTime.Now < free && FsxBridgeTests.IsBound(50102); Thread.Sleep(50))
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
             string refusal = null;
             InstrumentForm form = new InstrumentForm();
             // The licence stand-in refuses: the console tells so in a message box, which the test answers.
