@@ -2,7 +2,7 @@ using System.Linq;
 
 internal sealed partial class DatabaseHelper
 {
-    private static readonly int[] ReportColumnKeys = new int[]
+    internal static readonly int[] ReportColumnKeys = new int[]
     {
         -1937003518, -1937002871, -1937002895, -1937002912, -1937002089, -1937002106, -1937002058, -1937002074,
         -1937002032, -1937002036, -1937001998, -1937002003, -1937002222, -1937002238, -1937002189, -1937002205,
