@@ -178,6 +178,8 @@ public sealed partial class InstrumentForm : Form
 				LocationDefaults.LongitudeA = parameterSet.Coefficient02;
 				LocationDefaults.Offset2 = parameterSet.Coefficient08;
 				LocationDefaults.Span = parameterSet.Coefficient03;
+				this.progressBar.Minimum = 1;
+				this.progressBar.Maximum = EventList.Events.Count;
 			}
 			this.CloseAllViewers(true, false);
 			this.IsAnimating = true;

@@ -248,6 +248,8 @@ public sealed partial class InstrumentForm : Form
 	// The viewers of a tab page: edit mode lets the user pick points on them, else they are dragged.
 	private void ApplyViewState(string tabName, bool editMode)
 	{
+		// The main menu and the toolbar on every page but the account page (ResetView hides them on its way there)
+		LegendWidget.Visible = OverviewWidget.Visible = mainTabs.SelectedIndex != 0;
 		TabPage page = mainTabs.TabPages[tabName];
 		if (page == null)
 		{

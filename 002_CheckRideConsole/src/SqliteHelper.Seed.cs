@@ -187,15 +187,10 @@ internal sealed partial class SqliteHelper
 			connection.Open();
 			using (SQLiteTransaction transaction = connection.BeginTransaction())
 			{
-				foreach (string statement in schema.Split(';'))
+				// The group's statements in one command (a trigger's body holds statements of its own)
+				using (SQLiteCommand command = new SQLiteCommand(schema, connection, transaction))
 				{
-					if (statement.Trim().Length > 0)
-					{
-						using (SQLiteCommand command = new SQLiteCommand(statement, connection, transaction))
-						{
-							command.ExecuteNonQuery();
-						}
-					}
+					command.ExecuteNonQuery();
 				}
 				transaction.Commit();
 			}

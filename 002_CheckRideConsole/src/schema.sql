@@ -76,7 +76,7 @@ CREATE TABLE IF NOT EXISTS Scenarios (
     PassScore INTEGER,
     Author TEXT,
     HighLimit REAL,
-    Folder INTEGER,
+    Folder INTEGER DEFAULT 0,
     StepValue REAL,
     Offset1 REAL,
     Offset2 REAL,
@@ -485,6 +485,12 @@ CREATE TABLE IF NOT EXISTS Tracks (
     Started TEXT,
     Points TEXT
 );
+-- A session's log follows the session when the session is given to another scenario (an imported exercise
+-- that replaces its older copy: SqliteHelper.RunUpdate)
+CREATE TRIGGER IF NOT EXISTS TracksFollowSessions AFTER UPDATE OF Scenario ON Sessions
+BEGIN
+    UPDATE Tracks SET Scenario = NEW.Scenario WHERE Scenario = OLD.Scenario AND UserId = OLD.UserId AND Started = OLD.Started;
+END;
 CREATE TABLE IF NOT EXISTS Notes (
     id INTEGER PRIMARY KEY,
     UserId INTEGER,
@@ -587,7 +593,7 @@ CREATE TABLE IF NOT EXISTS Scenarios (
     PassScore INTEGER,
     Author TEXT,
     HighLimit REAL,
-    Folder INTEGER,
+    Folder INTEGER DEFAULT 0,
     StepValue REAL,
     Offset1 REAL,
     Offset2 REAL,

@@ -70,7 +70,7 @@ namespace PerpetuumSoft.Instrumentation.Windows.Forms
                 {
                     Element created = Create(child.Name);
                     Fill(created, child);
-                    group.Elements.Add(created);
+                    group.Add(created);
                 }
                 else
                 {

@@ -1,7 +1,8 @@
 // Stand-in for PerpetuumSoft.Instrumentation (PerpetuumSoft's gauge library): the instrument model.
 // An instrument is a tree of named elements (groups, circles, labels, sliders, scales ...) that hold
 // what is set on them. Elements are placed by Location (top-left corner) and Size in instrument
-// units; nothing is drawn.
+// units; nothing is drawn here, but a change of what a widget draws (visibility, text, fill) is told to
+// the instrument, so that its widget redraws.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -12,8 +13,16 @@ namespace PerpetuumSoft.Instrumentation.Model
     /// <summary>A named part of an instrument.</summary>
     public abstract class Element
     {
+        private bool visible = true;
+
         public string Name { get; set; }
-        public bool Visible { get; set; } = true;
+
+        public bool Visible
+        {
+            get { return visible; }
+            set { Set(ref visible, value); }
+        }
+
         public Vector Location { get; set; }
         public Vector Size { get; set; }
 
@@ -39,6 +48,34 @@ namespace PerpetuumSoft.Instrumentation.Model
                 }
             }
             return null;
+        }
+
+        /// <summary>The group that holds this element; null for the instrument itself.</summary>
+        internal Group Parent { get; set; }
+
+        /// <summary>Sets a drawn value; a new value is told to the instrument.</summary>
+        protected void Set<T>(ref T field, T value)
+        {
+            if (!Equals(field, value))
+            {
+                field = value;
+                OnChanged();
+            }
+        }
+
+        /// <summary>Tells the instrument that holds this element that something drawn has changed.</summary>
+        private void OnChanged()
+        {
+            Element root = this;
+            while (root.Parent != null)
+            {
+                root = root.Parent;
+            }
+            Instrument instrument = root as Instrument;
+            if (instrument != null && instrument.Changed != null)
+            {
+                instrument.Changed(instrument, EventArgs.Empty);
+            }
         }
 
         /// <summary>Brings derived values up to date after changes. Nothing here is derived or drawn.</summary>
@@ -82,6 +119,13 @@ namespace PerpetuumSoft.Instrumentation.Model
             get { return elements; }
         }
 
+        /// <summary>Adds an element to the group, which then holds it.</summary>
+        internal void Add(Element element)
+        {
+            element.Parent = this;
+            elements.Add(element);
+        }
+
         internal override IEnumerable<Element> Children
         {
             get { return elements; }
@@ -91,12 +135,20 @@ namespace PerpetuumSoft.Instrumentation.Model
     /// <summary>The whole gauge that a widget shows.</summary>
     public class Instrument : Group
     {
+        /// <summary>Raised when something drawn of an element of the instrument changes.</summary>
+        internal EventHandler Changed;
     }
 
     /// <summary>A filled circle (an ellipse within Location and Size).</summary>
     public class Circle : Element
     {
-        public Fill Fill { get; set; }
+        private Fill fill;
+
+        public Fill Fill
+        {
+            get { return fill; }
+            set { Set(ref fill, value); }
+        }
 
         internal override bool Contains(double dx, double dy)
         {
@@ -109,7 +161,14 @@ namespace PerpetuumSoft.Instrumentation.Model
     /// <summary>A text on the instrument.</summary>
     public class Label : Element
     {
-        public string Text { get; set; }
+        private string text;
+
+        public string Text
+        {
+            get { return text; }
+            set { Set(ref text, value); }
+        }
+
         public Fill Fill { get; set; }
     }
 
@@ -193,6 +252,12 @@ namespace PerpetuumSoft.Instrumentation.Model.Specialized
     /// <summary>A text shown in a digital (segment) style.</summary>
     public class DigitalText : Element
     {
-        public string Text { get; set; }
+        private string text;
+
+        public string Text
+        {
+            get { return text; }
+            set { Set(ref text, value); }
+        }
     }
 }

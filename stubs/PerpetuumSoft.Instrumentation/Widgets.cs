@@ -1,7 +1,7 @@
 // Stand-in for PerpetuumSoft.Instrumentation (PerpetuumSoft's gauge library): the Windows Forms
 // controls. A widget is a plain control that holds an instrument, read from InstrumentationStream
 // (see InstrumentText.cs for the format), and finds the element under a point; it draws its visible
-// circles and texts plainly (no scales, needles or styles).
+// circles and texts plainly (no scales, needles or styles), and redraws when one of its elements changes.
 using System.Drawing;
 using System.Windows.Forms;
 using PerpetuumSoft.Framework.Drawing;
@@ -29,8 +29,24 @@ namespace PerpetuumSoft.Instrumentation.Windows.Forms
             set
             {
                 instrument = InstrumentText.Read(value);
+                instrument.Changed = OnInstrumentChanged;
                 instrumentationStream = value;
+                Invalidate();
             }
+        }
+
+        // An element changed, maybe on another thread than the widget's
+        private void OnInstrumentChanged(object sender, System.EventArgs e)
+        {
+            if (InvokeRequired)
+            {
+                if (IsHandleCreated)
+                {
+                    BeginInvoke(new MethodInvoker(Invalidate));
+                }
+                return;
+            }
+            Invalidate();
         }
 
         /// <summary>Pixels per instrument unit.</summary>

@@ -125,7 +125,8 @@ namespace CheckRide.Tests
             }
         }
 
-        private static void Click(Widget widget, int key)
+        // A click on a gauge element, as the user's mouse gives it (the menus are gauges too)
+        internal static void Click(Widget widget, int key)
         {
             Element element = widget.Instrument.GetObject(StringLookup.Get(key));
             MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, (int)element.Location.X + 5, (int)element.Location.Y + 5, 0);

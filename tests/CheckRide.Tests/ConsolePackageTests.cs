@@ -351,15 +351,17 @@ namespace CheckRide.Tests
             Import(package, "4711");
             long first = (long)Sql("SELECT id FROM Scenarios WHERE Name = 'Pattern work'");
             Sql("INSERT INTO Sessions (UserId, Scenario, Started) VALUES (3, " + first + ", '2024-05-02 09:00')");
+            Sql("INSERT INTO Tracks (UserId, Scenario, Started) VALUES (3, " + first + ", '2024-05-02 09:00')");
             Sql("INSERT INTO Scenarios (Name, LastModified) VALUES ('Holding', '2024-05-03 08:00')");
             messages.Clear();
 
-            // Imported again: the user agrees to replace it; its recorded sessions follow the new copy
+            // Imported again: the user agrees to replace it; its recorded sessions and their logs follow the new copy
             Import(package, "4711");
             Assert.Equal(new[] { "Exercise 'Pattern work' already exists. Replace it?", "Import finished. Exercises imported: 1, skipped: 0" }, messages);
             long second = (long)Sql("SELECT id FROM Scenarios WHERE Name = 'Pattern work' AND Visible = 1");
             Assert.NotEqual(first, second);
             Assert.Equal(second, Sql("SELECT Scenario FROM Sessions WHERE UserId = 3"));
+            Assert.Equal(second, Sql("SELECT Scenario FROM Tracks WHERE UserId = 3"));
             Assert.Equal(1L, Sql("SELECT COUNT(*) FROM Steps WHERE Scenario = " + second));
         }
     }

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using PerpetuumSoft.Instrumentation.Windows.Forms;
 using Xunit;
 using InstrumentForm = console::InstrumentForm;
 using IniFile = console::IniFile;
@@ -107,6 +108,12 @@ namespace CheckRide.Tests
             return form;
         }
 
+        // A page opened from the main menu
+        private static void Menu(InstrumentForm form, int key)
+        {
+            ConsoleLinkTests.Click(Member<Widget>(form, "LegendWidget"), key);
+        }
+
         private void Stop(InstrumentForm form)
         {
             // Closing would end the application (the closing handler calls Application.Exit)
@@ -125,7 +132,7 @@ namespace CheckRide.Tests
             {
                 string pilot = "A. Pilot";
                 IniFile.WriteValue(Text(-1937026771), "C172", "Cessna 172");
-                Member<TabControl>(form, "mainTabs").SelectedIndex = 19;
+                Menu(form, -1937015025);
                 Assert.Contains("C172", Member<ComboBox>(form, "comboBox04").Items.Cast<string>());
 
                 Member<ComboBox>(form, "comboBox02").Text = pilot;
@@ -143,8 +150,8 @@ namespace CheckRide.Tests
 
                 Assert.False(Member<System.Windows.Forms.Timer>(form, "loadTimer").Enabled);
                 Assert.Equal("C172|J. Examiner|01:15", Scalar("SELECT Device || '|' || Instructor || '|' || Duration FROM FlightLog WHERE Trainee = '" + pilot + "'"));
-                Member<TabControl>(form, "mainTabs").SelectedIndex = 0;
-                Member<TabControl>(form, "mainTabs").SelectedIndex = 19;
+                Menu(form, -1937014943);
+                Menu(form, -1937015025);
                 Assert.Equal("J. Examiner", Member<ComboBox>(form, "comboBox03").Text);
             }
             finally
@@ -163,7 +170,7 @@ namespace CheckRide.Tests
             {
                 string pilot = "A. Pilot";
                 mode.SetValue(null, Text(-1937028914));
-                Member<TabControl>(form, "mainTabs").SelectedIndex = 19;
+                Menu(form, -1937015025);
                 Assert.Equal(1, Member<TabControl>(form, "settingsTabs").SelectedIndex);
 
                 Member<ComboBox>(form, "comboBox02").Text = pilot;
@@ -258,10 +265,10 @@ namespace CheckRide.Tests
                 string name = "Holding";
                 long scenario = AddScenario(name);
                 AddSession(scenario, "2026-01-05 09:00", 47.1, 47.2, 47.3);
-                AddSession(scenario, "2026-01-05 10:30", 46.1, 46.2);
-                // As the history menu opens it: the entries of the current user, on the history tab
-                Call(form, "LoadEntries");
-                Call(form, "SelectTab", 7);
+                // A later session of more samples than the replay bar holds until a session gives it its range
+                AddSession(scenario, "2026-01-05 10:30", Enumerable.Range(1, 12).Select(i => 46 + i / 100.0).ToArray());
+                // The history menu: the entries of the current user, on the history tab
+                Menu(form, -1937015051);
                 ListView history = Member<ListView>(form, "HistoryList");
                 ListViewItem[] sessions = history.Items.Cast<ListViewItem>().Where(i => i.Text == name).ToArray();
                 Assert.Equal(2, sessions.Length);
@@ -283,6 +290,17 @@ namespace CheckRide.Tests
                 Member<TrackBar>(form, "progressBar").Value = 3;
                 Call(form, "OnProgressMouseUp", form, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
                 Assert.Equal(2, Member<int>(form, "currentIndex"));
+
+                // Back to the history, the later session is replayed to its end
+                Menu(form, -1937015051);
+                history.Items.Cast<ListViewItem>().First(i => i.Text == name).Selected = true;
+                Assert.Equal(12, samples.Count);
+                Call(form, "OnShowSamplesClicked", Member<Button>(form, "button09"), EventArgs.Empty);
+                for (int tick = 0; tick < 12; tick++)
+                {
+                    Call(form, "OnPlayTick", form, EventArgs.Empty);
+                }
+                Assert.Equal(12, Member<int>(form, "currentIndex"));
             }
             finally
             {
@@ -309,7 +327,7 @@ namespace CheckRide.Tests
                 answer = dialog => Press(dialog, "Yes");
 
                 // The scenarios' tab lists them; the first one is selected and deleted
-                Call(form, "SelectTab", 6);
+                Menu(form, -1937015125);
                 ListView scenarios = Member<ListView>(form, "historyList");
                 scenarios.Items.Cast<ListViewItem>().Single(i => i.Text == name).Selected = true;
                 Call(form, "DeleteSelectedHistory", Member<Button>(form, "button04"), EventArgs.Empty);

@@ -67,7 +67,7 @@ namespace CheckRide.Tests
             using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + Readings + ";Version=3;"))
             {
                 connection.Open();
-                long id = Insert(connection, "Scenarios", "Name", name, "Owner", "November one two three", "Locked", "True", "RunMode", "",
+                long id = Insert(connection, "Scenarios", "Name", name, "LastModified", "2026-01-05 08:00", "Owner", "November one two three", "Locked", "True", "RunMode", "",
                     "PrimaryCode", "Y", "MaxScore", 100, "PassScore", 75, "ChatInterval", 1, "ChatChance", 1, "ChatType", "Text");
                 Insert(connection, "Chatter", "Scenario", id, "Message", "Tower, Cessna two four#Cessna two four, Tower, go ahead");
                 Insert(connection, "Steps", "Scenario", id, "ItemNo", 1, "Kind", "S", "Voice", "", "Message", "[CALLSIGN], climb to three thousand feet", "TimerStart", 0, "TimerLength", 0);
@@ -152,17 +152,19 @@ namespace CheckRide.Tests
             {
                 form.Show();
                 Assert.True(WaitFor(() => listening() != 0), "the console listens");
-                // The instructor chooses the scenario in the list, with the simulator running (not paused)
-                typeof(InstrumentForm).GetMethod("ShowDocument", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { scenario });
+                // The instructor chooses the scenario in the exercise list of the page the console starts on, with
+                // the simulator running (not paused)
+                ListView exercises = (ListView)typeof(InstrumentForm).GetField("ResultsListView", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                exercises.Items.Cast<ListViewItem>().Single(item => item.Text == scenario).Selected = true;
                 string state = string.Format("USINGIMPERIAL:FSX|VALIDIGNITION:1|VALIDENG:0|BAROALT:{0}", metres);
                 Assert.True(WaitFor(() =>
                 {
                     send(state);
-                    return shown(110) && !shown(410);
+                    return shown(10) && !shown(110);
                 }), "the run button shows");
+                press(10);
+                Assert.True(WaitFor(() => shown(110) && !shown(10)), "the start button shows");
                 press(110);
-                Assert.True(WaitFor(() => shown(410) && !shown(110)), "the start button shows");
-                press(410);
                 foreach (string packet in whileRunning)
                 {
                     int written = Rows("Sessions", scenario).Count;

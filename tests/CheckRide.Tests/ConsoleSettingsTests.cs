@@ -163,7 +163,8 @@ namespace CheckRide.Tests
             return IniFile.ReadValueAlt(StringLookup.Get(section) + suffix, StringLookup.Get(key));
         }
 
-        // Opens the settings dialog from the console, lets `use` work in it and answers it with OK or Cancel.
+        // Opens the settings dialog from the console (its button on the exercise files' page, from the main menu), lets
+        // `use` work in it and answers it with OK or Cancel.
         private List<string> InSettingsDialog(Func<Form, bool> answer, Action<Form> use, bool ok)
         {
             return Answering(dialog =>
@@ -175,7 +176,11 @@ namespace CheckRide.Tests
                 use(dialog);
                 Get<Button>(dialog, ok ? "okButton" : "cancelButton").PerformClick();
                 return true;
-            }, () => Handle(form, "OpenSettingsDialog"));
+            }, () =>
+            {
+                ConsoleLinkTests.Click(Get<Widget>(form, "LegendWidget"), -1937015125);
+                Get<Button>(form, "button14").PerformClick();
+            });
         }
 
         [Fact]
@@ -363,6 +368,8 @@ namespace CheckRide.Tests
         [Fact]
         public void StoredPositionFromTheCalculatorIsSavedAndDeletedFromItsMarker()
         {
+            // The calculator's page (its Position button on the exercise files' page stops in the map overlays of
+            // viwer/Form1.cs, which read tables of another product)
             Get<TabControl>(form, "mainTabs").SelectedIndex = 13;
             Get<NumericUpDown>(form, "slotSelector").Value = 1;
             Get<ComboBox>(form, "categoryCombo").SelectedIndex = 2;

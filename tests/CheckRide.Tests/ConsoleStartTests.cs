@@ -2,6 +2,7 @@ extern alias console;
 
 using System;
 using System.Data.SQLite;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -91,6 +92,69 @@ namespace CheckRide.Tests
                 form.Hide();
                 form.Dispose();
                 console::UdpListener.Stop();
+            }
+        }
+
+        // Runs xdotool on the tests' display; its output
+        private static string XDoTool(string arguments)
+        {
+            using (Process tool = Process.Start(new ProcessStartInfo("xdotool", arguments) { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string output = tool.StandardOutput.ReadToEnd();
+                tool.WaitForExit();
+                return output.Trim();
+            }
+        }
+
+        // The program as a user starts it, on a data folder of its own: the licence refusal answered, the main
+        // menu's Exit clicked (in a process of its own: the closing handler ends the application)
+        [Fact]
+        public void ExitFromTheMainMenuEndsTheProgram()
+        {
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Console.Location + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            start.EnvironmentVariables["XDG_CONFIG_HOME"] = Path.Combine(Path.GetTempPath(), "checkride-exit-" + Guid.NewGuid().ToString("N"));
+            using (Process program = Process.Start(start))
+            {
+                // What the program writes is read (and dropped) so that it never waits on a full pipe
+                program.BeginOutputReadLine();
+                program.BeginErrorReadLine();
+                try
+                {
+                    Func<string, string> window = name =>
+                    {
+                        for (DateTime end = DateTime.Now.AddSeconds(30); DateTime.Now < end; Thread.Sleep(200))
+                        {
+                            string found = XDoTool("search --onlyvisible --pid " + program.Id + " --name \"" + name + "\"");
+                            if (found.Length > 0)
+                            {
+                                return found.Split('\n')[0];
+                            }
+                        }
+                        return null;
+                    };
+                    Assert.NotNull(window("^Check Ride Global$"));
+                    // The splash window goes after two seconds, on a thread of its own (Mono stalls if it goes while
+                    // the window behind the box is being shown)
+                    Thread.Sleep(3000);
+                    XDoTool("key Return");
+                    string main = window("Pilot Fuel Computer");
+                    Assert.NotNull(main);
+                    // Exit is the fifth element of the main menu, at the window's top left (clicked again while the
+                    // window is still being laid out)
+                    for (DateTime end = DateTime.Now.AddSeconds(20); DateTime.Now < end && !program.HasExited; program.WaitForExit(2000))
+                    {
+                        XDoTool("mousemove --window " + main + " 450 12 click 1");
+                    }
+
+                    Assert.True(program.HasExited, "the program ends");
+                }
+                finally
+                {
+                    if (!program.HasExited)
+                    {
+                        program.Kill();
+                    }
+                }
             }
         }
 

@@ -165,6 +165,7 @@ public sealed partial class InstrumentForm : System.Windows.Forms.Form
         }
 
         overlayWindow.Hide();
+        FormClosing -= HandleFormClosing;
         System.Windows.Forms.Application.Exit();
     }
 

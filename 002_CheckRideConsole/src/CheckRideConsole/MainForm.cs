@@ -34,6 +34,7 @@ public sealed partial class InstrumentForm : Form
             this.UpdateViewerBackground(false, AppEnvironment.MaxRecent);
             ToggleState.Caption = string.Empty;
             ToggleState.Notes = string.Empty;
+            this.FilterResults(0);
         }
         else if (this.mainTabs.SelectedIndex == 2)
         {

@@ -570,6 +570,13 @@ public sealed partial class InstrumentForm
         // 
         // mapTab
         // 
+        this.mapTab.Controls.Add(this.bottomLeftPanel);
+        this.mapTab.Controls.Add(this.bottomRightPanel);
+        this.mapTab.Controls.Add(this.ResultsPanel);
+        this.mapTab.Controls.Add(this.PreviewPictureBox);
+        this.mapTab.Controls.Add(this.DetailsTextBox);
+        this.mapTab.Controls.Add(this.ResultsListView);
+        this.mapTab.Controls.Add(this.label04);
         this.mapTab.Controls.Add(this.leftPanel);
         this.mapTab.Controls.Add(this.MainViewer);
         this.mapTab.Controls.Add(this.panel01);
@@ -580,10 +587,8 @@ public sealed partial class InstrumentForm
         this.mapTab.Controls.Add(this.label40);
         this.mapTab.Controls.Add(this.outputBox);
         this.mapTab.Controls.Add(this.panel07);
-        this.mapTab.Controls.Add(this.bottomLeftPanel);
         this.mapTab.Controls.Add(this.panel09);
         this.mapTab.Controls.Add(this.panel10);
-        this.mapTab.Controls.Add(this.bottomRightPanel);
         this.mapTab.Controls.Add(this.label35);
         this.mapTab.Controls.Add(this.label36);
         this.mapTab.Controls.Add(this.label37);
@@ -635,13 +640,13 @@ public sealed partial class InstrumentForm
         this.ButtonPanelWidget.InstrumentationStream = string.Format(
             "<Instrument Size=\"604,52\">" +
             "<Label Name=\"{0}\" Location=\"2,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{1}\" Location=\"102,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{2}\" Location=\"202,2\" Size=\"96,20\" />" +
+            "<Label Name=\"{1}\" Location=\"2,2\" Size=\"96,20\" Text=\"Run\" />" +
+            "<Label Name=\"{5}\" Location=\"102,2\" Size=\"96,20\" />" +
+            "<Label Name=\"{4}\" Location=\"102,2\" Size=\"96,20\" Text=\"Start\" />" +
+            "<Label Name=\"{6}\" Location=\"202,2\" Size=\"96,20\" />" +
+            "<Label Name=\"{7}\" Location=\"202,2\" Size=\"96,20\" Text=\"Stop\" />" +
             "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{6}\" Location=\"2,26\" Size=\"96,20\" />" +
-            "<Label Name=\"{7}\" Location=\"102,26\" Size=\"96,20\" />" +
+            "<Label Name=\"{2}\" Location=\"302,2\" Size=\"96,20\" Text=\"Mark\" />" +
             "</Instrument>",
             InstrumentName(StringLookup.Get(-1937022791)),
             InstrumentName(StringLookup.Get(-1937022812)),
@@ -666,13 +671,8 @@ public sealed partial class InstrumentForm
         this.tabPage01.Controls.Add(this.button75);
         this.tabPage01.Controls.Add(this.button76);
         this.tabPage01.Controls.Add(this.panel06);
-        this.tabPage01.Controls.Add(this.label04);
-        this.tabPage01.Controls.Add(this.ResultsListView);
-        this.tabPage01.Controls.Add(this.PreviewPictureBox);
         this.tabPage01.Controls.Add(this.pictureBox02);
         this.tabPage01.Controls.Add(this.pictureBox03);
-        this.tabPage01.Controls.Add(this.DetailsTextBox);
-        this.tabPage01.Controls.Add(this.ResultsPanel);
         this.tabPage01.Controls.Add(this.button24);
         this.tabPage01.Controls.Add(this.button84);
         this.tabPage01.AutoScroll = true;
@@ -703,7 +703,7 @@ public sealed partial class InstrumentForm
         this.label01.Name = "label01";
         this.label01.Size = new System.Drawing.Size(110, 20);
         this.label01.TabIndex = 10;
-        this.label01.Text = "label01";
+        this.label01.Text = "User name";
         this.label01.Click += new System.EventHandler(this.OnSelectKeypadFirstAlt);
         // 
         // label02
@@ -712,7 +712,7 @@ public sealed partial class InstrumentForm
         this.label02.Name = "label02";
         this.label02.Size = new System.Drawing.Size(110, 20);
         this.label02.TabIndex = 11;
-        this.label02.Text = "label02";
+        this.label02.Text = "Password";
         this.label02.Click += new System.EventHandler(this.OnSelectKeypadSecondAlt);
         // 
         // CodeTextBox
@@ -732,7 +732,7 @@ public sealed partial class InstrumentForm
         this.SearchButtonWidget.TabIndex = 13;
         this.SearchButtonWidget.InstrumentationStream = string.Format(
             "<Instrument Size=\"104,28\">" +
-            "<Label Name=\"{0}\" Location=\"2,2\" Size=\"96,20\" />" +
+            "<Label Name=\"{0}\" Location=\"2,2\" Size=\"96,20\" Text=\"Log in\" />" +
             "</Instrument>",
             InstrumentName(StringLookup.Get(-1937015562)));
         this.SearchButtonWidget.MouseClick += new System.Windows.Forms.MouseEventHandler(this.HandleSearchClick);
@@ -743,21 +743,22 @@ public sealed partial class InstrumentForm
         this.NotFoundLabel.Name = "NotFoundLabel";
         this.NotFoundLabel.Size = new System.Drawing.Size(110, 20);
         this.NotFoundLabel.TabIndex = 14;
-        this.NotFoundLabel.Text = "NotFoundLabel";
+        this.NotFoundLabel.Text = "Login failed";
+        this.NotFoundLabel.Visible = false;
         // 
         // label04
         // 
-        this.label04.Location = new System.Drawing.Point(432, 52);
+        this.label04.Location = new System.Drawing.Point(6, 152);
         this.label04.Name = "label04";
-        this.label04.Size = new System.Drawing.Size(110, 20);
+        this.label04.Size = new System.Drawing.Size(240, 20);
         this.label04.TabIndex = 15;
-        this.label04.Text = "label04";
+        this.label04.Text = "Scenarios";
         // 
         // ResultsListView
         // 
-        this.ResultsListView.Location = new System.Drawing.Point(548, 52);
+        this.ResultsListView.Location = new System.Drawing.Point(6, 174);
         this.ResultsListView.Name = "ResultsListView";
-        this.ResultsListView.Size = new System.Drawing.Size(560, 220);
+        this.ResultsListView.Size = new System.Drawing.Size(240, 220);
         this.ResultsListView.TabIndex = 16;
         this.ResultsListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeader01});
@@ -770,19 +771,19 @@ public sealed partial class InstrumentForm
         // 
         // columnHeader01
         // 
-        this.columnHeader01.Text = "columnHeader01";
+        this.columnHeader01.Text = "Scenario";
         this.columnHeader01.Width = 140;
         // 
         // DetailsTextBox
         // 
-        this.DetailsTextBox.Location = new System.Drawing.Point(52, 278);
+        this.DetailsTextBox.Location = new System.Drawing.Point(252, 174);
         this.DetailsTextBox.Name = "DetailsTextBox";
-        this.DetailsTextBox.Size = new System.Drawing.Size(260, 90);
+        this.DetailsTextBox.Size = new System.Drawing.Size(230, 145);
         this.DetailsTextBox.TabIndex = 17;
         // 
         // PreviewPictureBox
         // 
-        this.PreviewPictureBox.Location = new System.Drawing.Point(1114, 52);
+        this.PreviewPictureBox.Location = new System.Drawing.Point(252, 325);
         this.PreviewPictureBox.Name = "PreviewPictureBox";
         this.PreviewPictureBox.Size = new System.Drawing.Size(40, 40);
         this.PreviewPictureBox.TabIndex = 18;
@@ -903,7 +904,7 @@ public sealed partial class InstrumentForm
         this.label05.Name = "label05";
         this.label05.Size = new System.Drawing.Size(110, 20);
         this.label05.TabIndex = 28;
-        this.label05.Text = "label05";
+        this.label05.Text = "Details";
         // 
         // tabPage04
         // 
@@ -935,7 +936,7 @@ public sealed partial class InstrumentForm
         // 
         // columnHeader02
         // 
-        this.columnHeader02.Text = "columnHeader02";
+        this.columnHeader02.Text = "Scenario";
         this.columnHeader02.Width = 140;
         // 
         // label06
@@ -944,7 +945,7 @@ public sealed partial class InstrumentForm
         this.label06.Name = "label06";
         this.label06.Size = new System.Drawing.Size(110, 20);
         this.label06.TabIndex = 31;
-        this.label06.Text = "label06";
+        this.label06.Text = "Scenarios";
         // 
         // MainList
         // 
@@ -965,7 +966,7 @@ public sealed partial class InstrumentForm
         // 
         // columnHeader03
         // 
-        this.columnHeader03.Text = "columnHeader03";
+        this.columnHeader03.Text = "User name";
         this.columnHeader03.Width = 140;
         // 
         // label07
@@ -974,11 +975,11 @@ public sealed partial class InstrumentForm
         this.label07.Name = "label07";
         this.label07.Size = new System.Drawing.Size(110, 20);
         this.label07.TabIndex = 33;
-        this.label07.Text = "label07";
+        this.label07.Text = "Users";
         // 
         // columnHeader04
         // 
-        this.columnHeader04.Text = "columnHeader04";
+        this.columnHeader04.Text = "Admin";
         this.columnHeader04.Width = 140;
         // 
         // button01
@@ -1023,7 +1024,7 @@ public sealed partial class InstrumentForm
         // 
         // columnHeader05
         // 
-        this.columnHeader05.Text = "columnHeader05";
+        this.columnHeader05.Text = "Password";
         this.columnHeader05.Width = 140;
         // 
         // openFileDialog
@@ -1147,7 +1148,7 @@ public sealed partial class InstrumentForm
         this.label08.Name = "label08";
         this.label08.Size = new System.Drawing.Size(110, 20);
         this.label08.TabIndex = 48;
-        this.label08.Text = "label08";
+        this.label08.Text = "Progress";
         // 
         // StatusLabel3
         // 
@@ -1155,7 +1156,7 @@ public sealed partial class InstrumentForm
         this.StatusLabel3.Name = "StatusLabel3";
         this.StatusLabel3.Size = new System.Drawing.Size(110, 20);
         this.StatusLabel3.TabIndex = 49;
-        this.StatusLabel3.Text = "StatusLabel3";
+        this.StatusLabel3.Text = "";
         // 
         // StatusBarLabel
         // 
@@ -1240,12 +1241,12 @@ public sealed partial class InstrumentForm
         // 
         // columnHeader06
         // 
-        this.columnHeader06.Text = "columnHeader06";
+        this.columnHeader06.Text = "Scenario";
         this.columnHeader06.Width = 140;
         // 
         // columnHeader07
         // 
-        this.columnHeader07.Text = "columnHeader07";
+        this.columnHeader07.Text = "Started";
         this.columnHeader07.Width = 140;
         // 
         // SelectedTitleLabel
@@ -1254,11 +1255,11 @@ public sealed partial class InstrumentForm
         this.SelectedTitleLabel.Name = "SelectedTitleLabel";
         this.SelectedTitleLabel.Size = new System.Drawing.Size(110, 20);
         this.SelectedTitleLabel.TabIndex = 56;
-        this.SelectedTitleLabel.Text = "SelectedTitleLabel";
+        this.SelectedTitleLabel.Text = "";
         // 
         // columnHeader08
         // 
-        this.columnHeader08.Text = "columnHeader08";
+        this.columnHeader08.Text = "Result";
         this.columnHeader08.Width = 140;
         // 
         // button15
@@ -1277,12 +1278,13 @@ public sealed partial class InstrumentForm
         this.button16.Name = "button16";
         this.button16.Size = new System.Drawing.Size(90, 28);
         this.button16.TabIndex = 58;
-        this.button16.Text = "button16";
+        this.button16.Text = "";
+        this.button16.Visible = false;
         this.button16.UseVisualStyleBackColor = true;
         // 
         // columnHeader09
         // 
-        this.columnHeader09.Text = "columnHeader09";
+        this.columnHeader09.Text = "Status";
         this.columnHeader09.Width = 140;
         // 
         // button17
@@ -1326,7 +1328,7 @@ public sealed partial class InstrumentForm
         // 
         // columnHeader10
         // 
-        this.columnHeader10.Text = "columnHeader10";
+        this.columnHeader10.Text = "Scenario";
         this.columnHeader10.Width = 140;
         // 
         // CheckTitleLabel
@@ -1335,7 +1337,7 @@ public sealed partial class InstrumentForm
         this.CheckTitleLabel.Name = "CheckTitleLabel";
         this.CheckTitleLabel.Size = new System.Drawing.Size(110, 20);
         this.CheckTitleLabel.TabIndex = 62;
-        this.CheckTitleLabel.Text = "CheckTitleLabel";
+        this.CheckTitleLabel.Text = "Scenarios";
         // 
         // button18
         // 
@@ -1353,7 +1355,8 @@ public sealed partial class InstrumentForm
         this.button19.Name = "button19";
         this.button19.Size = new System.Drawing.Size(90, 28);
         this.button19.TabIndex = 64;
-        this.button19.Text = "button19";
+        this.button19.Text = "";
+        this.button19.Visible = false;
         this.button19.UseVisualStyleBackColor = true;
         // 
         // button20
@@ -1362,7 +1365,8 @@ public sealed partial class InstrumentForm
         this.button20.Name = "button20";
         this.button20.Size = new System.Drawing.Size(90, 28);
         this.button20.TabIndex = 65;
-        this.button20.Text = "button20";
+        this.button20.Text = "";
+        this.button20.Visible = false;
         this.button20.UseVisualStyleBackColor = true;
         // 
         // button21
@@ -1371,7 +1375,8 @@ public sealed partial class InstrumentForm
         this.button21.Name = "button21";
         this.button21.Size = new System.Drawing.Size(90, 28);
         this.button21.TabIndex = 66;
-        this.button21.Text = "button21";
+        this.button21.Text = "";
+        this.button21.Visible = false;
         this.button21.UseVisualStyleBackColor = true;
         // 
         // tabPage07
@@ -1404,27 +1409,27 @@ public sealed partial class InstrumentForm
         // 
         // columnHeader11
         // 
-        this.columnHeader11.Text = "columnHeader11";
+        this.columnHeader11.Text = "";
         this.columnHeader11.Width = 140;
         // 
         // columnHeader12
         // 
-        this.columnHeader12.Text = "columnHeader12";
+        this.columnHeader12.Text = "";
         this.columnHeader12.Width = 140;
         // 
         // columnHeader13
         // 
-        this.columnHeader13.Text = "columnHeader13";
+        this.columnHeader13.Text = "";
         this.columnHeader13.Width = 140;
         // 
         // columnHeader14
         // 
-        this.columnHeader14.Text = "columnHeader14";
+        this.columnHeader14.Text = "";
         this.columnHeader14.Width = 140;
         // 
         // columnHeader15
         // 
-        this.columnHeader15.Text = "columnHeader15";
+        this.columnHeader15.Text = "";
         this.columnHeader15.Width = 140;
         // 
         // DetailsTitleLabel
@@ -1433,11 +1438,11 @@ public sealed partial class InstrumentForm
         this.DetailsTitleLabel.Name = "DetailsTitleLabel";
         this.DetailsTitleLabel.Size = new System.Drawing.Size(110, 20);
         this.DetailsTitleLabel.TabIndex = 69;
-        this.DetailsTitleLabel.Text = "DetailsTitleLabel";
+        this.DetailsTitleLabel.Text = "";
         // 
         // columnHeader16
         // 
-        this.columnHeader16.Text = "columnHeader16";
+        this.columnHeader16.Text = "";
         this.columnHeader16.Width = 140;
         // 
         // titleLabel
@@ -1446,7 +1451,7 @@ public sealed partial class InstrumentForm
         this.titleLabel.Name = "titleLabel";
         this.titleLabel.Size = new System.Drawing.Size(110, 20);
         this.titleLabel.TabIndex = 70;
-        this.titleLabel.Text = "titleLabel";
+        this.titleLabel.Text = "";
         // 
         // statusLabel
         // 
@@ -1454,7 +1459,7 @@ public sealed partial class InstrumentForm
         this.statusLabel.Name = "statusLabel";
         this.statusLabel.Size = new System.Drawing.Size(110, 20);
         this.statusLabel.TabIndex = 71;
-        this.statusLabel.Text = "statusLabel";
+        this.statusLabel.Text = "";
         // 
         // button22
         // 
@@ -1482,7 +1487,7 @@ public sealed partial class InstrumentForm
         this.label15.Name = "label15";
         this.label15.Size = new System.Drawing.Size(110, 20);
         this.label15.TabIndex = 74;
-        this.label15.Text = "label15";
+        this.label15.Text = "1x";
         this.label15.TextChanged += new System.EventHandler(this.SetIntervalFromSpeedLabel);
         // 
         // InfoLabel
@@ -1491,7 +1496,7 @@ public sealed partial class InstrumentForm
         this.InfoLabel.Name = "InfoLabel";
         this.InfoLabel.Size = new System.Drawing.Size(110, 20);
         this.InfoLabel.TabIndex = 75;
-        this.InfoLabel.Text = "InfoLabel";
+        this.InfoLabel.Text = "";
         // 
         // TitleLabel
         // 
@@ -1499,7 +1504,7 @@ public sealed partial class InstrumentForm
         this.TitleLabel.Name = "TitleLabel";
         this.TitleLabel.Size = new System.Drawing.Size(110, 20);
         this.TitleLabel.TabIndex = 76;
-        this.TitleLabel.Text = "TitleLabel";
+        this.TitleLabel.Text = "";
         // 
         // button24
         // 
@@ -1507,12 +1512,12 @@ public sealed partial class InstrumentForm
         this.button24.Name = "button24";
         this.button24.Size = new System.Drawing.Size(90, 28);
         this.button24.TabIndex = 77;
-        this.button24.Text = "button24";
+        this.button24.Text = "";
         this.button24.UseVisualStyleBackColor = true;
         // 
         // columnHeader17
         // 
-        this.columnHeader17.Text = "columnHeader17";
+        this.columnHeader17.Text = "";
         this.columnHeader17.Width = 140;
         // 
         // button25
@@ -1602,7 +1607,8 @@ public sealed partial class InstrumentForm
         this.button28.Name = "button28";
         this.button28.Size = new System.Drawing.Size(90, 28);
         this.button28.TabIndex = 82;
-        this.button28.Text = "button28";
+        this.button28.Text = "";
+        this.button28.Visible = false;
         this.button28.UseVisualStyleBackColor = true;
         // 
         // button29
@@ -1611,7 +1617,8 @@ public sealed partial class InstrumentForm
         this.button29.Name = "button29";
         this.button29.Size = new System.Drawing.Size(90, 28);
         this.button29.TabIndex = 83;
-        this.button29.Text = "button29";
+        this.button29.Text = "";
+        this.button29.Visible = false;
         this.button29.UseVisualStyleBackColor = true;
         // 
         // infoPanel
@@ -1640,7 +1647,7 @@ public sealed partial class InstrumentForm
         this.label18.Name = "label18";
         this.label18.Size = new System.Drawing.Size(110, 20);
         this.label18.TabIndex = 85;
-        this.label18.Text = "label18";
+        this.label18.Text = "Details";
         // 
         // label19
         // 
@@ -1648,7 +1655,7 @@ public sealed partial class InstrumentForm
         this.label19.Name = "label19";
         this.label19.Size = new System.Drawing.Size(110, 20);
         this.label19.TabIndex = 86;
-        this.label19.Text = "label19";
+        this.label19.Text = "Event";
         // 
         // label20
         // 
@@ -1656,7 +1663,7 @@ public sealed partial class InstrumentForm
         this.label20.Name = "label20";
         this.label20.Size = new System.Drawing.Size(110, 20);
         this.label20.TabIndex = 87;
-        this.label20.Text = "label20";
+        this.label20.Text = "";
         // 
         // label21
         // 
@@ -1664,7 +1671,7 @@ public sealed partial class InstrumentForm
         this.label21.Name = "label21";
         this.label21.Size = new System.Drawing.Size(110, 20);
         this.label21.TabIndex = 88;
-        this.label21.Text = "label21";
+        this.label21.Text = "";
         // 
         // label22
         // 
@@ -1672,7 +1679,7 @@ public sealed partial class InstrumentForm
         this.label22.Name = "label22";
         this.label22.Size = new System.Drawing.Size(110, 20);
         this.label22.TabIndex = 89;
-        this.label22.Text = "label22";
+        this.label22.Text = "";
         // 
         // label23
         // 
@@ -1680,7 +1687,7 @@ public sealed partial class InstrumentForm
         this.label23.Name = "label23";
         this.label23.Size = new System.Drawing.Size(110, 20);
         this.label23.TabIndex = 90;
-        this.label23.Text = "label23";
+        this.label23.Text = "";
         // 
         // descriptionBox
         // 
@@ -1716,7 +1723,7 @@ public sealed partial class InstrumentForm
         this.label24.Name = "label24";
         this.label24.Size = new System.Drawing.Size(110, 20);
         this.label24.TabIndex = 95;
-        this.label24.Text = "label24";
+        this.label24.Text = "";
         // 
         // richTextBox07
         // 
@@ -1732,9 +1739,6 @@ public sealed partial class InstrumentForm
         // 
         // tabPage08
         // 
-        this.tabPage08.Controls.Add(this.LegendWidget);
-        this.tabPage08.Controls.Add(this.OverviewWidget);
-        this.tabPage08.Controls.Add(this.ToolsWidget);
         this.tabPage08.AutoScroll = true;
         this.tabPage08.Name = "tabPage08";
         this.tabPage08.TabIndex = 97;
@@ -1742,18 +1746,18 @@ public sealed partial class InstrumentForm
         // 
         // LegendWidget
         // 
-        this.LegendWidget.Location = new System.Drawing.Point(6, 6);
+        this.LegendWidget.Dock = System.Windows.Forms.DockStyle.Top;
         this.LegendWidget.Name = "LegendWidget";
         this.LegendWidget.Size = new System.Drawing.Size(604, 28);
         this.LegendWidget.TabIndex = 98;
         this.LegendWidget.InstrumentationStream = string.Format(
             "<Instrument Size=\"604,28\">" +
-            "<Label Name=\"{0}\" Location=\"2,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{1}\" Location=\"102,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{2}\" Location=\"202,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" />" +
+            "<Label Name=\"{0}\" Location=\"2,2\" Size=\"96,20\" Text=\"Home\" />" +
+            "<Label Name=\"{1}\" Location=\"102,2\" Size=\"96,20\" Text=\"Flight log\" />" +
+            "<Label Name=\"{2}\" Location=\"202,2\" Size=\"96,20\" Text=\"History\" />" +
+            "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" Text=\"Exercise files\" />" +
+            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" Text=\"Exit\" />" +
+            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" Text=\"Exercises\" />" +
             "</Instrument>",
             InstrumentName(StringLookup.Get(-1937014943)),
             InstrumentName(StringLookup.Get(-1937015025)),
@@ -1765,19 +1769,19 @@ public sealed partial class InstrumentForm
         // 
         // OverviewWidget
         // 
-        this.OverviewWidget.Location = new System.Drawing.Point(6, 40);
+        this.OverviewWidget.Dock = System.Windows.Forms.DockStyle.Top;
         this.OverviewWidget.Name = "OverviewWidget";
         this.OverviewWidget.Size = new System.Drawing.Size(604, 52);
         this.OverviewWidget.TabIndex = 99;
         this.OverviewWidget.InstrumentationStream = string.Format(
             "<Instrument Size=\"604,52\">" +
-            "<Label Name=\"{0}\" Location=\"2,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{1}\" Location=\"102,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{2}\" Location=\"202,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{6}\" Location=\"2,26\" Size=\"96,20\" />" +
+            "<Label Name=\"{0}\" Location=\"2,2\" Size=\"96,20\" Text=\"Failures\" />" +
+            "<Label Name=\"{1}\" Location=\"102,2\" Size=\"96,20\" Text=\"Map\" />" +
+            "<Label Name=\"{2}\" Location=\"202,2\" Size=\"96,20\" Text=\"Stage\" />" +
+            "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" Text=\"Events\" />" +
+            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" Text=\"Flight log\" />" +
+            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" Text=\"Exit\" />" +
+            "<Label Name=\"{6}\" Location=\"2,26\" Size=\"96,20\" Text=\"Exercises\" />" +
             "</Instrument>",
             InstrumentName(StringLookup.Get(-1937014789)),
             InstrumentName(StringLookup.Get(-1937014867)),
@@ -1840,7 +1844,7 @@ public sealed partial class InstrumentForm
         this.label25.Name = "label25";
         this.label25.Size = new System.Drawing.Size(110, 20);
         this.label25.TabIndex = 103;
-        this.label25.Text = "label25";
+        this.label25.Text = "";
         // 
         // label26
         // 
@@ -1848,7 +1852,7 @@ public sealed partial class InstrumentForm
         this.label26.Name = "label26";
         this.label26.Size = new System.Drawing.Size(110, 20);
         this.label26.TabIndex = 104;
-        this.label26.Text = "label26";
+        this.label26.Text = "";
         // 
         // button30
         // 
@@ -1856,7 +1860,8 @@ public sealed partial class InstrumentForm
         this.button30.Name = "button30";
         this.button30.Size = new System.Drawing.Size(90, 28);
         this.button30.TabIndex = 105;
-        this.button30.Text = "button30";
+        this.button30.Text = "";
+        this.button30.Visible = false;
         this.button30.UseVisualStyleBackColor = true;
         // 
         // mainWidget
@@ -1953,37 +1958,69 @@ public sealed partial class InstrumentForm
             "<Circle Name=\"{83}\" Location=\"502,314\" Size=\"20,20\" />" +
             "<Circle Name=\"{84}\" Location=\"2,338\" Size=\"20,20\" />" +
             "<Circle Name=\"{85}\" Location=\"102,338\" Size=\"20,20\" />" +
+            "<Label Name=\"caption1\" Location=\"126,341\" Size=\"74,16\" Text=\"Position 5\" />" +
             "<Circle Name=\"{86}\" Location=\"202,338\" Size=\"20,20\" />" +
+            "<Label Name=\"caption2\" Location=\"226,341\" Size=\"74,16\" Text=\"Position 6\" />" +
             "<Circle Name=\"{87}\" Location=\"302,338\" Size=\"20,20\" />" +
+            "<Label Name=\"caption3\" Location=\"326,341\" Size=\"74,16\" Text=\"Position 3\" />" +
             "<Circle Name=\"{88}\" Location=\"402,338\" Size=\"20,20\" />" +
+            "<Label Name=\"caption4\" Location=\"426,341\" Size=\"74,16\" Text=\"Position 4\" />" +
             "<Circle Name=\"{89}\" Location=\"502,338\" Size=\"20,20\" />" +
+            "<Label Name=\"caption5\" Location=\"526,341\" Size=\"74,16\" Text=\"Position 1\" />" +
             "<Circle Name=\"{90}\" Location=\"2,362\" Size=\"20,20\" />" +
+            "<Label Name=\"caption6\" Location=\"26,365\" Size=\"74,16\" Text=\"Position 2\" />" +
             "<Circle Name=\"{91}\" Location=\"102,362\" Size=\"20,20\" />" +
+            "<Label Name=\"caption7\" Location=\"126,365\" Size=\"74,16\" Text=\"Position 13\" />" +
             "<Circle Name=\"{92}\" Location=\"202,362\" Size=\"20,20\" />" +
+            "<Label Name=\"caption8\" Location=\"226,365\" Size=\"74,16\" Text=\"Position 11\" />" +
             "<Circle Name=\"{93}\" Location=\"302,362\" Size=\"20,20\" />" +
+            "<Label Name=\"caption9\" Location=\"326,365\" Size=\"74,16\" Text=\"Position 12\" />" +
             "<Circle Name=\"{94}\" Location=\"402,362\" Size=\"20,20\" />" +
+            "<Label Name=\"caption10\" Location=\"426,365\" Size=\"74,16\" Text=\"Position 9\" />" +
             "<Circle Name=\"{95}\" Location=\"502,362\" Size=\"20,20\" />" +
+            "<Label Name=\"caption11\" Location=\"526,365\" Size=\"74,16\" Text=\"Position 10\" />" +
             "<Circle Name=\"{96}\" Location=\"2,386\" Size=\"20,20\" />" +
+            "<Label Name=\"caption12\" Location=\"26,389\" Size=\"74,16\" Text=\"Position 7\" />" +
             "<Circle Name=\"{97}\" Location=\"102,386\" Size=\"20,20\" />" +
+            "<Label Name=\"caption13\" Location=\"126,389\" Size=\"74,16\" Text=\"Position 8\" />" +
             "<Circle Name=\"{98}\" Location=\"202,386\" Size=\"20,20\" />" +
+            "<Label Name=\"caption14\" Location=\"226,389\" Size=\"74,16\" Text=\"Position 16\" />" +
             "<Circle Name=\"{99}\" Location=\"302,386\" Size=\"20,20\" />" +
+            "<Label Name=\"caption15\" Location=\"326,389\" Size=\"74,16\" Text=\"Position 14\" />" +
             "<Circle Name=\"{100}\" Location=\"402,386\" Size=\"20,20\" />" +
+            "<Label Name=\"caption16\" Location=\"426,389\" Size=\"74,16\" Text=\"Position 15\" />" +
             "<Circle Name=\"{101}\" Location=\"502,386\" Size=\"20,20\" />" +
+            "<Label Name=\"caption17\" Location=\"526,389\" Size=\"74,16\" Text=\"Position 5\" />" +
             "<Circle Name=\"{102}\" Location=\"2,410\" Size=\"20,20\" />" +
+            "<Label Name=\"caption18\" Location=\"26,413\" Size=\"74,16\" Text=\"Position 6\" />" +
             "<Circle Name=\"{103}\" Location=\"102,410\" Size=\"20,20\" />" +
+            "<Label Name=\"caption19\" Location=\"126,413\" Size=\"74,16\" Text=\"Position 3\" />" +
             "<Circle Name=\"{104}\" Location=\"202,410\" Size=\"20,20\" />" +
+            "<Label Name=\"caption20\" Location=\"226,413\" Size=\"74,16\" Text=\"Position 4\" />" +
             "<Circle Name=\"{105}\" Location=\"302,410\" Size=\"20,20\" />" +
+            "<Label Name=\"caption21\" Location=\"326,413\" Size=\"74,16\" Text=\"Position 1\" />" +
             "<Circle Name=\"{106}\" Location=\"402,410\" Size=\"20,20\" />" +
+            "<Label Name=\"caption22\" Location=\"426,413\" Size=\"74,16\" Text=\"Position 2\" />" +
             "<Circle Name=\"{107}\" Location=\"502,410\" Size=\"20,20\" />" +
+            "<Label Name=\"caption23\" Location=\"526,413\" Size=\"74,16\" Text=\"Position 13\" />" +
             "<Circle Name=\"{108}\" Location=\"2,434\" Size=\"20,20\" />" +
+            "<Label Name=\"caption24\" Location=\"26,437\" Size=\"74,16\" Text=\"Position 11\" />" +
             "<Circle Name=\"{109}\" Location=\"102,434\" Size=\"20,20\" />" +
+            "<Label Name=\"caption25\" Location=\"126,437\" Size=\"74,16\" Text=\"Position 12\" />" +
             "<Circle Name=\"{110}\" Location=\"202,434\" Size=\"20,20\" />" +
+            "<Label Name=\"caption26\" Location=\"226,437\" Size=\"74,16\" Text=\"Position 9\" />" +
             "<Circle Name=\"{111}\" Location=\"302,434\" Size=\"20,20\" />" +
+            "<Label Name=\"caption27\" Location=\"326,437\" Size=\"74,16\" Text=\"Position 10\" />" +
             "<Circle Name=\"{112}\" Location=\"402,434\" Size=\"20,20\" />" +
+            "<Label Name=\"caption28\" Location=\"426,437\" Size=\"74,16\" Text=\"Position 7\" />" +
             "<Circle Name=\"{113}\" Location=\"502,434\" Size=\"20,20\" />" +
+            "<Label Name=\"caption29\" Location=\"526,437\" Size=\"74,16\" Text=\"Position 8\" />" +
             "<Circle Name=\"{114}\" Location=\"2,458\" Size=\"20,20\" />" +
+            "<Label Name=\"caption30\" Location=\"26,461\" Size=\"74,16\" Text=\"Position 16\" />" +
             "<Circle Name=\"{115}\" Location=\"102,458\" Size=\"20,20\" />" +
+            "<Label Name=\"caption31\" Location=\"126,461\" Size=\"74,16\" Text=\"Position 14\" />" +
             "<Circle Name=\"{116}\" Location=\"202,458\" Size=\"20,20\" />" +
+            "<Label Name=\"caption32\" Location=\"226,461\" Size=\"74,16\" Text=\"Position 15\" />" +
             "</Instrument>",
             InstrumentName(StringLookup.Get(-1937068912)),
             InstrumentName(StringLookup.Get(-1937015937)),
@@ -2111,7 +2148,8 @@ public sealed partial class InstrumentForm
         this.button31.Name = "button31";
         this.button31.Size = new System.Drawing.Size(90, 28);
         this.button31.TabIndex = 107;
-        this.button31.Text = "button31";
+        this.button31.Text = "";
+        this.button31.Visible = false;
         this.button31.UseVisualStyleBackColor = true;
         // 
         // button32
@@ -2120,7 +2158,8 @@ public sealed partial class InstrumentForm
         this.button32.Name = "button32";
         this.button32.Size = new System.Drawing.Size(90, 28);
         this.button32.TabIndex = 108;
-        this.button32.Text = "button32";
+        this.button32.Text = "";
+        this.button32.Visible = false;
         this.button32.UseVisualStyleBackColor = true;
         // 
         // HeaderWidget
@@ -2134,20 +2173,30 @@ public sealed partial class InstrumentForm
             "<Label Name=\"{0}\" Location=\"2,2\" Size=\"96,20\" />" +
             "<Label Name=\"{1}\" Location=\"102,2\" Size=\"96,20\" />" +
             "<Label Name=\"{2}\" Location=\"202,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{6}\" Location=\"2,26\" Size=\"96,20\" />" +
+            "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" Text=\"Vacuum\" />" +
+            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" Text=\"Pitot\" />" +
+            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" Text=\"Electrical\" />" +
+            "<Label Name=\"{6}\" Location=\"2,26\" Size=\"96,20\" Text=\"Static port\" />" +
             "<Circle Name=\"{7}\" Location=\"102,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption1\" Location=\"126,29\" Size=\"72,16\" Text=\"System 6\" />" +
             "<Circle Name=\"{8}\" Location=\"202,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption2\" Location=\"226,29\" Size=\"72,16\" Text=\"System 7\" />" +
             "<Circle Name=\"{9}\" Location=\"302,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption3\" Location=\"326,29\" Size=\"72,16\" Text=\"Hydraulics\" />" +
             "<Circle Name=\"{10}\" Location=\"402,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption4\" Location=\"426,29\" Size=\"72,16\" Text=\"Hydraulics\" />" +
             "<Circle Name=\"{11}\" Location=\"502,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption5\" Location=\"526,29\" Size=\"72,16\" Text=\"System 6\" />" +
             "<Circle Name=\"{12}\" Location=\"2,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption6\" Location=\"26,53\" Size=\"72,16\" Text=\"Static port\" />" +
             "<Circle Name=\"{13}\" Location=\"102,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption7\" Location=\"126,53\" Size=\"72,16\" Text=\"Pitot\" />" +
             "<Circle Name=\"{14}\" Location=\"202,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption8\" Location=\"226,53\" Size=\"72,16\" Text=\"Vacuum\" />" +
             "<Circle Name=\"{15}\" Location=\"302,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption9\" Location=\"326,53\" Size=\"72,16\" Text=\"Electrical\" />" +
             "<Circle Name=\"{16}\" Location=\"402,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption10\" Location=\"426,53\" Size=\"72,16\" Text=\"System 7\" />" +
             "</Instrument>",
             InstrumentName(StringLookup.Get(-1937015937)),
             InstrumentName(StringLookup.Get(-1937015960)),
@@ -2181,13 +2230,21 @@ public sealed partial class InstrumentForm
             "<Label Name=\"{2}\" Location=\"202,2\" Size=\"96,20\" />" +
             "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" />" +
             "<Circle Name=\"{4}\" Location=\"402,2\" Size=\"20,20\" />" +
+            "<Label Name=\"caption1\" Location=\"426,5\" Size=\"72,16\" Text=\"Engine 1\" />" +
             "<Circle Name=\"{5}\" Location=\"502,2\" Size=\"20,20\" />" +
+            "<Label Name=\"caption2\" Location=\"526,5\" Size=\"72,16\" Text=\"Engine 4\" />" +
             "<Circle Name=\"{6}\" Location=\"2,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption3\" Location=\"26,29\" Size=\"72,16\" Text=\"Engine 2\" />" +
             "<Circle Name=\"{7}\" Location=\"102,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption4\" Location=\"126,29\" Size=\"72,16\" Text=\"Engine 3\" />" +
             "<Circle Name=\"{8}\" Location=\"202,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption5\" Location=\"226,29\" Size=\"72,16\" Text=\"Engine 3\" />" +
             "<Circle Name=\"{9}\" Location=\"302,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption6\" Location=\"326,29\" Size=\"72,16\" Text=\"Engine 4\" />" +
             "<Circle Name=\"{10}\" Location=\"402,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption7\" Location=\"426,29\" Size=\"72,16\" Text=\"Engine 1\" />" +
             "<Circle Name=\"{11}\" Location=\"502,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption8\" Location=\"526,29\" Size=\"72,16\" Text=\"Engine 2\" />" +
             "<Circle Name=\"{12}\" Location=\"2,50\" Size=\"20,20\" />" +
             "<Circle Name=\"{13}\" Location=\"102,50\" Size=\"20,20\" />" +
             "<Circle Name=\"{14}\" Location=\"202,50\" Size=\"20,20\" />" +
@@ -2294,7 +2351,7 @@ public sealed partial class InstrumentForm
         this.label27.Name = "label27";
         this.label27.Size = new System.Drawing.Size(110, 20);
         this.label27.TabIndex = 117;
-        this.label27.Text = "label27";
+        this.label27.Text = "Airport";
         // 
         // label28
         // 
@@ -2302,7 +2359,7 @@ public sealed partial class InstrumentForm
         this.label28.Name = "label28";
         this.label28.Size = new System.Drawing.Size(110, 20);
         this.label28.TabIndex = 118;
-        this.label28.Text = "label28";
+        this.label28.Text = "Type";
         // 
         // categoryCombo
         // 
@@ -2350,7 +2407,7 @@ public sealed partial class InstrumentForm
         this.label29.Name = "label29";
         this.label29.Size = new System.Drawing.Size(110, 20);
         this.label29.TabIndex = 123;
-        this.label29.Text = "label29";
+        this.label29.Text = "";
         // 
         // panel06
         // 
@@ -2811,7 +2868,8 @@ public sealed partial class InstrumentForm
         this.button76.Name = "button76";
         this.button76.Size = new System.Drawing.Size(84, 36);
         this.button76.TabIndex = 166;
-        this.button76.Text = "button76";
+        this.button76.Text = "";
+        this.button76.Visible = false;
         this.button76.UseVisualStyleBackColor = true;
         // 
         // endTextBox
@@ -2838,7 +2896,7 @@ public sealed partial class InstrumentForm
         this.label30.Name = "label30";
         this.label30.Size = new System.Drawing.Size(110, 20);
         this.label30.TabIndex = 169;
-        this.label30.Text = "label30";
+        this.label30.Text = "Calculating...";
         // 
         // label31
         // 
@@ -2846,7 +2904,7 @@ public sealed partial class InstrumentForm
         this.label31.Name = "label31";
         this.label31.Size = new System.Drawing.Size(110, 20);
         this.label31.TabIndex = 170;
-        this.label31.Text = "label31";
+        this.label31.Text = "Starting...";
         // 
         // detailWidgetA
         // 
@@ -2871,7 +2929,8 @@ public sealed partial class InstrumentForm
         this.button77.Name = "button77";
         this.button77.Size = new System.Drawing.Size(90, 28);
         this.button77.TabIndex = 172;
-        this.button77.Text = "button77";
+        this.button77.Text = "";
+        this.button77.Visible = false;
         this.button77.UseVisualStyleBackColor = true;
         // 
         // detailWidgetB
@@ -2941,7 +3000,8 @@ public sealed partial class InstrumentForm
         this.button79.Name = "button79";
         this.button79.Size = new System.Drawing.Size(90, 28);
         this.button79.TabIndex = 176;
-        this.button79.Text = "button79";
+        this.button79.Text = "";
+        this.button79.Visible = false;
         this.button79.UseVisualStyleBackColor = true;
         // 
         // button80
@@ -2950,7 +3010,8 @@ public sealed partial class InstrumentForm
         this.button80.Name = "button80";
         this.button80.Size = new System.Drawing.Size(90, 28);
         this.button80.TabIndex = 177;
-        this.button80.Text = "button80";
+        this.button80.Text = "";
+        this.button80.Visible = false;
         this.button80.UseVisualStyleBackColor = true;
         // 
         // eventList
@@ -2970,12 +3031,12 @@ public sealed partial class InstrumentForm
         // 
         // columnHeader18
         // 
-        this.columnHeader18.Text = "columnHeader18";
+        this.columnHeader18.Text = "Date";
         this.columnHeader18.Width = 140;
         // 
         // columnHeader19
         // 
-        this.columnHeader19.Text = "columnHeader19";
+        this.columnHeader19.Text = "Note";
         this.columnHeader19.Width = 140;
         // 
         // itemsLabel
@@ -2984,7 +3045,7 @@ public sealed partial class InstrumentForm
         this.itemsLabel.Name = "itemsLabel";
         this.itemsLabel.Size = new System.Drawing.Size(110, 20);
         this.itemsLabel.TabIndex = 179;
-        this.itemsLabel.Text = "itemsLabel";
+        this.itemsLabel.Text = "";
         // 
         // chartWidget
         // 
@@ -2999,7 +3060,7 @@ public sealed partial class InstrumentForm
         this.label33.Name = "label33";
         this.label33.Size = new System.Drawing.Size(110, 20);
         this.label33.TabIndex = 181;
-        this.label33.Text = "label33";
+        this.label33.Text = "";
         // 
         // refreshTimer3
         // 
@@ -3043,7 +3104,7 @@ public sealed partial class InstrumentForm
         this.label34.Name = "label34";
         this.label34.Size = new System.Drawing.Size(110, 20);
         this.label34.TabIndex = 183;
-        this.label34.Text = "label34";
+        this.label34.Text = "";
         // 
         // tabPage14
         // 
@@ -3102,51 +3163,51 @@ public sealed partial class InstrumentForm
             "<Slider Name=\"bz\" Location=\"2,146\" Size=\"96,20\" />" +
             "<Slider Name=\"c3\" Location=\"102,146\" Size=\"96,20\" />" +
             "<Slider Name=\"c4\" Location=\"202,146\" Size=\"96,20\" />" +
-            "<Label Name=\"{5}\" Location=\"302,146\" Size=\"96,20\" />" +
-            "<Label Name=\"{6}\" Location=\"402,146\" Size=\"96,20\" />" +
-            "<Label Name=\"{7}\" Location=\"502,146\" Size=\"96,20\" />" +
-            "<Label Name=\"{8}\" Location=\"2,170\" Size=\"96,20\" />" +
-            "<Label Name=\"{9}\" Location=\"102,170\" Size=\"96,20\" />" +
-            "<Label Name=\"{10}\" Location=\"202,170\" Size=\"96,20\" />" +
-            "<Label Name=\"{11}\" Location=\"302,170\" Size=\"96,20\" />" +
-            "<Label Name=\"{12}\" Location=\"402,170\" Size=\"96,20\" />" +
-            "<Label Name=\"{13}\" Location=\"502,170\" Size=\"96,20\" />" +
-            "<Label Name=\"{14}\" Location=\"2,194\" Size=\"96,20\" />" +
-            "<Label Name=\"{15}\" Location=\"102,194\" Size=\"96,20\" />" +
-            "<Label Name=\"{16}\" Location=\"202,194\" Size=\"96,20\" />" +
-            "<Label Name=\"{17}\" Location=\"302,194\" Size=\"96,20\" />" +
-            "<Label Name=\"{18}\" Location=\"402,194\" Size=\"96,20\" />" +
-            "<Label Name=\"{19}\" Location=\"502,194\" Size=\"96,20\" />" +
-            "<Label Name=\"{20}\" Location=\"2,218\" Size=\"96,20\" />" +
-            "<Label Name=\"{21}\" Location=\"102,218\" Size=\"96,20\" />" +
-            "<Label Name=\"{22}\" Location=\"202,218\" Size=\"96,20\" />" +
-            "<Label Name=\"{23}\" Location=\"302,218\" Size=\"96,20\" />" +
-            "<Label Name=\"{24}\" Location=\"402,218\" Size=\"96,20\" />" +
-            "<Label Name=\"{25}\" Location=\"502,218\" Size=\"96,20\" />" +
-            "<Label Name=\"{26}\" Location=\"2,242\" Size=\"96,20\" />" +
-            "<Label Name=\"{27}\" Location=\"102,242\" Size=\"96,20\" />" +
-            "<Label Name=\"{28}\" Location=\"202,242\" Size=\"96,20\" />" +
-            "<Label Name=\"{29}\" Location=\"302,242\" Size=\"96,20\" />" +
-            "<Label Name=\"{30}\" Location=\"402,242\" Size=\"96,20\" />" +
-            "<Label Name=\"{31}\" Location=\"502,242\" Size=\"96,20\" />" +
-            "<Label Name=\"{32}\" Location=\"2,266\" Size=\"96,20\" />" +
-            "<Label Name=\"{33}\" Location=\"102,266\" Size=\"96,20\" />" +
-            "<Label Name=\"{34}\" Location=\"202,266\" Size=\"96,20\" />" +
-            "<Label Name=\"{35}\" Location=\"302,266\" Size=\"96,20\" />" +
-            "<Label Name=\"{36}\" Location=\"402,266\" Size=\"96,20\" />" +
-            "<Label Name=\"{37}\" Location=\"502,266\" Size=\"96,20\" />" +
-            "<Label Name=\"{38}\" Location=\"2,290\" Size=\"96,20\" />" +
-            "<Label Name=\"{39}\" Location=\"102,290\" Size=\"96,20\" />" +
-            "<Label Name=\"{40}\" Location=\"202,290\" Size=\"96,20\" />" +
-            "<Label Name=\"{41}\" Location=\"302,290\" Size=\"96,20\" />" +
-            "<Label Name=\"{42}\" Location=\"402,290\" Size=\"96,20\" />" +
-            "<Label Name=\"{43}\" Location=\"502,290\" Size=\"96,20\" />" +
-            "<Label Name=\"{44}\" Location=\"2,314\" Size=\"96,20\" />" +
-            "<Label Name=\"{45}\" Location=\"102,314\" Size=\"96,20\" />" +
-            "<Label Name=\"{46}\" Location=\"202,314\" Size=\"96,20\" />" +
-            "<Label Name=\"{47}\" Location=\"302,314\" Size=\"96,20\" />" +
-            "<Label Name=\"{48}\" Location=\"402,314\" Size=\"96,20\" />" +
-            "<Label Name=\"{49}\" Location=\"502,314\" Size=\"96,20\" />" +
+            "<Label Name=\"{5}\" Location=\"302,146\" Size=\"96,20\" Text=\"inHg\" />" +
+            "<Label Name=\"{6}\" Location=\"502,146\" Size=\"96,20\" />" +
+            "<Label Name=\"{7}\" Location=\"502,146\" Size=\"96,20\" Text=\"Temperature\" />" +
+            "<Label Name=\"{8}\" Location=\"2,170\" Size=\"96,20\" Text=\"Thunderstorm\" />" +
+            "<Label Name=\"{9}\" Location=\"102,170\" Size=\"96,20\" Text=\"Minutes +5\" />" +
+            "<Label Name=\"{10}\" Location=\"202,170\" Size=\"96,20\" Text=\"Minutes -5\" />" +
+            "<Label Name=\"{11}\" Location=\"402,170\" Size=\"96,20\" />" +
+            "<Label Name=\"{12}\" Location=\"402,170\" Size=\"96,20\" Text=\"Pressure\" />" +
+            "<Label Name=\"{13}\" Location=\"2,194\" Size=\"96,20\" />" +
+            "<Label Name=\"{14}\" Location=\"2,194\" Size=\"96,20\" Text=\"Dew point\" />" +
+            "<Label Name=\"{15}\" Location=\"102,194\" Size=\"96,20\" Text=\"Wind shear\" />" +
+            "<Label Name=\"{16}\" Location=\"202,194\" Size=\"96,20\" Text=\"Wind direction\" />" +
+            "<Label Name=\"{17}\" Location=\"102,218\" Size=\"96,20\" />" +
+            "<Label Name=\"{18}\" Location=\"402,194\" Size=\"96,20\" Text=\"hPa\" />" +
+            "<Label Name=\"{19}\" Location=\"2,218\" Size=\"96,20\" />" +
+            "<Label Name=\"{20}\" Location=\"2,218\" Size=\"96,20\" Text=\"Fahrenheit\" />" +
+            "<Label Name=\"{21}\" Location=\"102,218\" Size=\"96,20\" Text=\"Celsius\" />" +
+            "<Label Name=\"{22}\" Location=\"202,218\" Size=\"96,20\" Text=\"Wind dir -100\" />" +
+            "<Label Name=\"{23}\" Location=\"302,218\" Size=\"96,20\" Text=\"Wind dir +100\" />" +
+            "<Label Name=\"{24}\" Location=\"502,218\" Size=\"96,20\" />" +
+            "<Label Name=\"{25}\" Location=\"502,218\" Size=\"96,20\" Text=\"Wind layer 3\" />" +
+            "<Label Name=\"{26}\" Location=\"2,242\" Size=\"96,20\" Text=\"Shear -5\" />" +
+            "<Label Name=\"{27}\" Location=\"102,242\" Size=\"96,20\" Text=\"Shear +5\" />" +
+            "<Label Name=\"{28}\" Location=\"202,242\" Size=\"96,20\" Text=\"Wind dir -10\" />" +
+            "<Label Name=\"{29}\" Location=\"302,242\" Size=\"96,20\" Text=\"Wind dir +10\" />" +
+            "<Label Name=\"{30}\" Location=\"402,242\" Size=\"96,20\" Text=\"+1 hPa\" />" +
+            "<Label Name=\"{31}\" Location=\"502,242\" Size=\"96,20\" Text=\"Dew point +1\" />" +
+            "<Label Name=\"{32}\" Location=\"2,266\" Size=\"96,20\" Text=\"-1 hPa\" />" +
+            "<Label Name=\"{33}\" Location=\"102,266\" Size=\"96,20\" Text=\"Temp +1\" />" +
+            "<Label Name=\"{34}\" Location=\"202,266\" Size=\"96,20\" Text=\"Dew point -1\" />" +
+            "<Label Name=\"{35}\" Location=\"302,266\" Size=\"96,20\" Text=\"Temp -1\" />" +
+            "<Label Name=\"{36}\" Location=\"402,266\" Size=\"96,20\" Text=\"Hour -1\" />" +
+            "<Label Name=\"{37}\" Location=\"502,266\" Size=\"96,20\" Text=\"Hour +1\" />" +
+            "<Label Name=\"{38}\" Location=\"2,290\" Size=\"96,20\" Text=\"+0.01 inHg\" />" +
+            "<Label Name=\"{39}\" Location=\"102,290\" Size=\"96,20\" Text=\"-0.01 inHg\" />" +
+            "<Label Name=\"{40}\" Location=\"302,290\" Size=\"96,20\" />" +
+            "<Label Name=\"{41}\" Location=\"302,290\" Size=\"96,20\" Text=\"Reset wind 2\" />" +
+            "<Label Name=\"{43}\" Location=\"402,290\" Size=\"96,20\" />" +
+            "<Label Name=\"{42}\" Location=\"402,290\" Size=\"96,20\" Text=\"Reset wind 1\" />" +
+            "<Label Name=\"{49}\" Location=\"2,314\" Size=\"96,20\" />" +
+            "<Label Name=\"{45}\" Location=\"202,314\" Size=\"96,20\" />" +
+            "<Label Name=\"{46}\" Location=\"202,314\" Size=\"96,20\" Text=\"Reset wind 3\" />" +
+            "<Label Name=\"{47}\" Location=\"402,314\" Size=\"96,20\" />" +
+            "<Label Name=\"{48}\" Location=\"402,314\" Size=\"96,20\" Text=\"Wind layer 2\" />" +
+            "<Label Name=\"{44}\" Location=\"2,314\" Size=\"96,20\" Text=\"Wind layer 1\" />" +
             "<Label Name=\"{50}\" Location=\"2,338\" Size=\"96,20\" />" +
             "<Label Name=\"{51}\" Location=\"102,338\" Size=\"96,20\" />" +
             "</Instrument>",
@@ -3210,7 +3271,8 @@ public sealed partial class InstrumentForm
         this.button81.Name = "button81";
         this.button81.Size = new System.Drawing.Size(90, 28);
         this.button81.TabIndex = 186;
-        this.button81.Text = "button81";
+        this.button81.Text = "";
+        this.button81.Visible = false;
         this.button81.UseVisualStyleBackColor = true;
         // 
         // SecondaryWidget
@@ -3313,7 +3375,8 @@ public sealed partial class InstrumentForm
         this.button83.Name = "button83";
         this.button83.Size = new System.Drawing.Size(90, 28);
         this.button83.TabIndex = 190;
-        this.button83.Text = "button83";
+        this.button83.Text = "";
+        this.button83.Visible = false;
         this.button83.UseVisualStyleBackColor = true;
         // 
         // reportManager
@@ -3422,24 +3485,36 @@ public sealed partial class InstrumentForm
             "<Label Name=\"{0}\" Location=\"2,2\" Size=\"96,20\" />" +
             "<Label Name=\"{1}\" Location=\"102,2\" Size=\"96,20\" />" +
             "<Label Name=\"{2}\" Location=\"202,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{6}\" Location=\"2,26\" Size=\"96,20\" />" +
-            "<Label Name=\"{7}\" Location=\"102,26\" Size=\"96,20\" />" +
-            "<Label Name=\"{8}\" Location=\"202,26\" Size=\"96,20\" />" +
+            "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" Text=\"Airspeed\" />" +
+            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" Text=\"Turn coordinator\" />" +
+            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" Text=\"Vertical speed\" />" +
+            "<Label Name=\"{6}\" Location=\"2,26\" Size=\"96,20\" Text=\"Directional gyro\" />" +
+            "<Label Name=\"{7}\" Location=\"102,26\" Size=\"96,20\" Text=\"Altimeter\" />" +
+            "<Label Name=\"{8}\" Location=\"202,26\" Size=\"96,20\" Text=\"Attitude\" />" +
             "<Circle Name=\"{9}\" Location=\"302,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption1\" Location=\"326,29\" Size=\"74,16\" Text=\"Instrument 9\" />" +
             "<Circle Name=\"{10}\" Location=\"402,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption2\" Location=\"426,29\" Size=\"74,16\" Text=\"Instrument 4\" />" +
             "<Circle Name=\"{11}\" Location=\"502,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption3\" Location=\"526,29\" Size=\"74,16\" Text=\"Instrument 8\" />" +
             "<Circle Name=\"{12}\" Location=\"2,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption4\" Location=\"26,53\" Size=\"74,16\" Text=\"Dir. gyro\" />" +
             "<Circle Name=\"{13}\" Location=\"102,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption5\" Location=\"126,53\" Size=\"74,16\" Text=\"Turn coord.\" />" +
             "<Circle Name=\"{14}\" Location=\"202,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption6\" Location=\"226,53\" Size=\"74,16\" Text=\"Attitude\" />" +
             "<Circle Name=\"{15}\" Location=\"302,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption7\" Location=\"326,53\" Size=\"74,16\" Text=\"Instrument 4\" />" +
             "<Circle Name=\"{16}\" Location=\"402,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption8\" Location=\"426,53\" Size=\"74,16\" Text=\"Airspeed\" />" +
             "<Circle Name=\"{17}\" Location=\"502,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption9\" Location=\"526,53\" Size=\"74,16\" Text=\"Altimeter\" />" +
             "<Circle Name=\"{18}\" Location=\"2,74\" Size=\"20,20\" />" +
+            "<Label Name=\"caption10\" Location=\"26,77\" Size=\"74,16\" Text=\"Instrument 9\" />" +
             "<Circle Name=\"{19}\" Location=\"102,74\" Size=\"20,20\" />" +
+            "<Label Name=\"caption11\" Location=\"126,77\" Size=\"74,16\" Text=\"Vert. speed\" />" +
             "<Circle Name=\"{20}\" Location=\"202,74\" Size=\"20,20\" />" +
+            "<Label Name=\"caption12\" Location=\"226,77\" Size=\"74,16\" Text=\"Instrument 8\" />" +
             "</Instrument>",
             InstrumentName(StringLookup.Get(-1937015963)),
             InstrumentName(StringLookup.Get(-1937015983)),
@@ -3499,7 +3574,7 @@ public sealed partial class InstrumentForm
         this.label35.Name = "label35";
         this.label35.Size = new System.Drawing.Size(110, 20);
         this.label35.TabIndex = 196;
-        this.label35.Text = "label35";
+        this.label35.Text = "";
         // 
         // label36
         // 
@@ -3507,7 +3582,7 @@ public sealed partial class InstrumentForm
         this.label36.Name = "label36";
         this.label36.Size = new System.Drawing.Size(110, 20);
         this.label36.TabIndex = 197;
-        this.label36.Text = "label36";
+        this.label36.Text = "";
         // 
         // label37
         // 
@@ -3515,7 +3590,7 @@ public sealed partial class InstrumentForm
         this.label37.Name = "label37";
         this.label37.Size = new System.Drawing.Size(110, 20);
         this.label37.TabIndex = 198;
-        this.label37.Text = "label37";
+        this.label37.Text = "";
         // 
         // button84
         // 
@@ -3523,7 +3598,7 @@ public sealed partial class InstrumentForm
         this.button84.Name = "button84";
         this.button84.Size = new System.Drawing.Size(90, 28);
         this.button84.TabIndex = 199;
-        this.button84.Text = "button84";
+        this.button84.Text = "";
         this.button84.UseVisualStyleBackColor = true;
         // 
         // fileReportSlot05
@@ -3576,7 +3651,7 @@ public sealed partial class InstrumentForm
         this.DescriptionLabel.Name = "DescriptionLabel";
         this.DescriptionLabel.Size = new System.Drawing.Size(110, 20);
         this.DescriptionLabel.TabIndex = 200;
-        this.DescriptionLabel.Text = "DescriptionLabel";
+        this.DescriptionLabel.Text = "";
         // 
         // label39
         // 
@@ -3584,7 +3659,7 @@ public sealed partial class InstrumentForm
         this.label39.Name = "label39";
         this.label39.Size = new System.Drawing.Size(110, 20);
         this.label39.TabIndex = 201;
-        this.label39.Text = "label39";
+        this.label39.Text = "";
         // 
         // label40
         // 
@@ -3592,7 +3667,7 @@ public sealed partial class InstrumentForm
         this.label40.Name = "label40";
         this.label40.Size = new System.Drawing.Size(110, 20);
         this.label40.TabIndex = 202;
-        this.label40.Text = "label40";
+        this.label40.Text = "";
         // 
         // outputBox
         // 
@@ -3619,22 +3694,32 @@ public sealed partial class InstrumentForm
             "<Instrument Size=\"604,76\">" +
             "<Label Name=\"{0}\" Location=\"2,2\" Size=\"96,20\" />" +
             "<Label Name=\"{1}\" Location=\"102,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{2}\" Location=\"202,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{6}\" Location=\"2,26\" Size=\"96,20\" />" +
-            "<Label Name=\"{7}\" Location=\"102,26\" Size=\"96,20\" />" +
+            "<Label Name=\"{2}\" Location=\"202,2\" Size=\"96,20\" Text=\"NAV 1\" />" +
+            "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" Text=\"COM 2\" />" +
+            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" Text=\"Transponder\" />" +
+            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" Text=\"NAV 2\" />" +
+            "<Label Name=\"{6}\" Location=\"2,26\" Size=\"96,20\" Text=\"COM 1\" />" +
+            "<Label Name=\"{7}\" Location=\"102,26\" Size=\"96,20\" Text=\"ADF\" />" +
             "<Circle Name=\"{8}\" Location=\"202,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption1\" Location=\"226,29\" Size=\"74,16\" Text=\"Radio 4\" />" +
             "<Circle Name=\"{9}\" Location=\"302,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption2\" Location=\"326,29\" Size=\"74,16\" Text=\"Radio 8\" />" +
             "<Circle Name=\"{10}\" Location=\"402,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption3\" Location=\"426,29\" Size=\"74,16\" Text=\"NAV 2\" />" +
             "<Circle Name=\"{11}\" Location=\"502,26\" Size=\"20,20\" />" +
+            "<Label Name=\"caption4\" Location=\"526,29\" Size=\"74,16\" Text=\"COM 2\" />" +
             "<Circle Name=\"{12}\" Location=\"2,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption5\" Location=\"26,53\" Size=\"74,16\" Text=\"ADF\" />" +
             "<Circle Name=\"{13}\" Location=\"102,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption6\" Location=\"126,53\" Size=\"74,16\" Text=\"Radio 4\" />" +
             "<Circle Name=\"{14}\" Location=\"202,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption7\" Location=\"226,53\" Size=\"74,16\" Text=\"NAV 1\" />" +
             "<Circle Name=\"{15}\" Location=\"302,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption8\" Location=\"326,53\" Size=\"74,16\" Text=\"COM 1\" />" +
             "<Circle Name=\"{16}\" Location=\"402,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption9\" Location=\"426,53\" Size=\"74,16\" Text=\"Transponder\" />" +
             "<Circle Name=\"{17}\" Location=\"502,50\" Size=\"20,20\" />" +
+            "<Label Name=\"caption10\" Location=\"526,53\" Size=\"74,16\" Text=\"Radio 8\" />" +
             "</Instrument>",
             InstrumentName(StringLookup.Get(-1937015963)),
             InstrumentName(StringLookup.Get(-1937015983)),
@@ -3659,9 +3744,9 @@ public sealed partial class InstrumentForm
         // ResultsPanel
         // 
         this.ResultsPanel.Controls.Add(this.ThumbnailPictureBox);
-        this.ResultsPanel.Location = new System.Drawing.Point(52, 278);
+        this.ResultsPanel.Location = new System.Drawing.Point(252, 174);
         this.ResultsPanel.Name = "ResultsPanel";
-        this.ResultsPanel.Size = new System.Drawing.Size(52, 52);
+        this.ResultsPanel.Size = new System.Drawing.Size(230, 145);
         this.ResultsPanel.TabIndex = 206;
         this.ResultsPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         this.ResultsPanel.Visible = false;
@@ -3669,7 +3754,7 @@ public sealed partial class InstrumentForm
         // 
         // ThumbnailPictureBox
         // 
-        this.ThumbnailPictureBox.Location = new System.Drawing.Point(6, 6);
+        this.ThumbnailPictureBox.Dock = System.Windows.Forms.DockStyle.Fill;
         this.ThumbnailPictureBox.Name = "ThumbnailPictureBox";
         this.ThumbnailPictureBox.Size = new System.Drawing.Size(40, 40);
         this.ThumbnailPictureBox.TabIndex = 207;
@@ -3755,7 +3840,8 @@ public sealed partial class InstrumentForm
         this.button91.Name = "button91";
         this.button91.Size = new System.Drawing.Size(90, 28);
         this.button91.TabIndex = 215;
-        this.button91.Text = "button91";
+        this.button91.Text = "";
+        this.button91.Visible = false;
         this.button91.UseVisualStyleBackColor = true;
         // 
         // button92
@@ -3764,7 +3850,8 @@ public sealed partial class InstrumentForm
         this.button92.Name = "button92";
         this.button92.Size = new System.Drawing.Size(90, 28);
         this.button92.TabIndex = 216;
-        this.button92.Text = "button92";
+        this.button92.Text = "";
+        this.button92.Visible = false;
         this.button92.UseVisualStyleBackColor = true;
         // 
         // tabPage15
@@ -3986,7 +4073,7 @@ public sealed partial class InstrumentForm
         this.label41.Name = "label41";
         this.label41.Size = new System.Drawing.Size(110, 20);
         this.label41.TabIndex = 221;
-        this.label41.Text = "label41";
+        this.label41.Text = "";
         // 
         // label42
         // 
@@ -3994,7 +4081,7 @@ public sealed partial class InstrumentForm
         this.label42.Name = "label42";
         this.label42.Size = new System.Drawing.Size(110, 20);
         this.label42.TabIndex = 222;
-        this.label42.Text = "label42";
+        this.label42.Text = "";
         // 
         // button94
         // 
@@ -4056,7 +4143,7 @@ public sealed partial class InstrumentForm
         this.label43.Name = "label43";
         this.label43.Size = new System.Drawing.Size(110, 20);
         this.label43.TabIndex = 225;
-        this.label43.Text = "label43";
+        this.label43.Text = "";
         // 
         // SecondaryWidget2
         // 
@@ -4072,18 +4159,18 @@ public sealed partial class InstrumentForm
             "<Slider Name=\"bf\" Location=\"302,2\" Size=\"96,20\" />" +
             "<Slider Name=\"bw\" Location=\"402,2\" Size=\"96,20\" />" +
             "<Slider Name=\"bz\" Location=\"502,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{0}\" Location=\"2,26\" Size=\"96,20\" />" +
-            "<Label Name=\"{1}\" Location=\"102,26\" Size=\"96,20\" />" +
-            "<Label Name=\"{2}\" Location=\"202,26\" Size=\"96,20\" />" +
-            "<Label Name=\"{3}\" Location=\"302,26\" Size=\"96,20\" />" +
-            "<Label Name=\"{4}\" Location=\"402,26\" Size=\"96,20\" />" +
-            "<Label Name=\"{5}\" Location=\"502,26\" Size=\"96,20\" />" +
-            "<Label Name=\"{6}\" Location=\"2,50\" Size=\"96,20\" />" +
-            "<Label Name=\"{7}\" Location=\"102,50\" Size=\"96,20\" />" +
-            "<Label Name=\"{8}\" Location=\"202,50\" Size=\"96,20\" />" +
-            "<Label Name=\"{9}\" Location=\"302,50\" Size=\"96,20\" />" +
-            "<Label Name=\"{10}\" Location=\"402,50\" Size=\"96,20\" />" +
-            "<Label Name=\"{11}\" Location=\"502,50\" Size=\"96,20\" />" +
+            "<Label Name=\"{0}\" Location=\"2,26\" Size=\"96,20\" Text=\"Station\" />" +
+            "<Label Name=\"{1}\" Location=\"102,26\" Size=\"96,20\" Text=\"Cloud top\" />" +
+            "<Label Name=\"{2}\" Location=\"202,26\" Size=\"96,20\" Text=\"Cloud base\" />" +
+            "<Label Name=\"{3}\" Location=\"302,26\" Size=\"96,20\" Text=\"Base -1000\" />" +
+            "<Label Name=\"{4}\" Location=\"402,26\" Size=\"96,20\" Text=\"Base +1000\" />" +
+            "<Label Name=\"{5}\" Location=\"502,26\" Size=\"96,20\" Text=\"Base -100\" />" +
+            "<Label Name=\"{6}\" Location=\"2,50\" Size=\"96,20\" Text=\"Base +100\" />" +
+            "<Label Name=\"{7}\" Location=\"102,50\" Size=\"96,20\" Text=\"Top -1000\" />" +
+            "<Label Name=\"{8}\" Location=\"202,50\" Size=\"96,20\" Text=\"Top +1000\" />" +
+            "<Label Name=\"{9}\" Location=\"302,50\" Size=\"96,20\" Text=\"Top -100\" />" +
+            "<Label Name=\"{10}\" Location=\"402,50\" Size=\"96,20\" Text=\"Top +100\" />" +
+            "<Label Name=\"{11}\" Location=\"502,50\" Size=\"96,20\" Text=\"Nearest station\" />" +
             "<Label Name=\"bb\" Location=\"2,74\" Size=\"96,20\" />" +
             "</Instrument>",
             InstrumentName(StringLookup.Get(-1937018163)),
@@ -4119,7 +4206,7 @@ public sealed partial class InstrumentForm
         this.label44.Name = "label44";
         this.label44.Size = new System.Drawing.Size(110, 20);
         this.label44.TabIndex = 228;
-        this.label44.Text = "label44";
+        this.label44.Text = "";
         // 
         // label45
         // 
@@ -4127,7 +4214,7 @@ public sealed partial class InstrumentForm
         this.label45.Name = "label45";
         this.label45.Size = new System.Drawing.Size(110, 20);
         this.label45.TabIndex = 229;
-        this.label45.Text = "label45";
+        this.label45.Text = "";
         // 
         // label46
         // 
@@ -4135,7 +4222,7 @@ public sealed partial class InstrumentForm
         this.label46.Name = "label46";
         this.label46.Size = new System.Drawing.Size(110, 20);
         this.label46.TabIndex = 230;
-        this.label46.Text = "label46";
+        this.label46.Text = "";
         // 
         // pictureBox07
         // 
@@ -4179,7 +4266,8 @@ public sealed partial class InstrumentForm
         this.button95.Name = "button95";
         this.button95.Size = new System.Drawing.Size(90, 28);
         this.button95.TabIndex = 235;
-        this.button95.Text = "button95";
+        this.button95.Text = "";
+        this.button95.Visible = false;
         this.button95.UseVisualStyleBackColor = true;
         // 
         // detailWidget
@@ -4431,7 +4519,7 @@ public sealed partial class InstrumentForm
         this.label47.Name = "label47";
         this.label47.Size = new System.Drawing.Size(110, 20);
         this.label47.TabIndex = 237;
-        this.label47.Text = "label47";
+        this.label47.Text = "";
         // 
         // label48
         // 
@@ -4439,7 +4527,7 @@ public sealed partial class InstrumentForm
         this.label48.Name = "label48";
         this.label48.Size = new System.Drawing.Size(110, 20);
         this.label48.TabIndex = 238;
-        this.label48.Text = "label48";
+        this.label48.Text = "";
         // 
         // button96
         // 
@@ -4447,7 +4535,8 @@ public sealed partial class InstrumentForm
         this.button96.Name = "button96";
         this.button96.Size = new System.Drawing.Size(90, 28);
         this.button96.TabIndex = 239;
-        this.button96.Text = "button96";
+        this.button96.Text = "";
+        this.button96.Visible = false;
         this.button96.UseVisualStyleBackColor = true;
         // 
         // tabPage17
@@ -4532,7 +4621,8 @@ public sealed partial class InstrumentForm
         this.button97.Name = "button97";
         this.button97.Size = new System.Drawing.Size(90, 28);
         this.button97.TabIndex = 242;
-        this.button97.Text = "button97";
+        this.button97.Text = "";
+        this.button97.Visible = false;
         this.button97.UseVisualStyleBackColor = true;
         // 
         // label49
@@ -4541,7 +4631,7 @@ public sealed partial class InstrumentForm
         this.label49.Name = "label49";
         this.label49.Size = new System.Drawing.Size(110, 20);
         this.label49.TabIndex = 243;
-        this.label49.Text = "label49";
+        this.label49.Text = "";
         // 
         // bottomWidget
         // 
@@ -4788,7 +4878,7 @@ public sealed partial class InstrumentForm
         this.label50.Name = "label50";
         this.label50.Size = new System.Drawing.Size(110, 20);
         this.label50.TabIndex = 245;
-        this.label50.Text = "label50";
+        this.label50.Text = "";
         // 
         // button98
         // 
@@ -4796,7 +4886,8 @@ public sealed partial class InstrumentForm
         this.button98.Name = "button98";
         this.button98.Size = new System.Drawing.Size(90, 28);
         this.button98.TabIndex = 246;
-        this.button98.Text = "button98";
+        this.button98.Text = "";
+        this.button98.Visible = false;
         this.button98.UseVisualStyleBackColor = true;
         // 
         // primaryWidget2
@@ -4865,7 +4956,7 @@ public sealed partial class InstrumentForm
         this.label51.Name = "label51";
         this.label51.Size = new System.Drawing.Size(110, 20);
         this.label51.TabIndex = 248;
-        this.label51.Text = "label51";
+        this.label51.Text = "";
         // 
         // grzModeWidget
         // 
@@ -4992,7 +5083,7 @@ public sealed partial class InstrumentForm
         this.label52.Name = "label52";
         this.label52.Size = new System.Drawing.Size(110, 20);
         this.label52.TabIndex = 252;
-        this.label52.Text = "label52";
+        this.label52.Text = "";
         // 
         // pollTimer2
         // 
@@ -5097,7 +5188,7 @@ public sealed partial class InstrumentForm
         this.label53.Name = "label53";
         this.label53.Size = new System.Drawing.Size(110, 20);
         this.label53.TabIndex = 261;
-        this.label53.Text = "label53";
+        this.label53.Text = "Pilot";
         this.label53.Click += new System.EventHandler(this.ShowFirstKeypadAgain);
         // 
         // label54
@@ -5106,7 +5197,7 @@ public sealed partial class InstrumentForm
         this.label54.Name = "label54";
         this.label54.Size = new System.Drawing.Size(110, 20);
         this.label54.TabIndex = 262;
-        this.label54.Text = "label54";
+        this.label54.Text = "Instructor";
         this.label54.Click += new System.EventHandler(this.ShowSecondKeypadAgain);
         // 
         // optionsPanel
@@ -5553,7 +5644,8 @@ public sealed partial class InstrumentForm
         this.button140.Name = "button140";
         this.button140.Size = new System.Drawing.Size(84, 36);
         this.button140.TabIndex = 303;
-        this.button140.Text = "button140";
+        this.button140.Text = "";
+        this.button140.Visible = false;
         this.button140.UseVisualStyleBackColor = true;
         // 
         // pictureBox11
@@ -5644,7 +5736,7 @@ public sealed partial class InstrumentForm
         this.label55.Name = "label55";
         this.label55.Size = new System.Drawing.Size(110, 20);
         this.label55.TabIndex = 308;
-        this.label55.Text = "label55";
+        this.label55.Text = "Aircraft";
         // 
         // dataColumn21
         // 
@@ -5656,7 +5748,7 @@ public sealed partial class InstrumentForm
         this.label56.Name = "label56";
         this.label56.Size = new System.Drawing.Size(110, 20);
         this.label56.TabIndex = 309;
-        this.label56.Text = "label56";
+        this.label56.Text = "";
         // 
         // label57
         // 
@@ -5664,7 +5756,7 @@ public sealed partial class InstrumentForm
         this.label57.Name = "label57";
         this.label57.Size = new System.Drawing.Size(110, 20);
         this.label57.TabIndex = 310;
-        this.label57.Text = "label57";
+        this.label57.Text = "";
         // 
         // label58
         // 
@@ -5672,7 +5764,7 @@ public sealed partial class InstrumentForm
         this.label58.Name = "label58";
         this.label58.Size = new System.Drawing.Size(110, 20);
         this.label58.TabIndex = 311;
-        this.label58.Text = "label58";
+        this.label58.Text = "";
         // 
         // fileReportSlot08
         // 
@@ -5684,7 +5776,7 @@ public sealed partial class InstrumentForm
         this.infoLabel.Name = "infoLabel";
         this.infoLabel.Size = new System.Drawing.Size(110, 20);
         this.infoLabel.TabIndex = 312;
-        this.infoLabel.Text = "infoLabel";
+        this.infoLabel.Text = "";
         // 
         // label60
         // 
@@ -5692,7 +5784,7 @@ public sealed partial class InstrumentForm
         this.label60.Name = "label60";
         this.label60.Size = new System.Drawing.Size(110, 20);
         this.label60.TabIndex = 313;
-        this.label60.Text = "label60";
+        this.label60.Text = "";
         // 
         // button143
         // 
@@ -5710,7 +5802,7 @@ public sealed partial class InstrumentForm
         this.label61.Name = "label61";
         this.label61.Size = new System.Drawing.Size(110, 20);
         this.label61.TabIndex = 315;
-        this.label61.Text = "label61";
+        this.label61.Text = "";
         // 
         // firstPanel
         // 
@@ -5754,7 +5846,7 @@ public sealed partial class InstrumentForm
         this.label62.Name = "label62";
         this.label62.Size = new System.Drawing.Size(110, 20);
         this.label62.TabIndex = 319;
-        this.label62.Text = "label62";
+        this.label62.Text = "Heading";
         // 
         // label63
         // 
@@ -5762,7 +5854,7 @@ public sealed partial class InstrumentForm
         this.label63.Name = "label63";
         this.label63.Size = new System.Drawing.Size(110, 20);
         this.label63.TabIndex = 320;
-        this.label63.Text = "label63";
+        this.label63.Text = "Latitude";
         // 
         // primaryCodeBox
         // 
@@ -5780,7 +5872,7 @@ public sealed partial class InstrumentForm
         this.label64.Name = "label64";
         this.label64.Size = new System.Drawing.Size(110, 20);
         this.label64.TabIndex = 322;
-        this.label64.Text = "label64";
+        this.label64.Text = "Longitude";
         // 
         // label65
         // 
@@ -5788,7 +5880,7 @@ public sealed partial class InstrumentForm
         this.label65.Name = "label65";
         this.label65.Size = new System.Drawing.Size(110, 20);
         this.label65.TabIndex = 323;
-        this.label65.Text = "label65";
+        this.label65.Text = "";
         // 
         // firstCoordinateBox
         // 
@@ -5814,7 +5906,7 @@ public sealed partial class InstrumentForm
         this.label66.Name = "label66";
         this.label66.Size = new System.Drawing.Size(110, 20);
         this.label66.TabIndex = 326;
-        this.label66.Text = "label66";
+        this.label66.Text = "Runway/Parking";
         // 
         // label67
         // 
@@ -5822,7 +5914,7 @@ public sealed partial class InstrumentForm
         this.label67.Name = "label67";
         this.label67.Size = new System.Drawing.Size(110, 20);
         this.label67.TabIndex = 327;
-        this.label67.Text = "label67";
+        this.label67.Text = "";
         // 
         // panel18
         // 
@@ -5869,7 +5961,7 @@ public sealed partial class InstrumentForm
         this.label68.Name = "label68";
         this.label68.Size = new System.Drawing.Size(110, 20);
         this.label68.TabIndex = 330;
-        this.label68.Text = "label68";
+        this.label68.Text = "ชื่อ";
         this.label68.Click += new System.EventHandler(this.RepeatCoordinateEdit);
         // 
         // bearingBox
@@ -5887,7 +5979,7 @@ public sealed partial class InstrumentForm
         this.label69.Name = "label69";
         this.label69.Size = new System.Drawing.Size(110, 20);
         this.label69.TabIndex = 332;
-        this.label69.Text = "label69";
+        this.label69.Text = "Bearing";
         // 
         // originLatBox
         // 
@@ -5903,7 +5995,7 @@ public sealed partial class InstrumentForm
         this.label70.Name = "label70";
         this.label70.Size = new System.Drawing.Size(110, 20);
         this.label70.TabIndex = 334;
-        this.label70.Text = "label70";
+        this.label70.Text = "";
         // 
         // distanceBox
         // 
@@ -5919,7 +6011,7 @@ public sealed partial class InstrumentForm
         this.label71.Name = "label71";
         this.label71.Size = new System.Drawing.Size(110, 20);
         this.label71.TabIndex = 336;
-        this.label71.Text = "label71";
+        this.label71.Text = "Heading";
         // 
         // button144
         // 
@@ -5953,7 +6045,7 @@ public sealed partial class InstrumentForm
         this.label72.Name = "label72";
         this.label72.Size = new System.Drawing.Size(110, 20);
         this.label72.TabIndex = 340;
-        this.label72.Text = "label72";
+        this.label72.Text = "";
         // 
         // altitudeTextA
         // 
@@ -5969,7 +6061,7 @@ public sealed partial class InstrumentForm
         this.altitudeLabelA.Name = "altitudeLabelA";
         this.altitudeLabelA.Size = new System.Drawing.Size(110, 20);
         this.altitudeLabelA.TabIndex = 342;
-        this.altitudeLabelA.Text = "altitudeLabelA";
+        this.altitudeLabelA.Text = "";
         // 
         // headingResultBox
         // 
@@ -5986,7 +6078,7 @@ public sealed partial class InstrumentForm
         this.label74.Name = "label74";
         this.label74.Size = new System.Drawing.Size(110, 20);
         this.label74.TabIndex = 344;
-        this.label74.Text = "label74";
+        this.label74.Text = "Heading";
         // 
         // label75
         // 
@@ -5994,7 +6086,7 @@ public sealed partial class InstrumentForm
         this.label75.Name = "label75";
         this.label75.Size = new System.Drawing.Size(110, 20);
         this.label75.TabIndex = 345;
-        this.label75.Text = "label75";
+        this.label75.Text = "Latitude";
         // 
         // label76
         // 
@@ -6002,7 +6094,7 @@ public sealed partial class InstrumentForm
         this.label76.Name = "label76";
         this.label76.Size = new System.Drawing.Size(110, 20);
         this.label76.TabIndex = 346;
-        this.label76.Text = "label76";
+        this.label76.Text = "Longitude";
         // 
         // destLonBox
         // 
@@ -6075,7 +6167,7 @@ public sealed partial class InstrumentForm
         this.groupBox01.Name = "groupBox01";
         this.groupBox01.Size = new System.Drawing.Size(238, 110);
         this.groupBox01.TabIndex = 352;
-        this.groupBox01.Text = "groupBox01";
+        this.groupBox01.Text = "Approach distance";
         // 
         // radioButton01
         // 
@@ -6083,7 +6175,7 @@ public sealed partial class InstrumentForm
         this.radioButton01.Name = "radioButton01";
         this.radioButton01.Size = new System.Drawing.Size(110, 24);
         this.radioButton01.TabIndex = 353;
-        this.radioButton01.Text = "radioButton01";
+        this.radioButton01.Text = "?";
         // 
         // label77
         // 
@@ -6091,7 +6183,7 @@ public sealed partial class InstrumentForm
         this.label77.Name = "label77";
         this.label77.Size = new System.Drawing.Size(110, 20);
         this.label77.TabIndex = 354;
-        this.label77.Text = "label77";
+        this.label77.Text = "";
         // 
         // radioButton02
         // 
@@ -6099,7 +6191,7 @@ public sealed partial class InstrumentForm
         this.radioButton02.Name = "radioButton02";
         this.radioButton02.Size = new System.Drawing.Size(110, 24);
         this.radioButton02.TabIndex = 355;
-        this.radioButton02.Text = "radioButton02";
+        this.radioButton02.Text = "10";
         // 
         // radioButton03
         // 
@@ -6107,7 +6199,7 @@ public sealed partial class InstrumentForm
         this.radioButton03.Name = "radioButton03";
         this.radioButton03.Size = new System.Drawing.Size(110, 24);
         this.radioButton03.TabIndex = 356;
-        this.radioButton03.Text = "radioButton03";
+        this.radioButton03.Text = "5";
         // 
         // radioButton04
         // 
@@ -6115,7 +6207,7 @@ public sealed partial class InstrumentForm
         this.radioButton04.Name = "radioButton04";
         this.radioButton04.Size = new System.Drawing.Size(110, 24);
         this.radioButton04.TabIndex = 357;
-        this.radioButton04.Text = "radioButton04";
+        this.radioButton04.Text = "3";
         // 
         // altitudeTextB
         // 
@@ -6130,7 +6222,7 @@ public sealed partial class InstrumentForm
         this.altitudeLabelB.Name = "altitudeLabelB";
         this.altitudeLabelB.Size = new System.Drawing.Size(110, 20);
         this.altitudeLabelB.TabIndex = 359;
-        this.altitudeLabelB.Text = "altitudeLabelB";
+        this.altitudeLabelB.Text = "";
         // 
         // flowIndicator
         // 
@@ -6153,7 +6245,7 @@ public sealed partial class InstrumentForm
         this.label79.Name = "label79";
         this.label79.Size = new System.Drawing.Size(110, 20);
         this.label79.TabIndex = 362;
-        this.label79.Text = "label79";
+        this.label79.Text = "Heading";
         // 
         // flowBox
         // 
@@ -6168,7 +6260,7 @@ public sealed partial class InstrumentForm
         this.label80.Name = "label80";
         this.label80.Size = new System.Drawing.Size(110, 20);
         this.label80.TabIndex = 364;
-        this.label80.Text = "label80";
+        this.label80.Text = "";
         // 
         // listBox02
         // 
@@ -6183,7 +6275,7 @@ public sealed partial class InstrumentForm
         this.label81.Name = "label81";
         this.label81.Size = new System.Drawing.Size(110, 20);
         this.label81.TabIndex = 366;
-        this.label81.Text = "label81";
+        this.label81.Text = "Runway";
         // 
         // label82
         // 
@@ -6191,7 +6283,7 @@ public sealed partial class InstrumentForm
         this.label82.Name = "label82";
         this.label82.Size = new System.Drawing.Size(110, 20);
         this.label82.TabIndex = 367;
-        this.label82.Text = "label82";
+        this.label82.Text = "";
         // 
         // stepLabel
         // 
@@ -6199,7 +6291,7 @@ public sealed partial class InstrumentForm
         this.stepLabel.Name = "stepLabel";
         this.stepLabel.Size = new System.Drawing.Size(110, 20);
         this.stepLabel.TabIndex = 368;
-        this.stepLabel.Text = "stepLabel";
+        this.stepLabel.Text = "";
         // 
         // button145
         // 
@@ -6213,18 +6305,18 @@ public sealed partial class InstrumentForm
         // 
         // ToolsWidget
         // 
-        this.ToolsWidget.Location = new System.Drawing.Point(6, 98);
+        this.ToolsWidget.Dock = System.Windows.Forms.DockStyle.Top;
         this.ToolsWidget.Name = "ToolsWidget";
         this.ToolsWidget.Size = new System.Drawing.Size(604, 28);
         this.ToolsWidget.TabIndex = 370;
         this.ToolsWidget.InstrumentationStream = string.Format(
             "<Instrument Size=\"604,28\">" +
-            "<Label Name=\"{0}\" Location=\"2,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{1}\" Location=\"102,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{2}\" Location=\"202,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" />" +
-            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" />" +
+            "<Label Name=\"{0}\" Location=\"2,2\" Size=\"96,20\" Text=\"Events\" />" +
+            "<Label Name=\"{1}\" Location=\"102,2\" Size=\"96,20\" Text=\"Flight log\" />" +
+            "<Label Name=\"{2}\" Location=\"202,2\" Size=\"96,20\" Text=\"History\" />" +
+            "<Label Name=\"{3}\" Location=\"302,2\" Size=\"96,20\" Text=\"Exit\" />" +
+            "<Label Name=\"{4}\" Location=\"402,2\" Size=\"96,20\" Text=\"Users\" />" +
+            "<Label Name=\"{5}\" Location=\"502,2\" Size=\"96,20\" Text=\"Exercises\" />" +
             "</Instrument>",
             InstrumentName(StringLookup.Get(-1937014947)),
             InstrumentName(StringLookup.Get(-1937015025)),
@@ -6268,7 +6360,7 @@ public sealed partial class InstrumentForm
         this.durationLabel.Name = "durationLabel";
         this.durationLabel.Size = new System.Drawing.Size(110, 20);
         this.durationLabel.TabIndex = 373;
-        this.durationLabel.Text = "durationLabel";
+        this.durationLabel.Text = "";
         // 
         // label85
         // 
@@ -6276,7 +6368,7 @@ public sealed partial class InstrumentForm
         this.label85.Name = "label85";
         this.label85.Size = new System.Drawing.Size(110, 20);
         this.label85.TabIndex = 374;
-        this.label85.Text = "label85";
+        this.label85.Text = "Duration";
         // 
         // label86
         // 
@@ -6284,7 +6376,7 @@ public sealed partial class InstrumentForm
         this.label86.Name = "label86";
         this.label86.Size = new System.Drawing.Size(110, 20);
         this.label86.TabIndex = 375;
-        this.label86.Text = "label86";
+        this.label86.Text = "";
         // 
         // label87
         // 
@@ -6292,7 +6384,7 @@ public sealed partial class InstrumentForm
         this.label87.Name = "label87";
         this.label87.Size = new System.Drawing.Size(110, 20);
         this.label87.TabIndex = 376;
-        this.label87.Text = "label87";
+        this.label87.Text = "Start";
         // 
         // label88
         // 
@@ -6300,7 +6392,7 @@ public sealed partial class InstrumentForm
         this.label88.Name = "label88";
         this.label88.Size = new System.Drawing.Size(110, 20);
         this.label88.TabIndex = 377;
-        this.label88.Text = "label88";
+        this.label88.Text = "";
         // 
         // label89
         // 
@@ -6308,7 +6400,7 @@ public sealed partial class InstrumentForm
         this.label89.Name = "label89";
         this.label89.Size = new System.Drawing.Size(110, 20);
         this.label89.TabIndex = 378;
-        this.label89.Text = "label89";
+        this.label89.Text = "At time limit";
         // 
         // enabledRadio
         // 
@@ -6316,7 +6408,7 @@ public sealed partial class InstrumentForm
         this.enabledRadio.Name = "enabledRadio";
         this.enabledRadio.Size = new System.Drawing.Size(110, 24);
         this.enabledRadio.TabIndex = 379;
-        this.enabledRadio.Text = "enabledRadio";
+        this.enabledRadio.Text = "Alarm";
         // 
         // autoStopRadio
         // 
@@ -6324,7 +6416,7 @@ public sealed partial class InstrumentForm
         this.autoStopRadio.Name = "autoStopRadio";
         this.autoStopRadio.Size = new System.Drawing.Size(110, 24);
         this.autoStopRadio.TabIndex = 380;
-        this.autoStopRadio.Text = "autoStopRadio";
+        this.autoStopRadio.Text = "Auto stop";
         // 
         // label90
         // 
@@ -6332,7 +6424,7 @@ public sealed partial class InstrumentForm
         this.label90.Name = "label90";
         this.label90.Size = new System.Drawing.Size(110, 20);
         this.label90.TabIndex = 381;
-        this.label90.Text = "label90";
+        this.label90.Text = "Limit (min)";
         // 
         // label91
         // 
@@ -6340,7 +6432,7 @@ public sealed partial class InstrumentForm
         this.label91.Name = "label91";
         this.label91.Size = new System.Drawing.Size(110, 20);
         this.label91.TabIndex = 382;
-        this.label91.Text = "label91";
+        this.label91.Text = "";
         // 
         // durationLimitBox
         // 
@@ -6381,7 +6473,7 @@ public sealed partial class InstrumentForm
         this.flightDurationLabel.Name = "flightDurationLabel";
         this.flightDurationLabel.Size = new System.Drawing.Size(110, 20);
         this.flightDurationLabel.TabIndex = 386;
-        this.flightDurationLabel.Text = "flightDurationLabel";
+        this.flightDurationLabel.Text = "";
         // 
         // label93
         // 
@@ -6389,7 +6481,7 @@ public sealed partial class InstrumentForm
         this.label93.Name = "label93";
         this.label93.Size = new System.Drawing.Size(110, 20);
         this.label93.TabIndex = 387;
-        this.label93.Text = "label93";
+        this.label93.Text = "Duration";
         // 
         // flightStartLabel
         // 
@@ -6397,7 +6489,7 @@ public sealed partial class InstrumentForm
         this.flightStartLabel.Name = "flightStartLabel";
         this.flightStartLabel.Size = new System.Drawing.Size(110, 20);
         this.flightStartLabel.TabIndex = 388;
-        this.flightStartLabel.Text = "flightStartLabel";
+        this.flightStartLabel.Text = "";
         // 
         // label95
         // 
@@ -6405,7 +6497,7 @@ public sealed partial class InstrumentForm
         this.label95.Name = "label95";
         this.label95.Size = new System.Drawing.Size(110, 20);
         this.label95.TabIndex = 389;
-        this.label95.Text = "label95";
+        this.label95.Text = "End";
         // 
         // flightRangeLabel
         // 
@@ -6413,7 +6505,7 @@ public sealed partial class InstrumentForm
         this.flightRangeLabel.Name = "flightRangeLabel";
         this.flightRangeLabel.Size = new System.Drawing.Size(110, 20);
         this.flightRangeLabel.TabIndex = 390;
-        this.flightRangeLabel.Text = "flightRangeLabel";
+        this.flightRangeLabel.Text = "";
         // 
         // label97
         // 
@@ -6421,7 +6513,7 @@ public sealed partial class InstrumentForm
         this.label97.Name = "label97";
         this.label97.Size = new System.Drawing.Size(110, 20);
         this.label97.TabIndex = 391;
-        this.label97.Text = "label97";
+        this.label97.Text = "Start";
         // 
         // autoStartTimer
         // 
@@ -6434,7 +6526,7 @@ public sealed partial class InstrumentForm
         this.button146.Name = "button146";
         this.button146.Size = new System.Drawing.Size(90, 28);
         this.button146.TabIndex = 392;
-        this.button146.Text = "button146";
+        this.button146.Text = "";
         this.button146.UseVisualStyleBackColor = true;
         // 
         // label98
@@ -6443,7 +6535,7 @@ public sealed partial class InstrumentForm
         this.label98.Name = "label98";
         this.label98.Size = new System.Drawing.Size(110, 20);
         this.label98.TabIndex = 393;
-        this.label98.Text = "label98";
+        this.label98.Text = "";
         // 
         // label99
         // 
@@ -6451,7 +6543,7 @@ public sealed partial class InstrumentForm
         this.label99.Name = "label99";
         this.label99.Size = new System.Drawing.Size(110, 20);
         this.label99.TabIndex = 394;
-        this.label99.Text = "label99";
+        this.label99.Text = "";
         // 
         // button147
         // 
@@ -6459,7 +6551,8 @@ public sealed partial class InstrumentForm
         this.button147.Name = "button147";
         this.button147.Size = new System.Drawing.Size(90, 28);
         this.button147.TabIndex = 395;
-        this.button147.Text = "button147";
+        this.button147.Text = "";
+        this.button147.Visible = false;
         this.button147.UseVisualStyleBackColor = true;
         // 
         // button148
@@ -6468,7 +6561,8 @@ public sealed partial class InstrumentForm
         this.button148.Name = "button148";
         this.button148.Size = new System.Drawing.Size(90, 28);
         this.button148.TabIndex = 396;
-        this.button148.Text = "button148";
+        this.button148.Text = "";
+        this.button148.Visible = false;
         this.button148.UseVisualStyleBackColor = true;
         // 
         // button149
@@ -6477,7 +6571,8 @@ public sealed partial class InstrumentForm
         this.button149.Name = "button149";
         this.button149.Size = new System.Drawing.Size(90, 28);
         this.button149.TabIndex = 397;
-        this.button149.Text = "button149";
+        this.button149.Text = "";
+        this.button149.Visible = false;
         this.button149.UseVisualStyleBackColor = true;
         // 
         // slotSelector
@@ -6496,7 +6591,7 @@ public sealed partial class InstrumentForm
         this.ctx.Name = "ctx";
         this.ctx.Size = new System.Drawing.Size(110, 20);
         this.ctx.TabIndex = 399;
-        this.ctx.Text = "ctx";
+        this.ctx.Text = "";
         // 
         // dec
         // 
@@ -6504,7 +6599,7 @@ public sealed partial class InstrumentForm
         this.dec.Name = "dec";
         this.dec.Size = new System.Drawing.Size(110, 20);
         this.dec.TabIndex = 400;
-        this.dec.Text = "dec";
+        this.dec.Text = "";
         // 
         // trackControl
         // 
@@ -6520,6 +6615,9 @@ public sealed partial class InstrumentForm
         this.ClientSize = new System.Drawing.Size(1264, 761);
         this.Controls.Add(this.mainTabs);
         this.Controls.Add(this.statusStrip);
+        this.Controls.Add(this.ToolsWidget);
+        this.Controls.Add(this.OverviewWidget);
+        this.Controls.Add(this.LegendWidget);
         this.Name = "InstrumentForm";
         this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
         this.Text = "CheckRide Console";

@@ -387,9 +387,9 @@ public sealed class ItemSearchForm: Form {
         this.keywordTextBox.TextChanged += new EventHandler(this.KeywordTextBox_TextChanged);
         this.searchButton.FlatStyle = FlatStyle.Popup;
         this.searchButton.Font = new Font("Microsoft Sans Serif", 24f, FontStyle.Bold, GraphicsUnit.Point, 0);
-        this.searchButton.Location = new Point(1139, 13);
+        this.searchButton.Location = new Point(1097, 13);
         this.searchButton.Name = "BtnSearch";
-        this.searchButton.Size = new Size(103, 53);
+        this.searchButton.Size = new Size(162, 53);
         this.searchButton.TabIndex = 92;
         this.searchButton.Text = "Search";
         this.searchButton.UseVisualStyleBackColor = true;
@@ -572,7 +572,7 @@ public sealed class ItemSearchForm: Form {
         this.keyOButton.Name = "btnO";
         this.keyOButton.Size = new Size(66, 66);
         this.keyOButton.TabIndex = 124;
-        this.keyOButton.Text = "O";
+        this.keyOButton.Text = "Z";
         this.keyOButton.UseVisualStyleBackColor = true;
         this.keyOButton.Click += new EventHandler(this.KeyButton_Click);
         this.keyQButton.FlatStyle = FlatStyle.Popup;
@@ -617,7 +617,7 @@ public sealed class ItemSearchForm: Form {
         this.keyLButton.Name = "btnL";
         this.keyLButton.Size = new Size(66, 66);
         this.keyLButton.TabIndex = 119;
-        this.keyLButton.Text = "L";
+        this.keyLButton.Text = "X";
         this.keyLButton.UseVisualStyleBackColor = true;
         this.keyLButton.Click += new EventHandler(this.KeyButton_Click);
         this.keyKButton.FlatStyle = FlatStyle.Popup;
@@ -646,6 +646,7 @@ public sealed class ItemSearchForm: Form {
         this.keyNButton.TabIndex = 116;
         this.keyNButton.Text = "N";
         this.keyNButton.UseVisualStyleBackColor = true;
+        this.keyNButton.Visible = false;
         this.keyNButton.Click += new EventHandler(this.KeyButton_Click);
         this.keyMButton.FlatStyle = FlatStyle.Popup;
         this.keyMButton.Font = new Font("Microsoft Sans Serif", 30f, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -655,6 +656,7 @@ public sealed class ItemSearchForm: Form {
         this.keyMButton.TabIndex = 115;
         this.keyMButton.Text = "M";
         this.keyMButton.UseVisualStyleBackColor = true;
+        this.keyMButton.Visible = false;
         this.keyMButton.Click += new EventHandler(this.KeyButton_Click);
         this.keyIButton.FlatStyle = FlatStyle.Popup;
         this.keyIButton.Font = new Font("Microsoft Sans Serif", 30f, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -664,6 +666,7 @@ public sealed class ItemSearchForm: Form {
         this.keyIButton.TabIndex = 114;
         this.keyIButton.Text = "I";
         this.keyIButton.UseVisualStyleBackColor = true;
+        this.keyIButton.Visible = false;
         this.keyIButton.Click += new EventHandler(this.KeyButton_Click);
         this.keyHButton.FlatStyle = FlatStyle.Popup;
         this.keyHButton.Font = new Font("Microsoft Sans Serif", 30f, FontStyle.Bold, GraphicsUnit.Point, 0);

@@ -2,7 +2,7 @@ using System.Linq;
 
 public sealed class ItemPickerForm : System.Windows.Forms.Form
 {
-    private string searchColumn = "DisplayName";
+    private string searchColumn = StringLookup.Get(-1937014568);
 
 	private System.ComponentModel.IContainer components;
 
@@ -328,16 +328,16 @@ public sealed class ItemPickerForm : System.Windows.Forms.Form
 	{
 		System.Windows.Forms.ColumnHeader columnHeader = resultsListView.Columns[e.Column];
 		string text = columnHeader.Text;
-		if (text == "DisplayName" && searchColumn != "DisplayName")
+		if (text == "DisplayName" && searchColumn != StringLookup.Get(-1937014568))
 		{
-			searchColumn = "DisplayName";
+			searchColumn = StringLookup.Get(-1937014568);
 			columnLabel.Text = "DisplayName";
 			searchTextBox.Text = string.Empty;
 			LoadResults(searchTextBox.Text, searchColumn);
 		}
-		else if (text == "ID" && searchColumn != "ID")
+		else if (text == "ID" && searchColumn != StringLookup.Get(-1937038361))
 		{
-			searchColumn = "ID";
+			searchColumn = StringLookup.Get(-1937038361);
 			columnLabel.Text = "ID";
 			searchTextBox.Text = string.Empty;
 			LoadResults(searchTextBox.Text, searchColumn);

@@ -4,12 +4,15 @@ using System.Drawing;
 using System.Windows.Forms;
 
 /// <summary>
-/// Account dialog: a user name, a password and a choice of two options (shown as the flag values they
-/// store, 0 and 1); OK and Cancel close it with that DialogResult
+/// Account dialog: a user name, a password and whether the user is an administrator (shown as the flag
+/// values it stores, N and Y), each with its label; OK and Cancel close it with that DialogResult
 /// </summary>
 public sealed class ConnectionForm : Form
 {
 	private IContainer components;
+	private Label primaryLabel;
+	private Label passwordLabel;
+	private Label optionLabel;
 	private TextBox primaryTextBox;
 	private TextBox passwordTextBox;
 	private RadioButton firstOptionButton;
@@ -26,6 +29,9 @@ public sealed class ConnectionForm : Form
 	private void ApplyColors()
 	{
 		this.BackColor = ColorPalette2.FormBackground;
+		primaryLabel.ForeColor = ColorPalette2.TextColor;
+		passwordLabel.ForeColor = ColorPalette2.TextColor;
+		optionLabel.ForeColor = ColorPalette2.TextColor;
 		primaryTextBox.ForeColor = ColorPalette2.TextColor;
 		passwordTextBox.ForeColor = ColorPalette2.TextColor;
 		firstOptionButton.ForeColor = ColorPalette2.TextColor;
@@ -89,6 +95,9 @@ public sealed class ConnectionForm : Form
 
 	private void InitializeComponent()
 	{
+		this.primaryLabel = new Label();
+		this.passwordLabel = new Label();
+		this.optionLabel = new Label();
 		this.primaryTextBox = new TextBox();
 		this.passwordTextBox = new TextBox();
 		this.firstOptionButton = new RadioButton();
@@ -97,25 +106,49 @@ public sealed class ConnectionForm : Form
 		this.cancelButton = new Button();
 		this.SuspendLayout();
 		// 
+		// primaryLabel
+		// 
+		this.primaryLabel.AutoSize = true;
+		this.primaryLabel.Location = new Point(12, 15);
+		this.primaryLabel.Name = "primaryLabel";
+		this.primaryLabel.Size = new Size(61, 13);
+		this.primaryLabel.Text = "User name:";
+		// 
+		// passwordLabel
+		// 
+		this.passwordLabel.AutoSize = true;
+		this.passwordLabel.Location = new Point(12, 43);
+		this.passwordLabel.Name = "passwordLabel";
+		this.passwordLabel.Size = new Size(56, 13);
+		this.passwordLabel.Text = "Password:";
+		// 
+		// optionLabel
+		// 
+		this.optionLabel.AutoSize = true;
+		this.optionLabel.Location = new Point(12, 73);
+		this.optionLabel.Name = "optionLabel";
+		this.optionLabel.Size = new Size(73, 13);
+		this.optionLabel.Text = "Administrator:";
+		// 
 		// primaryTextBox
 		// 
-		this.primaryTextBox.Location = new Point(12, 12);
+		this.primaryTextBox.Location = new Point(112, 12);
 		this.primaryTextBox.Name = "primaryTextBox";
-		this.primaryTextBox.Size = new Size(360, 20);
+		this.primaryTextBox.Size = new Size(260, 20);
 		this.primaryTextBox.TabIndex = 0;
 		// 
 		// passwordTextBox
 		// 
-		this.passwordTextBox.Location = new Point(12, 40);
+		this.passwordTextBox.Location = new Point(112, 40);
 		this.passwordTextBox.Name = "passwordTextBox";
 		this.passwordTextBox.PasswordChar = '*';
-		this.passwordTextBox.Size = new Size(360, 20);
+		this.passwordTextBox.Size = new Size(260, 20);
 		this.passwordTextBox.TabIndex = 1;
 		// 
 		// firstOptionButton
 		// 
 		this.firstOptionButton.Checked = true;
-		this.firstOptionButton.Location = new Point(12, 68);
+		this.firstOptionButton.Location = new Point(112, 68);
 		this.firstOptionButton.Name = "firstOptionButton";
 		this.firstOptionButton.Size = new Size(60, 24);
 		this.firstOptionButton.TabIndex = 2;
@@ -125,7 +158,7 @@ public sealed class ConnectionForm : Form
 		// 
 		// secondOptionButton
 		// 
-		this.secondOptionButton.Location = new Point(80, 68);
+		this.secondOptionButton.Location = new Point(180, 68);
 		this.secondOptionButton.Name = "secondOptionButton";
 		this.secondOptionButton.Size = new Size(60, 24);
 		this.secondOptionButton.TabIndex = 3;
@@ -159,6 +192,9 @@ public sealed class ConnectionForm : Form
 		this.AutoScaleDimensions = new SizeF(6F, 13F);
 		this.AutoScaleMode = AutoScaleMode.Font;
 		this.ClientSize = new Size(384, 140);
+		this.Controls.Add(this.primaryLabel);
+		this.Controls.Add(this.passwordLabel);
+		this.Controls.Add(this.optionLabel);
 		this.Controls.Add(this.primaryTextBox);
 		this.Controls.Add(this.passwordTextBox);
 		this.Controls.Add(this.firstOptionButton);

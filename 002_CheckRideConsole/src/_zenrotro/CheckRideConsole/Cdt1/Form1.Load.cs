@@ -275,6 +275,14 @@ public sealed partial class InstrumentForm
                 }
             }
         }
+        if (AppPaths.IsBusy)
+        {
+            DatabaseHelper.EnsureDefaults();
+        }
+        else
+        {
+            SqliteHelper.SeedDefaultRecords(AppPaths.ReadingsPath);
+        }
         if (AppEnvironment.AutoSave && AppEnvironment.ShowGrid)
         {
             SelectTab(0);
@@ -425,14 +433,6 @@ public sealed partial class InstrumentForm
             AppEnvironment.TemplateName = "ManagementPoint 5.0 ERA 42.0 Pilot Fuel Computer - Trainer";
         }
         Text = AppEnvironment.TemplateName;
-        if (AppPaths.IsBusy)
-        {
-            DatabaseHelper.EnsureDefaults();
-        }
-        else
-        {
-            SqliteHelper.SeedDefaultRecords(AppPaths.ReadingsPath);
-        }
         if (System.IO.File.Exists(AppEnvironment.ExecutableFolder + @"\prefs.ini") && AppEnvironment.IsRegistered && System.IO.File.Exists(AppEnvironment.UserName + "\\cs.ini") && AppEnvironment.LicenseKey != GeoMath.ReadFirstLineValue(AppEnvironment.UserName + "\\cs.ini"))
         {
             AppEnvironment.LicenseKey = GeoMath.LaunchProcessAndCapture(AppEnvironment.ExecutableFolder + @"\prefs.ini", Location.X, Location.Y);
