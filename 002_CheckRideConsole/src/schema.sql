@@ -1011,6 +1011,51 @@ CREATE TABLE IF NOT EXISTS Navaids (
     LocalizerCourse REAL,
     Range REAL
 );
+-- The map overlays' points (viwer/Form1.cs) and shapes (InstrumentForm.LoadShapes, Ch_EVTAFEN.cs)
+CREATE TABLE IF NOT EXISTS events (
+    evt_id INTEGER,
+    part TEXT,
+    lat REAL,
+    lon REAL,
+    spd INTEGER,
+    density TEXT
+);
+CREATE TABLE IF NOT EXISTS evt (
+    evt_id INTEGER,
+    part TEXT,
+    lat REAL,
+    lon REAL
+);
+CREATE TABLE IF NOT EXISTS links (
+    link_id INTEGER,
+    lat REAL,
+    lon REAL,
+    density TEXT,
+    length REAL,
+    spd INTEGER
+);
+CREATE TABLE IF NOT EXISTS marks (
+    type INTEGER,
+    name TEXT,
+    code TEXT,
+    lat REAL,
+    lon REAL,
+    spd INTEGER
+);
+CREATE TABLE IF NOT EXISTS zones (
+    type INTEGER,
+    title TEXT,
+    region TEXT,
+    lat REAL,
+    lon REAL,
+    spd INTEGER
+);
+CREATE TABLE IF NOT EXISTS "--전국--" (
+    ShapeId INTEGER,
+    Latitude REAL,
+    Longitude REAL,
+    Caption TEXT
+);
 
 -- database: alerts -- alerts database: AppPaths.AlertsPath (SqliteHelper2 runway lookups)
 CREATE TABLE IF NOT EXISTS Runways (

@@ -59,7 +59,7 @@ namespace CheckRide.Tests
         }
 
         // The console's connection state as before a first contact with a simulator
-        private static void ResetContact()
+        internal static void ResetContact()
         {
             foreach (FieldInfo flag in Console.GetType("ToggleState").GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => f.FieldType == typeof(bool)))
             {

@@ -228,30 +228,38 @@ namespace CheckRide.Tests
         [Fact]
         public void AccountsAreAddedEditedAndDeletedWithTheirSessions()
         {
+            // An account stored before (an earlier run), listed when the tools row's Users opens the accounts page
+            Console.GetType("SqliteHelper").GetMethod("SaveEntryRecord").Invoke(null, new object[] { Readings, "trainee", "s3cret", "Y" });
             ListView accounts = Field<ListView>(form, "MainList");
-            Answering(() => Run(form, "AddRecord", null, EventArgs.Empty), dialog =>
-            {
-                Enter(dialog, "primaryTextBox", "trainee");
-                Enter(dialog, "passwordTextBox", "s3cret");
-                ((RadioButton)dialog.Controls.Find("secondOptionButton", true)[0]).Checked = true;
-            }, "OK");
+            // The pages as shown, with their window
+            TabControl pages = Field<TabControl>(form, "mainTabs");
+            Assert.NotEqual(IntPtr.Zero, pages.Handle);
+            ConsoleLinkTests.Click(Field<PerpetuumSoft.Instrumentation.Windows.Forms.Widget>(form, "ToolsWidget"), -1937015743);
+            Assert.Same(pages.SelectedTab, accounts.Parent);
             Assert.Equal(new[] { "trainee", "Y", "s3cret" }, accounts.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Take(3).Select(item => item.Text));
             string id = accounts.Items[0].SubItems[3].Text;
-            Assert.Equal("s3cret", Encryption.Decrypt((string)Sql("SELECT Password FROM Users WHERE id = " + id)));
 
-            Pick(accounts, 0);
+            Answering(() => Run(form, "AddRecord", null, EventArgs.Empty), dialog =>
+            {
+                Enter(dialog, "primaryTextBox", "student");
+                Enter(dialog, "passwordTextBox", "pa55");
+            }, "OK");
+            Assert.Equal(new[] { "student", "N", "pa55" }, accounts.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Take(3).Select(item => item.Text));
+            Assert.Equal("pa55", Encryption.Decrypt((string)Sql("SELECT Password FROM Users WHERE UserName = 'student'")));
+
+            Pick(accounts, 1);
             Answering(() => Run(form, "OnEditButtonClicked", null, EventArgs.Empty), dialog =>
             {
                 Enter(dialog, "passwordTextBox", "n3w");
                 ((RadioButton)dialog.Controls.Find("firstOptionButton", true)[0]).Checked = true;
             }, "OK");
-            Assert.Equal(new[] { "trainee", "N", "n3w", id }, accounts.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(item => item.Text));
+            Assert.Equal(new[] { "trainee", "N", "n3w", id }, accounts.Items[1].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(item => item.Text));
 
             Sql("INSERT INTO Sessions (UserId, Scenario, Started) VALUES (" + id + ", 1, '2024-05-01 10:00')");
-            Pick(accounts, 0);
+            Pick(accounts, 1);
             Answering(() => Run(form, "DeleteSelectedRecord", null, EventArgs.Empty), dialog => { }, "Yes");
-            Assert.Empty(accounts.Items);
-            Assert.Equal(0L, Sql("SELECT (SELECT COUNT(*) FROM Users) + (SELECT COUNT(*) FROM Sessions)"));
+            Assert.Equal("student", Assert.Single(accounts.Items.Cast<ListViewItem>()).Text);
+            Assert.Equal(1L, Sql("SELECT (SELECT COUNT(*) FROM Users) + (SELECT COUNT(*) FROM Sessions)"));
         }
 
         [Fact]

@@ -366,11 +366,12 @@ namespace CheckRide.Tests
         }
 
         [Fact]
-        public void StoredPositionFromTheCalculatorIsSavedAndDeletedFromItsMarker()
+        public void StoredPositionFromTheCalculatorIsSavedAppliedFromItsSlotAndDeleted()
         {
-            // The calculator's page (its Position button on the exercise files' page stops in the map overlays of
-            // viwer/Form1.cs, which read tables of another product)
-            Get<TabControl>(form, "mainTabs").SelectedIndex = 13;
+            // The calculator opens with Position on the exercise files' page (its map overlays read the nav database)
+            ConsoleLinkTests.Click(Get<Widget>(form, "LegendWidget"), -1937015125);
+            Get<Button>(form, "button17").PerformClick();
+            Assert.Equal(13, Get<TabControl>(form, "mainTabs").SelectedIndex);
             Get<NumericUpDown>(form, "slotSelector").Value = 1;
             Get<ComboBox>(form, "categoryCombo").SelectedIndex = 2;
             Get<TextBox>(form, "inputPathBox").Text = "KORL";
@@ -384,7 +385,31 @@ namespace CheckRide.Tests
             Assert.Contains("KORL", saved);
             Assert.Equal(12.0, Static("LocationSettings", "LatitudeA"));
 
+            // With a simulator linked (its bridge names it), a click on the filled slot on the Stage page applies it
             Widget markers = Get<Widget>(form, "mainWidget");
+            try
+            {
+                using (UdpClient bridge = new UdpClient())
+                {
+                    byte[] data = System.Text.Encoding.ASCII.GetBytes("USINGIMPERIAL:FSX");
+                    bridge.Send(data, data.Length, new IPEndPoint(IPAddress.Loopback, (int)Static("ListenerSettings", "SecondaryPort")));
+                }
+                DateTime end = DateTime.Now.AddSeconds(10);
+                while (DateTime.Now < end && (string)Static("ToggleState", "Path") != "FSX")
+                {
+                    System.Threading.Thread.Sleep(20);
+                }
+                Assert.Equal("FSX", Static("ToggleState", "Path"));
+                ConsoleLinkTests.Click(Get<Widget>(form, "OverviewWidget"), -1937014893);
+                ConsoleLinkTests.Click(markers, -1937070662);
+                Assert.Equal("KORL", Static("MapSettings", "DataPath"));
+                Assert.Equal(12.0, Static("LocationDefaults", "LatitudeA"));
+            }
+            finally
+            {
+                ConsoleLinkTests.ResetContact();
+            }
+
             Answering(dialog =>
             {
                 dialog.DialogResult = DialogResult.Yes;

@@ -226,6 +226,8 @@ namespace CheckRide.Tests
 
             Assert.True(ConsoleReceives("ALTIMETERSETTING", "47.25"));
             Assert.True(ConsoleReceives("LEFTTANKLEVELLAST", "10830"));
+            // the simulator's name comes again with the data, for a console started later
+            Assert.True(ConsoleReceives("USINGIMPERIAL", "FSX"));
         }
 
         [Fact]

@@ -154,6 +154,7 @@ namespace CheckRide.Tests
 
             Assert.True(ConsoleReceives("GPSSATS", "2400"));
             Assert.True(ConsoleReceives("ENGINE8EGT", "Mooney Bravo"));
+            Assert.True(ConsoleReceives("USINGIMPERIAL", "P3DV5"));
         }
     }
 }

@@ -910,11 +910,6 @@ public sealed partial class InstrumentForm
         // 
         this.tabPage04.Controls.Add(this.CheckTitleLabel);
         this.tabPage04.Controls.Add(this.CheckList);
-        this.tabPage04.Controls.Add(this.label07);
-        this.tabPage04.Controls.Add(this.MainList);
-        this.tabPage04.Controls.Add(this.button01);
-        this.tabPage04.Controls.Add(this.button02);
-        this.tabPage04.Controls.Add(this.button03);
         this.tabPage04.AutoScroll = true;
         this.tabPage04.Name = "tabPage04";
         this.tabPage04.TabIndex = 29;
@@ -1383,6 +1378,11 @@ public sealed partial class InstrumentForm
         // 
         this.tabPage07.Controls.Add(this.DetailsTitleLabel);
         this.tabPage07.Controls.Add(this.DetailsList);
+        this.tabPage07.Controls.Add(this.label07);
+        this.tabPage07.Controls.Add(this.MainList);
+        this.tabPage07.Controls.Add(this.button01);
+        this.tabPage07.Controls.Add(this.button02);
+        this.tabPage07.Controls.Add(this.button03);
         this.tabPage07.AutoScroll = true;
         this.tabPage07.Name = "tabPage07";
         this.tabPage07.TabIndex = 67;

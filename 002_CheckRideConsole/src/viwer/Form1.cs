@@ -13,7 +13,7 @@ public sealed partial class InstrumentForm : Form
 
         TatukGIS.NDK.TGIS_Shape shp1 = null;
 
-        string strSQL1 = "SELECT `evt_id`, `lat`,`lon`, `spd` FROM `events` Where `evt`.`part` = @part" +
+        string strSQL1 = "SELECT `evt_id`, `lat`,`lon`, `spd` FROM `events` `evt` Where `evt`.`part` = @part" +
                          " and `evt_id` in (SELECT `evt_id`  FROM `events` where " +
                          "`lat` >= @latMin " +
                          "and `lat` <= @latMax " +

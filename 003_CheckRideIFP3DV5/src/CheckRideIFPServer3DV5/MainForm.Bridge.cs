@@ -471,6 +471,8 @@ public sealed partial class MainForm
                 {
                     AppendValue(message, "NAV1", Math.Floor(value / 3600.0).ToString(ValueStrings.Value01));
                     AppendValue(message, "NAV2", Math.Floor(value % 3600.0 / 60.0).ToString(ValueStrings.Value01));
+                    // the simulator once a second too, for a console started after the simulator was opened
+                    AppendValue(message, "USINGIMPERIAL", "P3DV5");
                 }
             }
 
