@@ -84,7 +84,7 @@ namespace CheckRide.Tests
         }
 
         // Runs the windows' message loop until the condition holds
-        private static bool Pump(Func<bool> condition)
+        internal static bool Pump(Func<bool> condition)
         {
             DateTime end = DateTime.Now.AddSeconds(10);
             while (DateTime.Now < end)

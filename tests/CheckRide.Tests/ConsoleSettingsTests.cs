@@ -389,17 +389,8 @@ namespace CheckRide.Tests
             Widget markers = Get<Widget>(form, "mainWidget");
             try
             {
-                using (UdpClient bridge = new UdpClient())
-                {
-                    byte[] data = System.Text.Encoding.ASCII.GetBytes("USINGIMPERIAL:FSX");
-                    bridge.Send(data, data.Length, new IPEndPoint(IPAddress.Loopback, (int)Static("ListenerSettings", "SecondaryPort")));
-                }
-                DateTime end = DateTime.Now.AddSeconds(10);
-                while (DateTime.Now < end && (string)Static("ToggleState", "Path") != "FSX")
-                {
-                    System.Threading.Thread.Sleep(20);
-                }
-                Assert.Equal("FSX", Static("ToggleState", "Path"));
+                FsxBridgeTests.SendCommand((int)Static("ListenerSettings", "SecondaryPort"), "USINGIMPERIAL:FSX");
+                Assert.True(ConsoleLinkTests.Pump(() => (string)Static("ToggleState", "Path") == "FSX"), "the console hears the simulator's name");
                 ConsoleLinkTests.Click(Get<Widget>(form, "OverviewWidget"), -1937014893);
                 ConsoleLinkTests.Click(markers, -1937070662);
                 Assert.Equal("KORL", Static("MapSettings", "DataPath"));

@@ -108,7 +108,7 @@ namespace CheckRide.Tests
             return false;
         }
 
-        private static void SendCommand(int port, string command)
+        internal static void SendCommand(int port, string command)
         {
             using (UdpClient sender = new UdpClient())
             {

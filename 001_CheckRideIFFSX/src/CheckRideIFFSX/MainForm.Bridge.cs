@@ -472,8 +472,6 @@ public sealed partial class MainForm
                 {
                     AppendValue(message, "NAV1", Math.Floor(value / 3600.0).ToString(StringTableF.Item01));
                     AppendValue(message, "NAV2", Math.Floor(value % 3600.0 / 60.0).ToString(StringTableF.Item01));
-                    // the simulator once a second too, for a console started after the simulator was opened
-                    AppendValue(message, "USINGIMPERIAL", "FSX");
                 }
             }
             AppendValue(message, variables[i][2], text);
@@ -482,6 +480,11 @@ public sealed partial class MainForm
         {
             AppendValue(message, "VSIRANGE", IsFailed(EventId.F_STATIC_TOGGLE) ? "1" : "0");
             AppendValue(message, "LEFTCIRCLE", IsFailed(EventId.F_HYDR_TOGGLE) ? "1" : "0");
+        }
+        else if (block == DataDefinition.Global_Data)
+        {
+            // the simulator once a second too, for a console started after the simulator was opened
+            AppendValue(message, "USINGIMPERIAL", "FSX");
         }
         Send(message.ToString());
     }

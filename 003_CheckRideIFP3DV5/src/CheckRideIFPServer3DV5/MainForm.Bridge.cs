@@ -471,8 +471,6 @@ public sealed partial class MainForm
                 {
                     AppendValue(message, "NAV1", Math.Floor(value / 3600.0).ToString(ValueStrings.Value01));
                     AppendValue(message, "NAV2", Math.Floor(value % 3600.0 / 60.0).ToString(ValueStrings.Value01));
-                    // the simulator once a second too, for a console started after the simulator was opened
-                    AppendValue(message, "USINGIMPERIAL", "P3DV5");
                 }
             }
 
@@ -483,6 +481,11 @@ public sealed partial class MainForm
         {
             AppendValue(message, "VSIRANGE", IsFailed(EventId.F_STATIC_TOGGLE) ? "1" : "0");
             AppendValue(message, "LEFTCIRCLE", IsFailed(EventId.F_HYDR_TOGGLE) ? "1" : "0");
+        }
+        else if (block == DataDefinitionId.Global_Data)
+        {
+            // the simulator once a second too, for a console started after the simulator was opened
+            AppendValue(message, "USINGIMPERIAL", "P3DV5");
         }
 
         Send(message.ToString());
