@@ -255,6 +255,11 @@ public sealed partial class InstrumentForm : Form
 		{
 			return;
 		}
+		// The position calculator's Calculate and Save (OnTabChanged hides them on every page change)
+		if (page == tabPage12)
+		{
+			button33.Visible = button34.Visible = true;
+		}
 		foreach (TGIS_ViewerWnd viewer in new TGIS_ViewerWnd[] { MainViewer, mapViewer, thirdViewer, fourthViewer })
 		{
 			if (viewer != null && page.Contains(viewer))

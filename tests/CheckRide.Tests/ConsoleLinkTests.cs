@@ -1,6 +1,7 @@
 extern alias console;
 
 using System;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -222,6 +223,35 @@ namespace CheckRide.Tests
             Assert.True(Pump(() => Equals(Simulator.Variables["PLANE LATITUDE"], 47.5)), "POSITION=3500.00|47.500000|8.250000|…");
             Assert.Equal(8.25, Simulator.Variables["PLANE LONGITUDE"]);
             Assert.Equal(270.0, Simulator.Variables["PLANE HEADING DEGREES TRUE"]);
+        }
+
+        [Fact]
+        public void CalculateOnTheCalculatorPagePlacesTheAircraftOnTheChosenRunway()
+        {
+            StartConsoleAndBridge();
+            // The airport the calculator opens with (KORL on a first start) and its runway's two ends in the nav database
+            SetStatic("MapSettings", "DataPath", string.Empty);
+            using (SQLiteConnection nav = new SQLiteConnection("Data Source=" + Static("AppPaths", "DataFolder") + "\\NavData.db3;Version=3;"))
+            {
+                nav.Open();
+                SQLiteCommand insert = nav.CreateCommand();
+                insert.CommandText = "INSERT INTO Airports VALUES ('KORL', 'Orlando Executive', 28.5455, -81.3329, 113); " +
+                    "INSERT INTO Runways VALUES ('KORL', 'Orlando Executive', 113, '07/25', 28.5449, -81.3406, 85, 85), ('KORL', 'Orlando Executive', 113, '07/25', 28.5461, -81.3252, 265, 265);";
+                insert.ExecuteNonQuery();
+            }
+            Click(Control<Widget>("LegendWidget"), -1937015125);
+            Control<Button>("button17").PerformClick();
+            Control<ComboBox>("categoryCombo").SelectedIndex = 0;
+            Control<ListBox>("listBox01").SelectedIndex = 0;
+            Button calculate = Control<Button>("button33");
+            Assert.True(Pump(() => calculate.Enabled), "Calculate is enabled with a simulator linked");
+
+            calculate.PerformClick();
+
+            double latitude = Convert.ToDouble(Control<TextBox>("firstCoordinateBox").Text);
+            Assert.True(Pump(() => Equals(Simulator.Variables["PLANE LATITUDE"], latitude)), "POSITION=0.00|" + latitude + "|…");
+            Assert.Equal(Convert.ToDouble(Control<TextBox>("primaryCodeBox").Text), Simulator.Variables["PLANE LONGITUDE"]);
+            Assert.Equal(Convert.ToDouble(Control<TextBox>("heightBox").Text), Simulator.Variables["PLANE HEADING DEGREES TRUE"]);
         }
     }
 }

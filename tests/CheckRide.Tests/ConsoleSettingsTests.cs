@@ -380,7 +380,7 @@ namespace CheckRide.Tests
             {
                 Get<TextBox>(form, box).Text = "12";
             }
-            Answering(dialog => false, () => Handle(form, "SaveClick"));
+            Answering(dialog => false, () => Get<Button>(form, "button34").PerformClick());
             string saved = (string)Static("LocationSettings", "SiteName");
             Assert.Contains("KORL", saved);
             Assert.Equal(12.0, Static("LocationSettings", "LatitudeA"));
