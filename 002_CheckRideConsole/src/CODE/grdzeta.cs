@@ -237,11 +237,12 @@ internal sealed partial class DatabaseHelper {
 
         try {
             objConn.Open();
-            string strSql = StringLookup.zr(-1936998666) + i_strId;
+            string strSql = StringLookup.zr(-1936998666) + "@id";
             string out2 = string.Empty;
             int p = 0;
 
             using (SqlCommand objCommand = new SqlCommand(strSql, objConn)) {
+                objCommand.Parameters.AddWithValue("@id", i_strId);
 
                 using (SqlDataReader objDataReader = objCommand.ExecuteReader()) {
                     while (objDataReader.Read()) {
@@ -289,7 +290,8 @@ internal sealed partial class DatabaseHelper {
 
         try {
             objConn.Open();
-            using (SqlCommand objCommand = new SqlCommand(StringLookup.zr(-1936998852) + i_strId, objConn)) {
+            using (SqlCommand objCommand = new SqlCommand(StringLookup.zr(-1936998852) + "@id", objConn)) {
+                objCommand.Parameters.AddWithValue("@id", i_strId);
 
                 using (SqlDataReader objDataReader = objCommand.ExecuteReader()) {
                     if (objDataReader.Read()) {
@@ -324,6 +326,6 @@ internal sealed partial class DatabaseHelper {
     }
 
     public static bool HasRecord(string i_strSql, string i_strValues) {
-        return QueryInt(StringLookup.zr(-1937001433) + i_strSql + StringLookup.zr(-1937014463) + i_strValues + StringLookup.zr(-1937003305)) > 0;
+        return QueryInt(StringLookup.zr(-1937001433) + EscapeSqlLiteral(i_strSql) + StringLookup.zr(-1937014463) + EscapeSqlLiteral(i_strValues) + StringLookup.zr(-1937003305)) > 0;
     }
 }
