@@ -721,7 +721,7 @@ public sealed class UnitConverter
         Int32 hsBuffer;
         digits = ConvertBase(UInt32.Parse(sender), 16, 10).ToString();
         hsBuffer = 0;
-        digits = "0." + digits.Substring(0, 2) + digits.Substring(2, 2);
+        digits = digits.Substring(0, 2) + digits.Substring(2, 2);
         try
         {
             hsBuffer = Int32.Parse(digits);
