@@ -164,7 +164,7 @@ public sealed partial class InstrumentForm : Form
 						PrimaryThresholds.LowTempLimit = 10.0;
 						PrimaryThresholds.PressureReference = 29.920000076293945;
 						PrimaryThresholds.HumidityHigh = 25.0;
-						WeatherAlarmLimits.HumidityLowLimit = 13.0;
+						PrimaryThresholds.HumidityLow = 13.0;
 						PrimaryThresholds.WindUnit = StringLookup.GetString(-1937005160);
 						PrimaryThresholds.WindDirection = StringLookup.GetString(-1937006004);
 						PrimaryThresholds.AlarmEnabled = false;
