@@ -100,8 +100,8 @@ public sealed partial class ActionRunner
             double longitude = LocationDefaults.LongitudeA;
             if (scan.Text03 == StringLookup.zr(-1937036864))
             {
-                bool latitudeOk = false;
-                bool longitudeOk = false;
+                bool latitudeOk = true;
+                bool longitudeOk = true;
                 double latitudeFrom = scan.Reading01;
                 double latitudeTo = scan.Reading02;
                 if (latitudeFrom != 0.0 && latitudeTo != 0.0)
