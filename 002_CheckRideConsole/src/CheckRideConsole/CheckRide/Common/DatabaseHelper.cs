@@ -18,8 +18,10 @@ internal sealed partial class DatabaseHelper
 				sQLiteCommand.Parameters.AddWithValue("@typeID", typeId);
 				using (SQLiteDataReader sQLiteDataReader = sQLiteCommand.ExecuteReader())
 				{
-					sQLiteDataReader.Read();
-					result = sQLiteDataReader["setting"].ToString();
+					if (sQLiteDataReader.Read())
+					{
+						result = sQLiteDataReader["setting"].ToString();
+					}
 					sQLiteDataReader.Dispose();
 				}
 				sQLiteCommand.Dispose();
@@ -454,7 +456,7 @@ internal sealed partial class DatabaseHelper
 			{
 				sQLiteCommand.Parameters.AddWithValue("@shopId", fields[1]);
 				sQLiteCommand.Parameters.AddWithValue("@textvalue", fields[3]);
-				affected = sQLiteCommand.ExecuteNonQuery();
+				affected = ((sQLiteCommand.ExecuteScalar() != null) ? 1 : 0);
 				sQLiteCommand.Dispose();
 			}
 			if (affected > 0)
