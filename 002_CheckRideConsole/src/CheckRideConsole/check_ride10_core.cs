@@ -551,7 +551,7 @@ public sealed class PasswordPromptForm : Form
         this.passwordTextBox.PasswordChar = '*';
         this.passwordTextBox.Size = new Size(208, 20);
         this.passwordTextBox.TabIndex = 0;
-        this.cancelButton.DialogResult = DialogResult.OK;
+        this.cancelButton.DialogResult = DialogResult.Cancel;
         this.cancelButton.Image = (Image)resources.GetObject(StringLookup.Get(-1937043276));
         this.cancelButton.Location = new Point(145, 53);
         this.cancelButton.Name = StringLookup.Get(-1937043186);
