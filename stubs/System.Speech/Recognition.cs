@@ -12,14 +12,25 @@ namespace System.Speech.Recognition
         Multiple
     }
 
-    /// <summary>Words to be recognised in sequence.</summary>
+    /// <summary>Phrases of which any one is recognised.</summary>
+    public class Choices
+    {
+        internal readonly List<string> Phrases = new List<string>();
+
+        public void Add(params string[] phrases)
+        {
+            Phrases.AddRange(phrases);
+        }
+    }
+
+    /// <summary>Parts to be recognised in sequence.</summary>
     public class GrammarBuilder
     {
         private readonly List<string> phrases = new List<string>();
 
-        public void Append(string phrase)
+        public void Append(Choices alternatives)
         {
-            phrases.Add(phrase);
+            phrases.Add("(" + string.Join("|", alternatives.Phrases) + ")");
         }
 
         internal string Text

@@ -25,11 +25,13 @@ internal sealed class VoiceCommand
         string[] words = commands.Split(' ');
 
         GrammarBuilder builder = new GrammarBuilder();
+        Choices choices = new Choices();
 
         for (int i = 0; i < words.Length; i++)
         {
-            builder.Append(words[i]);
+            choices.Add(words[i]);
         }
+        builder.Append(choices);
 
         Grammar grammar = new Grammar(builder);
 
