@@ -68,14 +68,19 @@ public sealed class Encryption
 	// Encrypts the file source into the file target; false when it cannot be read, encrypted or written.
 	public static bool EncryptFile(string source, string target)
 	{
+		byte[] data = null;
 		try
 		{
-			File.WriteAllBytes(target, Protect(File.ReadAllBytes(source)));
+			data = Protect(File.ReadAllBytes(source));
+			File.WriteAllBytes(target, data);
 			return true;
 		}
 		catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is CryptographicException)
 		{
-			DeletePartial(target);
+			if (data != null)
+			{
+				DeletePartial(target);
+			}
 			return false;
 		}
 	}
@@ -84,14 +89,19 @@ public sealed class Encryption
 	// this key, or the target cannot be written.
 	public static bool DecryptFile(string source, string target)
 	{
+		byte[] data = null;
 		try
 		{
-			File.WriteAllBytes(target, Unprotect(File.ReadAllBytes(source)));
+			data = Unprotect(File.ReadAllBytes(source));
+			File.WriteAllBytes(target, data);
 			return true;
 		}
 		catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is CryptographicException)
 		{
-			DeletePartial(target);
+			if (data != null)
+			{
+				DeletePartial(target);
+			}
 			return false;
 		}
 	}
