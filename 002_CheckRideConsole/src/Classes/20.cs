@@ -144,7 +144,7 @@ public sealed partial class InstrumentForm : Form
     private void OnFirstWidgetMouseDown(object sender, MouseEventArgs e)
     {
         Element element = this.HeaderWidget.GetElementAt(e.X, e.Y);
-        if (ToggleState.IsExpanded || ToggleState.IsChecked)
+        if (element != null && (ToggleState.IsExpanded || ToggleState.IsChecked))
         {
             if (string.Compare(element.Name, StringLookup.zr(-1937069086)) == 0 || string.Compare(element.Name, StringLookup.zr(-1937070662)) == 0)
             {
@@ -224,7 +224,7 @@ public sealed partial class InstrumentForm : Form
     private void OnSecondWidgetMouseDown(object sender, MouseEventArgs e)
     {
         Element element = this.DetailWidget.GetElementAt(e.X, e.Y);
-        if (ToggleState.IsExpanded || ToggleState.IsChecked)
+        if (element != null && (ToggleState.IsExpanded || ToggleState.IsChecked))
         {
             if (string.Compare(element.Name, StringLookup.zr(-1937069086)) == 0 || string.Compare(element.Name, StringLookup.zr(-1937070662)) == 0)
             {
