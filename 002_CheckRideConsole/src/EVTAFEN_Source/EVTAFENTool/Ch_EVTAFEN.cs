@@ -329,8 +329,8 @@ public sealed partial class InstrumentForm : Form
         bool isNewShape = true;
         string lastId = string.Empty;
         string selectClause = StringLookup.zr(-1937071727) + tableName + StringLookup.zr(-1937042959);
-        string xRange = StringLookup.zr(-1937071708) + (centerX - 2d).ToString() + StringLookup.zr(-1937071668) + (centerX + 2d).ToString();
-        string yRange = StringLookup.zr(-1937071628) + (centerY - 2d).ToString() + StringLookup.zr(-1937071843) + (centerY + 2d).ToString() + StringLookup.zr(-1937071814);
+        string xRange = StringLookup.zr(-1937071708) + (centerX - 2d).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.zr(-1937071668) + (centerX + 2d).ToString(System.Globalization.CultureInfo.InvariantCulture);
+        string yRange = StringLookup.zr(-1937071628) + (centerY - 2d).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.zr(-1937071843) + (centerY + 2d).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.zr(-1937071814);
         using (SQLiteCommand command = new SQLiteCommand(selectClause + xRange + yRange, InstrumentForm.DatabaseConnection))
         {
             using (SQLiteDataReader reader = command.ExecuteReader())
