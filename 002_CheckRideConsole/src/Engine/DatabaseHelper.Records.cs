@@ -16,7 +16,7 @@ internal sealed partial class DatabaseHelper
         cmdText += global::StringLookup.zr(-1936984596);
         cmdText += global::StringLookup.zr(-1936984773);
         cmdText += global::StringLookup.zr(-1936984735);
-        cmdText = cmdText + global::StringLookup.zr(-1936985211) + selectId + global::StringLookup.zr(-1936984870) + fromId + global::StringLookup.zr(-1936984882) + whereValue + global::StringLookup.zr(-1937003305);
+        cmdText = cmdText + global::StringLookup.zr(-1936985211) + DatabaseHelper.EscapeSqlLiteral(selectId) + global::StringLookup.zr(-1936984870) + DatabaseHelper.EscapeSqlLiteral(fromId) + global::StringLookup.zr(-1936984882) + DatabaseHelper.EscapeSqlLiteral(whereValue) + global::StringLookup.zr(-1937003305);
         using (SqlConnection sqlConnection = new SqlConnection(DatabaseHelper.connectionString))
         {
             sqlConnection.Open();
@@ -42,7 +42,7 @@ internal sealed partial class DatabaseHelper
     public static string ReadRecordsByFilter(string start_id)
     {
         string result = string.Empty;
-        string cmdText = global::StringLookup.zr(-1936985093) + global::StringLookup.zr(-1936985211) + start_id + global::StringLookup.zr(-1936985172);
+        string cmdText = global::StringLookup.zr(-1936985093) + global::StringLookup.zr(-1936985211) + DatabaseHelper.EscapeSqlLiteral(start_id) + global::StringLookup.zr(-1936985172);
         string line = string.Empty;
         int index = 0;
         using (SqlConnection sqlConnection = new SqlConnection(DatabaseHelper.connectionString))
@@ -83,8 +83,9 @@ internal sealed partial class DatabaseHelper
         using (SqlConnection sqlConnection = new SqlConnection(DatabaseHelper.connectionString))
         {
             sqlConnection.Open();
-            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984976) + start_id, sqlConnection))
+            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984976) + "@start_id", sqlConnection))
             {
+                sqlCommand.Parameters.AddWithValue("@start_id", start_id);
                 using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                 {
                     while (sqlDataReader.Read())
@@ -118,7 +119,7 @@ internal sealed partial class DatabaseHelper
         using (SqlConnection sqlConnection = new SqlConnection(DatabaseHelper.connectionString))
         {
             sqlConnection.Open();
-            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984229) + text + global::StringLookup.zr(-1936984210) + whereValue + global::StringLookup.zr(-1936984084) + dateKey + global::StringLookup.zr(-1937003305), sqlConnection))
+            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984229) + DatabaseHelper.EscapeSqlLiteral(text) + global::StringLookup.zr(-1936984210) + DatabaseHelper.EscapeSqlLiteral(whereValue) + global::StringLookup.zr(-1936984084) + dateKey + global::StringLookup.zr(-1937003305), sqlConnection))
             {
                 sqlCommand.ExecuteNonQuery();
             }
@@ -131,18 +132,21 @@ internal sealed partial class DatabaseHelper
         using (SqlConnection sqlConnection = new SqlConnection(DatabaseHelper.connectionString))
         {
             sqlConnection.Open();
-            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984426) + start_id, sqlConnection))
+            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984426) + "@start_id", sqlConnection))
             {
+                sqlCommand.Parameters.AddWithValue("@start_id", start_id);
                 count = sqlCommand.ExecuteNonQuery();
             }
             if (count > 0)
             {
-                using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984110) + start_id, sqlConnection))
+                using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984110) + "@start_id", sqlConnection))
                 {
+                    sqlCommand.Parameters.AddWithValue("@start_id", start_id);
                     sqlCommand.ExecuteNonQuery();
                 }
-                using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984842) + start_id, sqlConnection))
+                using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984842) + "@start_id", sqlConnection))
                 {
+                    sqlCommand.Parameters.AddWithValue("@start_id", start_id);
                     sqlCommand.ExecuteNonQuery();
                 }
             }
@@ -154,8 +158,9 @@ internal sealed partial class DatabaseHelper
         using (SqlConnection sqlConnection = new SqlConnection(DatabaseHelper.connectionString))
         {
             sqlConnection.Open();
-            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984406) + start_id, sqlConnection))
+            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984406) + "@start_id", sqlConnection))
             {
+                sqlCommand.Parameters.AddWithValue("@start_id", start_id);
                 sqlCommand.ExecuteNonQuery();
             }
         }
@@ -202,7 +207,7 @@ internal sealed partial class DatabaseHelper
         using (SqlConnection sqlConnection = new SqlConnection(DatabaseHelper.connectionString))
         {
             sqlConnection.Open();
-            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936983598) + selectId + global::StringLookup.zr(-1936984870) + fromId + global::StringLookup.zr(-1936984882) + whereValue + global::StringLookup.zr(-1937003305), sqlConnection))
+            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936983598) + selectId + global::StringLookup.zr(-1936984870) + DatabaseHelper.EscapeSqlLiteral(fromId) + global::StringLookup.zr(-1936984882) + DatabaseHelper.EscapeSqlLiteral(whereValue) + global::StringLookup.zr(-1937003305), sqlConnection))
             {
                 using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                 {
@@ -228,7 +233,7 @@ internal sealed partial class DatabaseHelper
         using (SqlConnection sqlConnection = new SqlConnection(DatabaseHelper.connectionString))
         {
             sqlConnection.Open();
-            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936983928) + selectId + global::StringLookup.zr(-1936984870) + fromId + global::StringLookup.zr(-1936984882) + whereValue + global::StringLookup.zr(-1937003305), sqlConnection))
+            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936983928) + selectId + global::StringLookup.zr(-1936984870) + DatabaseHelper.EscapeSqlLiteral(fromId) + global::StringLookup.zr(-1936984882) + DatabaseHelper.EscapeSqlLiteral(whereValue) + global::StringLookup.zr(-1937003305), sqlConnection))
             {
                 using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                 {
@@ -254,7 +259,7 @@ internal sealed partial class DatabaseHelper
         using (SqlConnection sqlConnection = new SqlConnection(DatabaseHelper.connectionString))
         {
             sqlConnection.Open();
-            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984039) + selectId + global::StringLookup.zr(-1936984870) + fromId + global::StringLookup.zr(-1936984882) + whereValue + global::StringLookup.zr(-1937003305), sqlConnection))
+            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936984039) + selectId + global::StringLookup.zr(-1936984870) + DatabaseHelper.EscapeSqlLiteral(fromId) + global::StringLookup.zr(-1936984882) + DatabaseHelper.EscapeSqlLiteral(whereValue) + global::StringLookup.zr(-1937003305), sqlConnection))
             {
                 using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                 {
