@@ -458,7 +458,7 @@ internal sealed partial class DatabaseHelper
         using (SqlConnection sqlConnection = new SqlConnection(DatabaseHelper.connectionString))
         {
             sqlConnection.Open();
-            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936985862) + start_id + global::StringLookup.zr(-1937003305), sqlConnection))
+            using (SqlCommand sqlCommand = new SqlCommand(global::StringLookup.zr(-1936985862) + EscapeSqlLiteral(start_id) + global::StringLookup.zr(-1937003305), sqlConnection))
             {
                 using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                 {
@@ -524,11 +524,12 @@ internal sealed partial class DatabaseHelper
         using (SqlConnection sqlConnection = new SqlConnection(DatabaseHelper.connectionString))
         {
             sqlConnection.Open();
-            string cmdText = global::StringLookup.zr(-1936985988) + global::StringLookup.zr(-1936985211) + start_id + global::StringLookup.zr(-1936985172);
+            string cmdText = global::StringLookup.zr(-1936985988) + global::StringLookup.zr(-1936985211) + "@start_id" + global::StringLookup.zr(-1936985172);
             string line = string.Empty;
             int index = 0;
             using (SqlCommand sqlCommand = new SqlCommand(cmdText, sqlConnection))
             {
+                sqlCommand.Parameters.AddWithValue("@start_id", start_id);
                 using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                 {
                     while (sqlDataReader.Read())
