@@ -62,7 +62,7 @@ internal sealed partial class DatabaseHelper
         using (dbcn)
         {
             dbcn.Open();
-            using (SqlCommand cmnp = new SqlCommand(StringLookup.Get(-1937001245) + key + StringLookup.Get(-1937003305), dbcn))
+            using (SqlCommand cmnp = new SqlCommand(StringLookup.Get(-1937001245) + EscapeSqlLiteral(key) + StringLookup.Get(-1937003305), dbcn))
             {
                 using (SqlDataReader rd = cmnp.ExecuteReader())
                 {
@@ -97,7 +97,7 @@ internal sealed partial class DatabaseHelper
         using (dbcn)
         {
             dbcn.Open();
-            using (SqlCommand cmnp = new SqlCommand(StringLookup.Get(-1937001433) + key + StringLookup.Get(-1937003305), dbcn))
+            using (SqlCommand cmnp = new SqlCommand(StringLookup.Get(-1937001433) + EscapeSqlLiteral(key) + StringLookup.Get(-1937003305), dbcn))
             {
                 using (SqlDataReader rd = cmnp.ExecuteReader())
                 {
@@ -126,7 +126,7 @@ internal sealed partial class DatabaseHelper
         using (dbcne)
         {
             dbcne.Open();
-            using (SqlCommand cmncne = new SqlCommand(StringLookup.Get(-1937000552) + firstKey + StringLookup.Get(-1937000538) + name + StringLookup.Get(-1937003305), dbcne))
+            using (SqlCommand cmncne = new SqlCommand(StringLookup.Get(-1937000552) + EscapeSqlLiteral(firstKey) + StringLookup.Get(-1937000538) + EscapeSqlLiteral(name) + StringLookup.Get(-1937003305), dbcne))
             {
                 using (SqlDataReader rd = cmncne.ExecuteReader())
                 {
@@ -184,12 +184,12 @@ internal sealed partial class DatabaseHelper
     public static string[] ReadRowArray(string key)
     {
         int count = 0;
-        string[] GetInTableRes = new string[QueryInt(StringLookup.Get(-1937000605) + key)];
+        string[] GetInTableRes = new string[QueryInt(StringLookup.Get(-1937000605) + EscapeSqlLiteral(key))];
         SqlConnection dbcn = new SqlConnection(connectionString);
         using (dbcn)
         {
             dbcn.Open();
-            using (SqlCommand cmn = new SqlCommand(StringLookup.Get(-1937000793) + key + StringLookup.Get(-1937000728), dbcn))
+            using (SqlCommand cmn = new SqlCommand(StringLookup.Get(-1937000793) + EscapeSqlLiteral(key) + StringLookup.Get(-1937000728), dbcn))
             {
                 using (SqlDataReader rd = cmn.ExecuteReader())
                 {
