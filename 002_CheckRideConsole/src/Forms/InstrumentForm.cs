@@ -667,6 +667,8 @@ public sealed partial class InstrumentForm : System.Windows.Forms.Form
 							}
 							RuntimeState.TimeoutMs = 900;
 							this.ApplyResponse(RuntimeState.LastMessage, MapSettings.Mode, StringLookup.Get(-1936999922));
+							RuntimeState.QueueCount = 0;
+							num1 = 0;
 						}
 					}
 					else if (ActionRunner.Evaluate(RuntimeState.ErrorCount, RuntimeState.QueueCount))
