@@ -171,7 +171,7 @@ public sealed class ItemSearchForm: Form {
         if(this.keywordTextBox.SelectionLength > 0) {
             this.keywordTextBox.Text = string.Empty;
         }
-        this.keywordTextBox.Text += ((Button)sender).Text;
+        this.keywordTextBox.Text += sender == this.spaceButton ? " " : ((Button)sender).Text;
     }
     private void SearchButton_Click(object sender, EventArgs e) {
         this.keywordTextBox.Text = string.Empty;
