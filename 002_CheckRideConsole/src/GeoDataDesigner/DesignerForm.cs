@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -19,21 +20,22 @@ public sealed partial class ThemeEditorForm : Form
     void BrowseSoundClick(object sender, EventArgs e)
     {
         // Каталог размещения и выбора файлов вида проигрывания аудио
+        bool isImage = sender == normalImageBrowseButton || sender == errorImageBrowseButton || sender == successImageBrowseButton;
         soundFileDialog.Title = "Выбор аудио-файла сигнала звукового оповещения...";
         soundFileDialog.InitialDirectory = AppEnvironment.ConfigPath + StringLookup.zr(-1937030962);
-        soundFileDialog.Filter = "Файлы сигналов речевых сообщений (*.wav;*.mp3)|*.wav;*.mp3|Файлы сигналов звуковых сообщений (*.wav;*.mp3)|*.wav;*.mp3";
+        soundFileDialog.Filter = isImage ? "Файлы изображений (*.png;*.jpg;*.jpeg;*.bmp;*.gif)|*.png;*.jpg;*.jpeg;*.bmp;*.gif" : "Файлы сигналов речевых сообщений (*.wav;*.mp3)|*.wav;*.mp3|Файлы сигналов звуковых сообщений (*.wav;*.mp3)|*.wav;*.mp3";
         if (soundFileDialog.ShowDialog() == DialogResult.OK)
         {
-            string sourceDirectory = Path.GetDirectoryName(soundFileDialog.FileName);
-            string soundDirectory = AppEnvironment.ConfigPath + StringLookup.zr(-1937030962);
             string fileName = Path.GetFileName(soundFileDialog.FileName);
+            string sourceDirectory = Path.GetDirectoryName(soundFileDialog.FileName);
+            string soundDirectory = isImage ? Path.GetDirectoryName(AppEnvironment.ConfigPath + StringLookup.zr(-1937015612) + fileName) : AppEnvironment.ConfigPath + StringLookup.zr(-1937030962);
             if (!Directory.Exists(soundDirectory))
             {
                 Directory.CreateDirectory(soundDirectory);
             }
             if (sourceDirectory != soundDirectory)
             {
-                File.Copy(soundFileDialog.FileName, soundDirectory + StringLookup.zr(-1937005399) + fileName, true);
+                File.Copy(soundFileDialog.FileName, isImage ? AppEnvironment.ConfigPath + StringLookup.zr(-1937015612) + fileName : soundDirectory + StringLookup.zr(-1937005399) + fileName, true);
             }
             if (sender == normalImageBrowseButton)
             {
@@ -409,6 +411,18 @@ public sealed partial class ThemeEditorForm : Form
         link.ActiveLinkColor = color;
         link.LinkColor = color;
     }
+    //Read color from bracketed link text
+    private static Color LinkTextColor(LinkLabel link)
+    {
+        string name = link.Text.Trim('[', ']');
+        Color color = Color.FromName(name);
+        int argb;
+        if (!color.IsKnownColor && int.TryParse(name, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out argb))
+        {
+            color = Color.FromArgb(argb);
+        }
+        return color;
+    }
     //Save design to core class
     void SaveDesign()
     {
@@ -443,16 +457,16 @@ public sealed partial class ThemeEditorForm : Form
         ColorPalette2.TextSlot33 = normalTextBox1.Text; ColorPalette2.TextSlot34 = normalTextBox2.Text; 
         ColorPalette2.TextSlot35 = normalTextBox3.Text; ColorPalette2.TextSlot36 = normalTextBox4.Text; 
         //*** Colors ***
-        ColorPalette2.HeaderColor = Color.FromName(darkBackgroundLink.Text); ColorPalette2.FooterColor = Color.FromName(lightBackgroundLink.Text); 
-        ColorPalette2.SeparatorColor = Color.FromName(normalDarkLink.Text); ColorPalette2.HoverColor = Color.FromName(normalDimLink.Text); 
-        ColorPalette2.PressedColor = Color.FromName(normalRegularLink.Text); ColorPalette2.DisabledColor = Color.FromName(errorDarkLink.Text); 
-        ColorPalette2.FocusColor = Color.FromName(errorDimLink.Text); ColorPalette2.SelectionColor = Color.FromName(errorRegularLink.Text); 
-        ColorPalette2.GridColor = Color.FromName(successDarkLink.Text); ColorPalette2.TrackColor = Color.FromName(successDimLink.Text); 
-        ColorPalette2.ThumbColor = Color.FromName(successRegularLink.Text);
-        ColorPalette2.LinkColor = Color.FromName(downloadRegularLink.Text);
-        ColorPalette2.VisitedColor = Color.FromName(downloadFormLink.Text); ColorPalette2.ErrorColor = Color.FromName(downloadSuccessLink.Text); 
-        ColorPalette2.InfoColor = Color.FromName(downloadErrorLink.Text);
-        ColorPalette2.MutedColor = Color.FromName(downloadMutedLink.Text);
+        ColorPalette2.HeaderColor = LinkTextColor(darkBackgroundLink); ColorPalette2.FooterColor = LinkTextColor(lightBackgroundLink); 
+        ColorPalette2.SeparatorColor = LinkTextColor(normalDarkLink); ColorPalette2.HoverColor = LinkTextColor(normalDimLink); 
+        ColorPalette2.PressedColor = LinkTextColor(normalRegularLink); ColorPalette2.DisabledColor = LinkTextColor(errorDarkLink); 
+        ColorPalette2.FocusColor = LinkTextColor(errorDimLink); ColorPalette2.SelectionColor = LinkTextColor(errorRegularLink); 
+        ColorPalette2.GridColor = LinkTextColor(successDarkLink); ColorPalette2.TrackColor = LinkTextColor(successDimLink); 
+        ColorPalette2.ThumbColor = LinkTextColor(successRegularLink);
+        ColorPalette2.LinkColor = LinkTextColor(downloadRegularLink);
+        ColorPalette2.VisitedColor = LinkTextColor(downloadFormLink); ColorPalette2.ErrorColor = LinkTextColor(downloadSuccessLink); 
+        ColorPalette2.InfoColor = LinkTextColor(downloadErrorLink);
+        ColorPalette2.MutedColor = LinkTextColor(downloadMutedLink);
     }
     void BackgroundWidgetClick(object sender, EventArgs e)
     {
