@@ -486,6 +486,9 @@ public sealed partial class InstrumentForm : Form
                 durationLabel.Text = StringLookup.zr(-1937077277);
                 label88.Text = string.Format(StringLookup.zr(-1937077473), startTime.Hour, startTime.Minute);
 
+                elapsedSeconds = 0;
+                rowLimit = 0;
+
                 if (durationLimitBox.Text != null && durationLimitBox.Text != StringLookup.zr(-1937005210))
                 {
                     try
@@ -636,9 +639,9 @@ public sealed partial class InstrumentForm : Form
 
         if (elapsedMinutes >= 60)
         {
-            int hours = rowLimit/60;
+            int hours = elapsedMinutes/60;
             elapsedMinutes -= hours * 60;
-            rowLimit += hours;
+            rowLimit = hours;
         }
 
         durationLabel.Text = string.Format(StringLookup.zr(-1937077473), rowLimit, elapsedMinutes);
