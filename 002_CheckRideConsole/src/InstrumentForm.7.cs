@@ -808,7 +808,7 @@ public sealed partial class InstrumentForm : Form
         ((SliderBase)this.levelSlider30).Value = NoDataDefaults.ZeroValue02 / 60.0 * 10.0;
         if (ReportState.IsBusy)
         {
-            this.currentTime = NoDataDefaults.ZeroValue01 + NoDataDefaults.ZeroValue02 / 100.0;
+            this.currentTime = NoDataDefaults.ZeroValue01 + NoDataDefaults.ZeroValue02 / 60.0;
             this.elapsedHours = this.currentTime - this.baseTime;
             int hours = Convert.ToInt32(Math.Floor(this.elapsedHours));
             int minutes = Convert.ToInt32((this.elapsedHours - hours) * 60.0);
