@@ -83,6 +83,10 @@ public sealed partial class InstrumentForm : Form
 
 	private void ApplyListedLayerState(bool active)
 	{
+		if (LayerList == null)
+		{
+			return;
+		}
 		foreach (object entry in LayerList)
 		{
 			string caption = entry.ToString();
@@ -143,6 +147,10 @@ public sealed partial class InstrumentForm : Form
 			else
 			{
 				AppEnvironment.MaxRecent--;
+				if (AppEnvironment.MaxRecent == 2 && secondStep == 3)
+				{
+					AppEnvironment.MaxRecent = 1;
+				}
 			}
 		}
 
