@@ -64,7 +64,7 @@ public sealed class InputForm : Form
         // 
         // okButton
         // 
-        this.okButton.DialogResult = DialogResult.OK;
+        this.okButton.DialogResult = DialogResult.Cancel;
         this.okButton.Location = new Point(145, 53);
         this.okButton.Name = StringLookup.zr(-1937043186);
         this.okButton.Size = new Size(75, 28);
