@@ -171,13 +171,17 @@ public sealed partial class InstrumentForm : Form
         TGIS_Point ptgWGS = targetCoordinateSystem.FromCS(sourceCoordinateSystem, TGPnt);
         if (categoryCombo.SelectedIndex == 0)
         {
-          this.PlaceLocatorMarker(ptgWGS.Y, ptgWGS.X, Convert.ToDouble(heightBox.Text));
+          double hdg;
+          if (double.TryParse(heightBox.Text, out hdg))
+            this.PlaceLocatorMarker(ptgWGS.Y, ptgWGS.X, hdg);
           firstCoordinateBox.Text = ptgWGS.Y.ToString(StringLookup.zr(-1937005254));
           primaryCodeBox.Text = ptgWGS.X.ToString(StringLookup.zr(-1937005254));
         }
         else if (categoryCombo.SelectedIndex == 2)
         {
-          this.PlaceLocatorMarker(ptgWGS.Y, ptgWGS.X, Convert.ToDouble(headingResultBox.Text));
+          double hdg;
+          if (double.TryParse(headingResultBox.Text, out hdg))
+            this.PlaceLocatorMarker(ptgWGS.Y, ptgWGS.X, hdg);
           destLatBox.Text = ptgWGS.Y.ToString(StringLookup.zr(-1937005254));
           destLonBox.Text = ptgWGS.X.ToString(StringLookup.zr(-1937005254));
         }
