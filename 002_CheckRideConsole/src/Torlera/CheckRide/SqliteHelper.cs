@@ -103,7 +103,7 @@ sealed partial class SqliteHelper
             sSELECT += StringLookup.zr(-1936984596);
             sSELECT += StringLookup.zr(-1936984773);
             sSELECT += StringLookup.zr(-1936984735);
-            sSELECT = sSELECT + StringLookup.zr(-1936985211) + strSELECT + StringLookup.zr(-1936984870) + strFROM + StringLookup.zr(-1936984882) + strWHERE + StringLookup.zr(-1937003305);
+            sSELECT = sSELECT + StringLookup.zr(-1936985211) + strSELECT + StringLookup.zr(-1936984870) + EscapeLiteral(strFROM) + StringLookup.zr(-1936984882) + EscapeLiteral(strWHERE) + StringLookup.zr(-1937003305);
 
             using (SQLiteCommand SQLiteCmd = new SQLiteCommand(sSELECT, SQLiteCnn))
             {
@@ -209,6 +209,7 @@ sealed partial class SqliteHelper
                     foreach (String strData in strSearchArray)
                     {
                         strFields = strData.Split('^');
+                        SQLiteCmd.Parameters.Clear();
                         SQLiteCmd.Parameters.AddWithValue(StringLookup.zr(-1937011364), iVideoID);
                         SQLiteCmd.Parameters.AddWithValue(StringLookup.zr(-1936987286), strFields[1]);
                         SQLiteCmd.Parameters.AddWithValue(StringLookup.zr(-1936987492), strFields[2]);
@@ -337,7 +338,7 @@ sealed partial class SqliteHelper
         try
         {
             SQLiteCnn.Open();
-            using (SQLiteCommand SQLiteCmd = new SQLiteCommand(StringLookup.zr(-1936984229) + strTABLE + StringLookup.zr(-1936984210) + strWHERE + StringLookup.zr(-1936984084) + strSQL + StringLookup.zr(-1937003305), SQLiteCnn))
+            using (SQLiteCommand SQLiteCmd = new SQLiteCommand(StringLookup.zr(-1936984229) + EscapeLiteral(strTABLE) + StringLookup.zr(-1936984210) + strWHERE + StringLookup.zr(-1936984084) + strSQL + StringLookup.zr(-1937003305), SQLiteCnn))
             {
                 SQLiteCmd.ExecuteNonQuery();
                 SQLiteCmd.Dispose();
@@ -485,7 +486,7 @@ sealed partial class SqliteHelper
         try
         {
             SQLiteCnn.Open();
-            using (SQLiteCommand SQLiteCmd = new SQLiteCommand(StringLookup.zr(-1936983598) + strMinWHERE + StringLookup.zr(-1936984870) + strMaxWHERE + StringLookup.zr(-1936984882) + strSQL + StringLookup.zr(-1937003305), SQLiteCnn))
+            using (SQLiteCommand SQLiteCmd = new SQLiteCommand(StringLookup.zr(-1936983598) + strMinWHERE + StringLookup.zr(-1936984870) + EscapeLiteral(strMaxWHERE) + StringLookup.zr(-1936984882) + EscapeLiteral(strSQL) + StringLookup.zr(-1937003305), SQLiteCnn))
             {
                 using (SQLiteDataReader SQLiteRdr = SQLiteCmd.ExecuteReader())
                 {
@@ -555,7 +556,7 @@ sealed partial class SqliteHelper
         try
         {
             SQLiteCnn.Open();
-            using (SQLiteCommand SQLiteCmd = new SQLiteCommand(StringLookup.zr(-1936983928) + strWHERE + StringLookup.zr(-1936984870) + strSQL + StringLookup.zr(-1936984882) + STIDX + StringLookup.zr(-1937003305), SQLiteCnn))
+            using (SQLiteCommand SQLiteCmd = new SQLiteCommand(StringLookup.zr(-1936983928) + strWHERE + StringLookup.zr(-1936984870) + EscapeLiteral(strSQL) + StringLookup.zr(-1936984882) + EscapeLiteral(STIDX) + StringLookup.zr(-1937003305), SQLiteCnn))
             {
                 using (SQLiteDataReader SQLiteRdr = SQLiteCmd.ExecuteReader())
                 {
@@ -593,7 +594,7 @@ sealed partial class SqliteHelper
         try
         {
             SQLiteCnn.Open();
-            using (SQLiteCommand SQLiteCmd = new SQLiteCommand(StringLookup.zr(-1936984039) + strWHERE + StringLookup.zr(-1936984870) + strSQL + StringLookup.zr(-1936984882) + strFilter + StringLookup.zr(-1937003305), SQLiteCnn))
+            using (SQLiteCommand SQLiteCmd = new SQLiteCommand(StringLookup.zr(-1936984039) + strWHERE + StringLookup.zr(-1936984870) + EscapeLiteral(strSQL) + StringLookup.zr(-1936984882) + EscapeLiteral(strFilter) + StringLookup.zr(-1937003305), SQLiteCnn))
             {
                 using (SQLiteDataReader SQLiteRdr = SQLiteCmd.ExecuteReader())
                 {
