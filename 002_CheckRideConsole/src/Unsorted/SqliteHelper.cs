@@ -50,6 +50,7 @@ internal sealed partial class SqliteHelper
 					foreach (string row in rows)
 					{
 						parts = row.Split(new char[] { '|' });
+						command.Parameters.Clear();
 						command.Parameters.AddWithValue(StringLookup.zr(-1937011364), setId);
 						for (int i = 0; i < RowParameterKeys.Length; i++)
 						{
@@ -137,6 +138,7 @@ internal sealed partial class SqliteHelper
 						{
 							'|'
 						});
+						command.Parameters.Clear();
 						command.Parameters.AddWithValue(StringLookup.zr(-1937011364), setId);
 						command.Parameters.AddWithValue(StringLookup.zr(-1937011573), array[1]);
 						result = (command.ExecuteNonQuery() > 0);
@@ -445,7 +447,7 @@ internal sealed partial class SqliteHelper
 			{
 				connection.Open();
 			}
-			using (SQLiteCommand command = new SQLiteCommand(StringLookup.zr(-1936985862) + name + StringLookup.zr(-1937003305), connection))
+			using (SQLiteCommand command = new SQLiteCommand(StringLookup.zr(-1936985862) + EscapeLiteral(name) + StringLookup.zr(-1937003305), connection))
 			{
 				using (SQLiteDataReader reader = command.ExecuteReader())
 				{
