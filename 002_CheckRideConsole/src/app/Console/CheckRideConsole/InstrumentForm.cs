@@ -1,9 +1,7 @@
 public sealed partial class InstrumentForm : System.Windows.Forms.Form {
     public InstrumentForm() {
-        System.Threading.Thread th1;
-        th1 = new System.Threading.Thread(ShowSplash);
-        th1.Start();
         InitializeComponent();
+        ShowSplash();
     }
 
     #region //   Public Member Declarations   //
