@@ -254,6 +254,6 @@ internal sealed partial class SqliteHelper
 
 	public static bool RecordExists(string id, string by, string @do)
 	{
-		return ExecuteScalarInt(id, StringLookup.zr(-1937001433) + by + StringLookup.zr(-1937014463) + @do + StringLookup.zr(-1937003305)) > 0;
+		return ExecuteScalarInt(id, StringLookup.zr(-1937001433) + EscapeLiteral(by) + StringLookup.zr(-1937014463) + EscapeLiteral(@do) + StringLookup.zr(-1937003305)) > 0;
 	}
 }
