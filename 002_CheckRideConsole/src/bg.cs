@@ -19,7 +19,7 @@ internal sealed partial class SqliteHelper
         Int32 affected = 0;
         Int32 newId = -1;
         fields = recordLine.Split('|');
-        sql = StringLookup.zr(-1937013852) + fields[1] + StringLookup.zr(-1937013985) + fields[3] + StringLookup.zr(-1937014007);
+        sql = StringLookup.zr(-1937013852) + fields[1].Replace("'", "''") + StringLookup.zr(-1937013985) + fields[3].Replace("'", "''") + StringLookup.zr(-1937014007);
         using (SQLiteConnection connection = new SQLiteConnection(StringLookup.zr(-1937005382) + databasePath + StringLookup.zr(-1936997219)))
         {
             connection.Open();
@@ -325,6 +325,7 @@ internal sealed partial class SqliteHelper
                     foreach (string line in lines)
                     {
                         fields = line.Split('|');
+                        command.Parameters.Clear();
                         command.Parameters.AddWithValue(StringLookup.zr(-1937011364), parentId);
                         command.Parameters.AddWithValue(StringLookup.zr(-1937011379), Convert.ToDouble(fields[1]));
                         command.Parameters.AddWithValue(StringLookup.zr(-1937011329), fields[2]);
