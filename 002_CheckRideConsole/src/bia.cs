@@ -8,7 +8,7 @@ public sealed partial class InstrumentForm : Form
 	private void HandleLeftWidgetClick(object sender, MouseEventArgs e)
 	{
 		Element element = LeftWidget.GetElementAt(e.X, e.Y);
-		if (!ToggleState.IsExpanded && !ToggleState.IsChecked)
+		if (element == null || (!ToggleState.IsExpanded && !ToggleState.IsChecked))
 		{
 			return;
 		}
@@ -199,6 +199,10 @@ public sealed partial class InstrumentForm : Form
 	private void HandleRightWidgetClick(object sender, MouseEventArgs e)
 	{
 		Element element = RightWidget.GetElementAt(e.X, e.Y);
+		if (element == null)
+		{
+			return;
+		}
 		if (!ToggleState.IsExpanded)
 		{
 			if (!ToggleState.IsChecked)
