@@ -28,6 +28,7 @@ internal sealed partial class SqliteHelper
                     {
                         strArray = line.Split('|');
 
+                        command.Parameters.Clear();
                         command.Parameters.AddWithValue(StringLookup.zr(-1937011364), idGisNode);
                         command.Parameters.AddWithValue(StringLookup.zr(-1937011379), Convert.ToDouble(strArray[1]));
                         command.Parameters.AddWithValue(StringLookup.zr(-1937008837), strArray[2]);
@@ -203,6 +204,7 @@ internal sealed partial class SqliteHelper
                     {
                         strArray = line.Split('|');
 
+                        command.Parameters.Clear();
                         command.Parameters.AddWithValue(StringLookup.zr(-1937011364), idGisNode);
                         command.Parameters.AddWithValue(StringLookup.zr(-1937011379), Convert.ToDouble(strArray[1]));
                         command.Parameters.AddWithValue(StringLookup.zr(-1937008810), strArray[2]);
