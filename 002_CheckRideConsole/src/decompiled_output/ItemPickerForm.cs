@@ -198,7 +198,7 @@ public sealed class ItemPickerForm : System.Windows.Forms.Form
 		{
 			searchTextBox.Text = string.Empty;
 		}
-		searchTextBox.Text += ((System.Windows.Forms.Button)sender).Text;
+		searchTextBox.Text += (sender == spaceKeyButton) ? " " : ((System.Windows.Forms.Button)sender).Text;
 	}
 
 	private void ClearButton_Click(object sender, System.EventArgs e)
@@ -257,55 +257,68 @@ public sealed class ItemPickerForm : System.Windows.Forms.Form
 		System.Drawing.Font font = new System.Drawing.Font("Microsoft Sans Serif", 20f, System.Drawing.FontStyle.Regular);
 		System.Drawing.Graphics graphics = e.Graphics;
 		e.DrawBackground();
-		graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.Black), e.Bounds);
+		FillBounds(graphics, System.Drawing.Color.Black, e.Bounds);
 		e.Graphics.DrawString(e.Header.Text, font, System.Drawing.Brushes.White, e.Bounds);
+		font.Dispose();
 	}
 
 	private void ResultsListView_DrawItem(object sender, System.Windows.Forms.DrawListViewItemEventArgs e)
 	{
 		e.DrawBackground();
-		System.Drawing.Font font = new System.Drawing.Font("Microsoft Sans Serif", 20f, System.Drawing.FontStyle.Regular);
-		System.Drawing.Graphics graphics = e.Graphics;
-		if (e.ItemIndex % 2 != 0)
+		using (System.Drawing.Font font = new System.Drawing.Font("Microsoft Sans Serif", 20f, System.Drawing.FontStyle.Regular))
 		{
-			graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.GhostWhite), e.Bounds);
-		}
-		else
-		{
-			graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.White), e.Bounds);
-		}
-		if (e.Item.Selected)
-		{
-			graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.Blue), e.Bounds);
-			e.Graphics.DrawString(e.Item.Text, font, System.Drawing.Brushes.White, e.Bounds);
-		}
-		else
-		{
-			e.Graphics.DrawString(e.Item.Text, font, System.Drawing.Brushes.Black, e.Bounds);
+			System.Drawing.Graphics graphics = e.Graphics;
+			if (e.ItemIndex % 2 != 0)
+			{
+				FillBounds(graphics, System.Drawing.Color.GhostWhite, e.Bounds);
+			}
+			else
+			{
+				FillBounds(graphics, System.Drawing.Color.White, e.Bounds);
+			}
+			if (e.Item.Selected)
+			{
+				FillBounds(graphics, System.Drawing.Color.Blue, e.Bounds);
+				e.Graphics.DrawString(e.Item.Text, font, System.Drawing.Brushes.White, e.Bounds);
+			}
+			else
+			{
+				e.Graphics.DrawString(e.Item.Text, font, System.Drawing.Brushes.Black, e.Bounds);
+			}
 		}
 	}
 
 	private void ResultsListView_DrawSubItem(object sender, System.Windows.Forms.DrawListViewSubItemEventArgs e)
 	{
 		e.DrawBackground();
-		System.Drawing.Font font = new System.Drawing.Font("Microsoft Sans Serif", 20f, System.Drawing.FontStyle.Regular);
-		System.Drawing.Graphics graphics = e.Graphics;
-		if (e.ItemIndex % 2 != 0)
+		using (System.Drawing.Font font = new System.Drawing.Font("Microsoft Sans Serif", 20f, System.Drawing.FontStyle.Regular))
 		{
-			graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.GhostWhite), e.Bounds);
+			System.Drawing.Graphics graphics = e.Graphics;
+			if (e.ItemIndex % 2 != 0)
+			{
+				FillBounds(graphics, System.Drawing.Color.GhostWhite, e.Bounds);
+			}
+			else
+			{
+				FillBounds(graphics, System.Drawing.Color.White, e.Bounds);
+			}
+			if (e.Item.Selected)
+			{
+				FillBounds(graphics, System.Drawing.Color.Blue, e.Bounds);
+				e.Graphics.DrawString(e.SubItem.Text, font, System.Drawing.Brushes.White, e.Bounds);
+			}
+			else
+			{
+				e.Graphics.DrawString(e.SubItem.Text, font, System.Drawing.Brushes.Black, e.Bounds);
+			}
 		}
-		else
+	}
+
+	private static void FillBounds(System.Drawing.Graphics graphics, System.Drawing.Color color, System.Drawing.Rectangle bounds)
+	{
+		using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(color))
 		{
-			graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.White), e.Bounds);
-		}
-		if (e.Item.Selected)
-		{
-			graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.Blue), e.Bounds);
-			e.Graphics.DrawString(e.SubItem.Text, font, System.Drawing.Brushes.White, e.Bounds);
-		}
-		else
-		{
-			e.Graphics.DrawString(e.SubItem.Text, font, System.Drawing.Brushes.Black, e.Bounds);
+			graphics.FillRectangle(brush, bounds);
 		}
 	}
 
