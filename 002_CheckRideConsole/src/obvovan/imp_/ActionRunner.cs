@@ -68,8 +68,8 @@ public sealed partial class ActionRunner
             double longitude = LocationDefaults.LongitudeA;
             if (settings.OptionTextOne == StringLookup.Get(-1937036864))
             {
-                bool latitudeMatched = false;
-                bool longitudeMatched = false;
+                bool latitudeMatched = settings.OptionOneValue == 0d && settings.OptionTwoValue == 0d;
+                bool longitudeMatched = settings.OptionThreeValue == 0d && settings.OptionFourValue == 0d;
                 double minLatitude = settings.OptionOneValue;
                 double maxLatitude = settings.OptionTwoValue;
                 if (minLatitude != 0d && maxLatitude != 0d)
