@@ -5,6 +5,11 @@ using System.Globalization;
 
 internal sealed class SqliteHelper2 {
 
+    private static string EscapeSql(string value)
+    {
+        return value == null ? value : value.Replace("'", "''");
+    }
+
 
     private static int ExecuteCount(string dbPath, string query)
     {
@@ -75,9 +80,9 @@ internal sealed class SqliteHelper2 {
             query += StringLookup.Get(-1936990985);
             if (ConnectionOptions.VerboseOutput)
             {
-                query += StringLookup.Get(-1936991205) + name + StringLookup.Get(-1936991226);
+                query += StringLookup.Get(-1936991205) + EscapeSql(name) + StringLookup.Get(-1936991226);
             }
-            else { query += StringLookup.Get(-1936991205) + name + StringLookup.Get(-1936991185); }
+            else { query += StringLookup.Get(-1936991205) + EscapeSql(name) + StringLookup.Get(-1936991185); }
             string row = string.Empty;
             int rowIndex = 0;
             using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(query, connection))
@@ -124,10 +129,11 @@ internal sealed class SqliteHelper2 {
     public static Boolean TryReadThreeValues(string dbPath, string name, out Double x, out Double y, out Double value)
     {
         y = 0; x = 0; value = 0;
+        Boolean found = false;
         using (System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection(StringLookup.Get(-1937005382) + dbPath + StringLookup.Get(-1936997219)))
         {
             connection.Open();
-            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1936990300) + StringLookup.Get(-1936991205) + name + StringLookup.Get(-1937003305), connection))
+            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1936990300) + StringLookup.Get(-1936991205) + EscapeSql(name) + StringLookup.Get(-1937003305), connection))
             {
                 using (System.Data.SQLite.SQLiteDataReader SQLiteReader = SQLiteComm.ExecuteReader())
                 {
@@ -135,6 +141,7 @@ internal sealed class SqliteHelper2 {
                     try
                     {
                         x = Convert.ToDouble(SQLiteReader[StringLookup.Get(-1937002089)].ToString()); y = Convert.ToDouble(SQLiteReader[StringLookup.Get(-1937002106)].ToString()); value = Convert.ToDouble(SQLiteReader[StringLookup.Get(-1937002058)].ToString());
+                        found = true;
                     }
                     catch (Exception ex)
                     {
@@ -147,7 +154,7 @@ internal sealed class SqliteHelper2 {
             if (connection.State != ConnectionState.Closed) { connection.Close(); }
             connection.Dispose();
         }
-        return true;
+        return found;
     }
     public static int FindNearestEntry(string dbPath, Double x, Double y, Boolean mode, out string id, out string name, out Double pointX, out Double pointY, out Double value, out Double distance)
     {
@@ -234,7 +241,7 @@ internal sealed class SqliteHelper2 {
         using (System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection(StringLookup.Get(-1937005382) + dbPath + StringLookup.Get(-1936997219)))
         {
             connection.Open();
-            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1936990678) + StringLookup.Get(-1936991205) + name + StringLookup.Get(-1937003305) + StringLookup.Get(-1936990607) + filter + StringLookup.Get(-1937003305), connection))
+            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1936990678) + StringLookup.Get(-1936991205) + EscapeSql(name) + StringLookup.Get(-1937003305) + StringLookup.Get(-1936990607) + EscapeSql(filter) + StringLookup.Get(-1937003305), connection))
             {
                 using (System.Data.SQLite.SQLiteDataReader SQLiteReader = SQLiteComm.ExecuteReader())
                 {
@@ -267,7 +274,7 @@ internal sealed class SqliteHelper2 {
         using (System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection(StringLookup.Get(-1937005382) + dbPath + StringLookup.Get(-1936997219)))
         {
             connection.Open();
-            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937038928) + StringLookup.Get(-1936991205) + name + StringLookup.Get(-1937003305) + StringLookup.Get(-1936990607) + filter + StringLookup.Get(-1937003305), connection))
+            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937038928) + StringLookup.Get(-1936991205) + EscapeSql(name) + StringLookup.Get(-1937003305) + StringLookup.Get(-1936990607) + EscapeSql(filter) + StringLookup.Get(-1937003305), connection))
             {
                 using (System.Data.SQLite.SQLiteDataReader SQLiteReader = SQLiteComm.ExecuteReader())
                 {
@@ -300,7 +307,7 @@ internal sealed class SqliteHelper2 {
         using (System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection(StringLookup.Get(-1937005382) + dbPath + StringLookup.Get(-1936997219)))
         {
             connection.Open();
-            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937039101) + StringLookup.Get(-1937039034) + (scale * 100).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.Get(-1937038996) + filter + StringLookup.Get(-1937003305), connection))
+            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937039101) + StringLookup.Get(-1937039034) + (scale * 100).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.Get(-1937038996) + EscapeSql(filter) + StringLookup.Get(-1937003305), connection))
             {
                 using (System.Data.SQLite.SQLiteDataReader SQLiteReader = SQLiteComm.ExecuteReader())
                 {
@@ -333,7 +340,7 @@ internal sealed class SqliteHelper2 {
         using (System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection(StringLookup.Get(-1937005382) + dbPath + StringLookup.Get(-1936997219)))
         {
             connection.Open();
-            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937039142) + StringLookup.Get(-1937039034) + (scale * 100).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.Get(-1937039337) + filter + StringLookup.Get(-1937003305), connection))
+            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937039142) + StringLookup.Get(-1937039034) + (scale * 100).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.Get(-1937039337) + EscapeSql(filter) + StringLookup.Get(-1937003305), connection))
             {
                 using (System.Data.SQLite.SQLiteDataReader SQLiteReader = SQLiteComm.ExecuteReader())
                 {
@@ -366,7 +373,7 @@ internal sealed class SqliteHelper2 {
         using (System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection(StringLookup.Get(-1937005382) + dbPath + StringLookup.Get(-1936997219)))
         {
             connection.Open();
-            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937039294) + StringLookup.Get(-1937039034) + (scale * 100).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.Get(-1937038447) + filter + StringLookup.Get(-1937003305), connection))
+            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937039294) + StringLookup.Get(-1937039034) + (scale * 100).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.Get(-1937038447) + EscapeSql(filter) + StringLookup.Get(-1937003305), connection))
             {
                 using (System.Data.SQLite.SQLiteDataReader SQLiteReader = SQLiteComm.ExecuteReader())
                 {
@@ -406,13 +413,13 @@ internal sealed class SqliteHelper2 {
             DBQuery = DBQuery + StringLookup.Get(-1936990431);
             if ((filter.Length > 0) && (kind == StringLookup.Get(-1937038361)))
             {
-                query = query + StringLookup.Get(-1937038561) + filter + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937038561) + filter + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937038561) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937038561) + EscapeSql(filter) + StringLookup.Get(-1937038535);
             }
             else if ((filter.Length > 0) && (kind == StringLookup.Get(-1937014568)))
             {
-                query = query + StringLookup.Get(-1937038538) + filter + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937038538) + filter + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937038538) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937038538) + EscapeSql(filter) + StringLookup.Get(-1937038535);
             }
             if (kind == StringLookup.Get(-1937038361))
             {
@@ -460,30 +467,30 @@ internal sealed class SqliteHelper2 {
             query = query + StringLookup.Get(-1937038640);
             DBQuery = DBQuery + StringLookup.Get(-1937038640);
             query = query + StringLookup.Get(-1936990391);
-            bound = x - 2; query = query + bound.ToString();
+            bound = x - 2; query = query + bound.ToString(CultureInfo.InvariantCulture);
             query = query + StringLookup.Get(-1936990346);
-            bound = x + 2; query = query + bound.ToString();
+            bound = x + 2; query = query + bound.ToString(CultureInfo.InvariantCulture);
             query = query + StringLookup.Get(-1936990567);
-            bound = y - 2; query = query + bound.ToString();
+            bound = y - 2; query = query + bound.ToString(CultureInfo.InvariantCulture);
             query = query + StringLookup.Get(-1936990591);
-            bound = y + 2; query = query + bound.ToString();
+            bound = y + 2; query = query + bound.ToString(CultureInfo.InvariantCulture);
             DBQuery = DBQuery + StringLookup.Get(-1936990391);
-            bound = x - 2; DBQuery = DBQuery + bound.ToString();
+            bound = x - 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             DBQuery = DBQuery + StringLookup.Get(-1936990346);
-            bound = x + 2; DBQuery = DBQuery + bound.ToString();
+            bound = x + 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             DBQuery = DBQuery + StringLookup.Get(-1936990567);
-            bound = y - 2; DBQuery = DBQuery + bound.ToString();
+            bound = y - 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             DBQuery = DBQuery + StringLookup.Get(-1936990591);
-            bound = y + 2; DBQuery = DBQuery + bound.ToString();
+            bound = y + 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             if ((filter.Length > 0) && (kind == StringLookup.Get(-1937038361)))
             {
-                query = query + StringLookup.Get(-1937038649) + filter + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937038649) + filter + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937038649) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937038649) + EscapeSql(filter) + StringLookup.Get(-1937038535);
             }
             else if ((filter.Length > 0) && (kind == StringLookup.Get(-1937014568)))
             {
-                query = query + StringLookup.Get(-1937038609) + filter + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937038609) + filter + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937038609) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937038609) + EscapeSql(filter) + StringLookup.Get(-1937038535);
             }
             if (kind == StringLookup.Get(-1937038361))
             {
@@ -531,30 +538,30 @@ internal sealed class SqliteHelper2 {
             query = query + StringLookup.Get(-1937037947);
             DBQuery = DBQuery + StringLookup.Get(-1937037947);
             query = query + StringLookup.Get(-1936990391);
-            bound = x - 2; query = query + bound.ToString();
+            bound = x - 2; query = query + bound.ToString(CultureInfo.InvariantCulture);
             query = query + StringLookup.Get(-1936990346);
-            bound = x + 2; query = query + bound.ToString();
+            bound = x + 2; query = query + bound.ToString(CultureInfo.InvariantCulture);
             query = query + StringLookup.Get(-1936990567);
-            bound = y - 2; query = query + bound.ToString();
+            bound = y - 2; query = query + bound.ToString(CultureInfo.InvariantCulture);
             query = query + StringLookup.Get(-1936990591);
-            bound = y + 2; query = query + bound.ToString();
+            bound = y + 2; query = query + bound.ToString(CultureInfo.InvariantCulture);
             DBQuery = DBQuery + StringLookup.Get(-1936990391);
-            bound = x - 2; DBQuery = DBQuery + bound.ToString();
+            bound = x - 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             DBQuery = DBQuery + StringLookup.Get(-1936990346);
-            bound = x + 2; DBQuery = DBQuery + bound.ToString();
+            bound = x + 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             DBQuery = DBQuery + StringLookup.Get(-1936990567);
-            bound = y - 2; DBQuery = DBQuery + bound.ToString();
+            bound = y - 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             DBQuery = DBQuery + StringLookup.Get(-1936990591);
-            bound = y + 2; DBQuery = DBQuery + bound.ToString();
+            bound = y + 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             if ((filter.Length > 0) && (kind == StringLookup.Get(-1937038361)))
             {
-                query = query + StringLookup.Get(-1937037912) + filter + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937037912) + filter + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937037912) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937037912) + EscapeSql(filter) + StringLookup.Get(-1937038535);
             }
             else if ((filter.Length > 0) && (kind == StringLookup.Get(-1937014568)))
             {
-                query = query + StringLookup.Get(-1937037872) + filter + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937037872) + filter + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937037872) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937037872) + EscapeSql(filter) + StringLookup.Get(-1937038535);
             }
             if (kind == StringLookup.Get(-1937038361))
             {
@@ -602,30 +609,30 @@ internal sealed class SqliteHelper2 {
             query = query + StringLookup.Get(-1937037974);
             DBQuery = DBQuery + StringLookup.Get(-1937037974);
             query = query + StringLookup.Get(-1936990391);
-            bound = x - 2; query = query + bound.ToString();
+            bound = x - 2; query = query + bound.ToString(CultureInfo.InvariantCulture);
             query = query + StringLookup.Get(-1936990346);
-            bound = x + 2; query = query + bound.ToString();
+            bound = x + 2; query = query + bound.ToString(CultureInfo.InvariantCulture);
             query = query + StringLookup.Get(-1936990567);
-            bound = y - 2; query = query + bound.ToString();
+            bound = y - 2; query = query + bound.ToString(CultureInfo.InvariantCulture);
             query = query + StringLookup.Get(-1936990591);
-            bound = y + 2; query = query + bound.ToString();
+            bound = y + 2; query = query + bound.ToString(CultureInfo.InvariantCulture);
             DBQuery = DBQuery + StringLookup.Get(-1936990391);
-            bound = x - 2; DBQuery = DBQuery + bound.ToString();
+            bound = x - 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             DBQuery = DBQuery + StringLookup.Get(-1936990346);
-            bound = x + 2; DBQuery = DBQuery + bound.ToString();
+            bound = x + 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             DBQuery = DBQuery + StringLookup.Get(-1936990567);
-            bound = y - 2; DBQuery = DBQuery + bound.ToString();
+            bound = y - 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             DBQuery = DBQuery + StringLookup.Get(-1936990591);
-            bound = y + 2; DBQuery = DBQuery + bound.ToString();
+            bound = y + 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             if ((filter.Length > 0) && (kind == StringLookup.Get(-1937038361)))
             {
-                query = query + StringLookup.Get(-1937038183) + filter + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937038183) + filter + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937038183) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937038183) + EscapeSql(filter) + StringLookup.Get(-1937038535);
             }
             else if ((filter.Length > 0) && (kind == StringLookup.Get(-1937014568)))
             {
-                query = query + StringLookup.Get(-1937038183) + filter + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937038183) + filter + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937038183) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937038183) + EscapeSql(filter) + StringLookup.Get(-1937038535);
             }
             if (kind == StringLookup.Get(-1937038361))
             {
