@@ -381,6 +381,12 @@ using PerpetuumSoft.Instrumentation.Model.Specialized;
           {
             DialogHelper2.ShowThreeFieldDialog(ex.Message, StringLookup.zr(-1937006376), StringLookup.zr(-1937002819));
             success = false;
+            if (Encryption.EncryptFile(fileName, path))
+            {
+              if (File.Exists(fileName))
+                File.Delete(fileName);
+              File.Move(path, fileName);
+            }
           }
           if (success)
           {
