@@ -25,7 +25,7 @@ internal sealed partial class SqliteHelper
 		try
 		{
       firstConnection.Open();
-      firstCommand = new SQLiteCommand(StringLookup.zr(-1937001433) + table + StringLookup.zr(-1937003305), firstConnection);
+      firstCommand = new SQLiteCommand(StringLookup.zr(-1937001433) + EscapeLiteral(table) + StringLookup.zr(-1937003305), firstConnection);
 			try
 			{
         firstReader = firstCommand.ExecuteReader();
@@ -33,6 +33,7 @@ internal sealed partial class SqliteHelper
 				{
 					try
 					{
+						firstReader.Read();
 						linkedTable = firstReader[StringLookup.zr(-1937003518)].ToString();
 					}
           catch (Exception ex)
@@ -69,7 +70,7 @@ internal sealed partial class SqliteHelper
 		try
 		{
       secondConnection.Open();
-      secondCommand = new SQLiteCommand(StringLookup.zr(-1937000552) + linkedTable + StringLookup.zr(-1937000538) + itemName + StringLookup.zr(-1937003305), secondConnection);
+      secondCommand = new SQLiteCommand(StringLookup.zr(-1937000552) + linkedTable + StringLookup.zr(-1937000538) + EscapeLiteral(itemName) + StringLookup.zr(-1937003305), secondConnection);
 			try
 			{
         secondReader = secondCommand.ExecuteReader();
@@ -77,6 +78,7 @@ internal sealed partial class SqliteHelper
 				{
 					try
 					{
+						secondReader.Read();
 						recordId = secondReader[StringLookup.zr(-1937000499)].ToString();
 					}
           catch (Exception ex)
@@ -121,6 +123,7 @@ internal sealed partial class SqliteHelper
 				{
 					try
 					{
+						thirdReader.Read();
 						firstValues = UnitConverter.SanitizeText(thirdReader[StringLookup.zr(-1937000630)].ToString()).Split(new char[]
 						{
 							'#'
