@@ -111,7 +111,7 @@ public sealed partial class InstrumentForm : Form
                     {
                         if (int.TryParse(dr["spd"].ToString(), out int tableIds))
                         {
-                            if (eid == (dr["spd"].ToString()).ToString())
+                            if (eid == (dr["evt_id"].ToString()).ToString())
                             {
                                 doit = false;
                             }
@@ -122,7 +122,7 @@ public sealed partial class InstrumentForm : Form
 
                             if (doit == true)
                             {
-                                eid = (dr["spd"].ToString()).ToString();
+                                eid = (dr["evt_id"].ToString()).ToString();
 
                                 if (viewerWnd == mapViewer) { shp1 = SecondLineLayer.CreateShape(TatukGIS.NDK.TGIS_ShapeType.Arc); }
                                 else if (viewerWnd == fourthViewer) { shp1 = TertiaryHatchLayer.CreateShape(TatukGIS.NDK.TGIS_ShapeType.Arc); }
