@@ -139,8 +139,8 @@ public sealed class UdpListener
         try
         {
             byte[] data = new byte[1024];
-            this.ckSocket.Receive(data);
-            MainForm.ReceiveData(Encoding.ASCII.GetString(data, 0, data.Length));
+            int received = this.ckSocket.Receive(data);
+            MainForm.ReceiveData(Encoding.ASCII.GetString(data, 0, received));
         }
         catch
         {
