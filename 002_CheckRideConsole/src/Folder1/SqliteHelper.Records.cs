@@ -52,7 +52,7 @@ internal sealed partial class SqliteHelper
         using (SQLiteConnection conn = new SQLiteConnection(StringLookup.zr(-1937005382) + dbPath + StringLookup.zr(-1936997219)))
         {
             conn.Open();
-            using (SQLiteCommand cmd = new SQLiteCommand(StringLookup.Get(-1937001245) + key + StringLookup.Get(-1937003305), conn))
+            using (SQLiteCommand cmd = new SQLiteCommand(StringLookup.Get(-1937001245) + EscapeLiteral(key) + StringLookup.Get(-1937003305), conn))
             using (SQLiteDataReader reader = cmd.ExecuteReader())
             {
                 reader.Read();

@@ -10,7 +10,7 @@ internal sealed partial class SqliteHelper
     public static string ReadStringValue(string dbPath, string fieldName, string tableName)
     {
         string FieldType = string.Empty;
-        string str2 = StringLookup.zr(-1937001433) + fieldName + StringLookup.zr(-1937014463) + tableName + StringLookup.zr(-1937003305);
+        string str2 = StringLookup.zr(-1937001433) + EscapeLiteral(fieldName) + StringLookup.zr(-1937014463) + EscapeLiteral(tableName) + StringLookup.zr(-1937003305);
         SQLiteConnection conn = new SQLiteConnection(StringLookup.zr(-1937005382) + dbPath + StringLookup.zr(-1936997219));
         try
         {
