@@ -198,8 +198,8 @@ public sealed class UdpListener
             byte[] bData = new byte[1024];
 
             // Receive a datagram
-            socket.Receive(bData);
-            MainForm.OnReceive(Encoding.ASCII.GetString(bData, 0, bData.Length));
+            int received = socket.Receive(bData);
+            MainForm.OnReceive(Encoding.ASCII.GetString(bData, 0, received));
         }
         catch { }
 
