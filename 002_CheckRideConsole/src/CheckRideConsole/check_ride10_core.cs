@@ -275,6 +275,7 @@ public sealed partial class GaugeSettingsForm : Form
     private void OnGaugeMouseDown(object sender, MouseEventArgs e)
     {
         PerpetuumSoft.Instrumentation.Model.Element clicked = this.gaugeWidget.GetElementAt(e.X, e.Y);
+        if (clicked == null) return;
         if (string.Compare(clicked.Name, StringLookup.Get(-1937065020)) == 0)
         {
             if (this.cycleSlider.Value + (double)100 > (double)360)

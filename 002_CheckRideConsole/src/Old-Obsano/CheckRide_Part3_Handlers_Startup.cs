@@ -283,6 +283,7 @@ public sealed partial class InstrumentForm : System.Windows.Forms.Form {
 	}
 	private void     HandleWidgetClick(object sender, System.Windows.Forms.MouseEventArgs e) {
 		PerpetuumSoft.Instrumentation.Model.Element element = ButtonPanelWidget.GetElementAt(e.X, e.Y);
+		if (element == null) return;
 		if (string.Compare(element.Name, StringLookup.Get(-1937027895), false) == 0 || string.Compare(element.Name, StringLookup.Get(-1937027851), false) == 0) {
 			if (ToggleState.Caption.Length > 0) {
 				if (!ToggleState.IsModified) {
@@ -446,7 +447,7 @@ public sealed partial class InstrumentForm : System.Windows.Forms.Form {
 		SelectTab(0);
 	}
 	private void     HandleSearchClick(object sender, System.Windows.Forms.MouseEventArgs e) {
-		if (string.Compare(SearchButtonWidget.GetElementAt(e.X, e.Y).Name, StringLookup.Get(-1937015562), false) == 0) {
+		if (string.Compare(SearchButtonWidget.GetElementAt(e.X, e.Y)?.Name, StringLookup.Get(-1937015562), false) == 0) {
 			this.RunLookup(cpu.Text, CodeTextBox.Text);
 		}
 	}

@@ -474,6 +474,7 @@ public sealed partial class InstrumentForm : Form
 	private void HandleToolsClick(object sender, MouseEventArgs e)
 	{
 		Element elementAt = this.ToolsWidget.GetElementAt(e.X, e.Y);
+		if (elementAt == null) return;
 
 		if (string.Compare(elementAt.Name, StringLookup.zr(-1937015743)) == 0)
 		{
@@ -545,6 +546,7 @@ public sealed partial class InstrumentForm : Form
 	private void HandleMainMenuClick(object sender, MouseEventArgs e)
 	{
 		Element elementAt = this.LegendWidget.GetElementAt(e.X, e.Y);
+		if (elementAt == null) return;
 
 		if (string.Compare(elementAt.Name, StringLookup.zr(-1937015755)) == 0)
 		{
@@ -604,6 +606,7 @@ public sealed partial class InstrumentForm : Form
 	private void HandleToolbarClick(object sender, MouseEventArgs e)
 	{
 		Element elementAt = this.OverviewWidget.GetElementAt(e.X, e.Y);
+		if (elementAt == null) return;
 
 		if (string.Compare(elementAt.Name, StringLookup.zr(-1937015755)) == 0)
 		{
@@ -1007,6 +1010,7 @@ public sealed partial class InstrumentForm : Form
 		if (ToggleState.IsExpanded || ToggleState.IsChecked)
 		{
 			Element elementAt = this.mainWidget.GetElementAt(e.X, e.Y);
+			if (elementAt == null) return;
 			bool selected = false;
 
 			if (string.Compare(elementAt.Name, StringLookup.zr(-1937070662)) == 0 && LocationSettings.SiteName != string.Empty && LocationSettings.SiteName != null)

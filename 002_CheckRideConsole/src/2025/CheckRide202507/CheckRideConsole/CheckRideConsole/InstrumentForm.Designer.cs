@@ -17,6 +17,7 @@ public sealed partial class InstrumentForm : Form
     private void HandleInstrumentClick(object sender, MouseEventArgs e)
     {
         Element elementAt = this.PrimaryWidget.GetElementAt(e.X, e.Y);
+        if (elementAt == null) return;
         if (string.Compare(elementAt.Name, StringLookup.zr(-1937065698)) == 0 || string.Compare(elementAt.Name, StringLookup.zr(-1937065723)) == 0)
         {
             Slider stepSlider = ((Element)this.PrimaryWidget.Instrument).GetObject(StringLookup.zr(-1937017658)) as Slider;
@@ -513,6 +514,7 @@ public sealed partial class InstrumentForm : Form
     private void HandleRangeClick(object sender, MouseEventArgs e)
     {
         Element elementAt = this.SecondaryWidget2.GetElementAt(e.X, e.Y);
+        if (elementAt == null) return;
         if (string.Compare(elementAt.Name, StringLookup.zr(-1937064020)) == 0)
         {
             KeypadForm lowerKeypad = new KeypadForm();
