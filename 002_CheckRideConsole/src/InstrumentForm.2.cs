@@ -203,13 +203,14 @@ public sealed partial class InstrumentForm : Form
 		Graphics graphics = e.Graphics;
 		if (e.ItemIndex % 2 != 0)
 		{
-			graphics.FillRectangle(new SolidBrush(Color.GhostWhite), e.Bounds);
+			graphics.FillRectangle(Brushes.GhostWhite, e.Bounds);
 		}
 		else
 		{
-			graphics.FillRectangle(new SolidBrush(Color.White), e.Bounds);
+			graphics.FillRectangle(Brushes.White, e.Bounds);
 		}
 		e.Graphics.DrawString(e.Item.Text, font, Brushes.Black, e.Bounds);
+		font.Dispose();
 	}
 
 	private void DrawListSubItem(object sender, DrawListViewSubItemEventArgs e)
@@ -219,13 +220,14 @@ public sealed partial class InstrumentForm : Form
 		Graphics graphics = e.Graphics;
 		if (e.ItemIndex % 2 != 0)
 		{
-			graphics.FillRectangle(new SolidBrush(Color.GhostWhite), e.Bounds);
+			graphics.FillRectangle(Brushes.GhostWhite, e.Bounds);
 		}
 		else
 		{
-			graphics.FillRectangle(new SolidBrush(Color.White), e.Bounds);
+			graphics.FillRectangle(Brushes.White, e.Bounds);
 		}
 		e.Graphics.DrawString(e.SubItem.Text, font, Brushes.Black, e.Bounds);
+		font.Dispose();
 	}
 
 	private bool RefreshViewport(bool rfresh)

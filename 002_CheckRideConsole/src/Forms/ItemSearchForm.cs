@@ -246,40 +246,45 @@ public sealed class ItemSearchForm: Form {
         Font font = new Font("Arial", 20f, FontStyle.Regular);
         Graphics graphics = e.Graphics;
         e.DrawBackground();
-        graphics.FillRectangle(new SolidBrush(Color.Black), e.Bounds);
+        graphics.FillRectangle(Brushes.Black, e.Bounds);
         e.Graphics.DrawString(e.Header.Text, font, Brushes.White, e.Bounds);
+        font.Dispose();
     }
     private void NamesListView_DrawItem(object sender, DrawListViewItemEventArgs e) {
         e.DrawBackground();
         Font font = new Font("Arial", 20f, FontStyle.Regular);
         Graphics graphics = e.Graphics;
         if(e.ItemIndex % 2 != 0) {
-            graphics.FillRectangle(new SolidBrush(Color.GhostWhite), e.Bounds);
+            graphics.FillRectangle(Brushes.GhostWhite, e.Bounds);
         } else {
-            graphics.FillRectangle(new SolidBrush(Color.White), e.Bounds);
+            graphics.FillRectangle(Brushes.White, e.Bounds);
         }
         if(e.Item.Selected) {
-            graphics.FillRectangle(new SolidBrush(Color.Blue), e.Bounds);
+            graphics.FillRectangle(Brushes.Blue, e.Bounds);
             e.Graphics.DrawString(e.Item.Text, font, Brushes.White, e.Bounds);
+            font.Dispose();
             return;
         }
         e.Graphics.DrawString(e.Item.Text, font, Brushes.Black, e.Bounds);
+        font.Dispose();
     }
     private void NamesListView_DrawSubItem(object sender, DrawListViewSubItemEventArgs e) {
         e.DrawBackground();
         Font font = new Font("Arial", 20f, FontStyle.Regular);
         Graphics graphics = e.Graphics;
         if(e.ItemIndex % 2 != 0) {
-            graphics.FillRectangle(new SolidBrush(Color.GhostWhite), e.Bounds);
+            graphics.FillRectangle(Brushes.GhostWhite, e.Bounds);
         } else {
-            graphics.FillRectangle(new SolidBrush(Color.White), e.Bounds);
+            graphics.FillRectangle(Brushes.White, e.Bounds);
         }
         if(e.Item.Selected) {
-            graphics.FillRectangle(new SolidBrush(Color.Blue), e.Bounds);
+            graphics.FillRectangle(Brushes.Blue, e.Bounds);
             e.Graphics.DrawString(e.SubItem.Text, font, Brushes.White, e.Bounds);
+            font.Dispose();
             return;
         }
         e.Graphics.DrawString(e.SubItem.Text, font, Brushes.Black, e.Bounds);
+        font.Dispose();
     }
     private void KeywordTextBox_TextChanged(object sender, EventArgs e) {
         this.LoadResults(this.keywordTextBox.Text, this.searchMode);
