@@ -242,6 +242,12 @@ namespace CheckRide.Tests
             Click(Control<Widget>("LegendWidget"), -1937015125);
             Control<Button>("button17").PerformClick();
             Control<ComboBox>("categoryCombo").SelectedIndex = 0;
+            // In Select mode, a click on the map before a runway gives the heading takes the clicked point
+            Assert.Equal(string.Empty, Control<TextBox>("heightBox").Text);
+            Control<Button>("button87").PerformClick();
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Control<Control>("thirdViewer"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 20, 20, 0) });
+            Assert.NotEqual(string.Empty, Control<TextBox>("firstCoordinateBox").Text);
             Control<ListBox>("listBox01").SelectedIndex = 0;
             Button calculate = Control<Button>("button33");
             Assert.True(Pump(() => calculate.Enabled), "Calculate is enabled with a simulator linked");

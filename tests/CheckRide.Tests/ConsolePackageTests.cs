@@ -278,6 +278,11 @@ namespace CheckRide.Tests
             Assert.Equal("Steep turns, 45 degrees", Sql("SELECT Description FROM Notes WHERE Started = '2024-05-01 10:00'"));
             Assert.Equal("Holding", Sql("SELECT Description FROM Notes WHERE Started = '2024-05-02 11:30'"));
             Assert.Equal("Steep turns, 45 degrees", notes.Items[1].SubItems[1].Text);
+            // A note is written as typed, an apostrophe too
+            Pick(notes, 0);
+            Answering(() => Run(form, "ExportSelectedRecord", null, EventArgs.Empty), dialog => Enter(dialog, "entryTextBox", "Holding on the VOR's east side"), "OK");
+            Assert.Empty(messages);
+            Assert.Equal("Holding on the VOR's east side", Sql("SELECT Description FROM Notes WHERE Started = '2024-05-02 11:30'"));
         }
 
         [Fact]

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -80,6 +81,44 @@ namespace CheckRide.Tests
             Assert.Equal("scenario package", File.ReadAllText(Path.Combine(folder, "opened")));
             Assert.False(Encryption.DecryptFile(Path.Combine(folder, "plain"), Path.Combine(folder, "refused")));
             Assert.False(File.Exists(Path.Combine(folder, "refused")));
+            // A file already at the target (a package's zip beside it) outlives a refused decryption
+            File.WriteAllText(Path.Combine(folder, "kept"), "the author's zip");
+            Assert.False(Encryption.DecryptFile(Path.Combine(folder, "plain"), Path.Combine(folder, "kept")));
+            Assert.Equal("the author's zip", File.ReadAllText(Path.Combine(folder, "kept")));
+        }
+
+        // A step's trigger and its condition with a position range bounded in latitude only: the aircraft is
+        // checked in latitude, whatever its longitude
+        [Fact]
+        public void APositionRangeBoundedOnOneAxisChecksThatAxisOnly()
+        {
+            Assembly console = typeof(console::ActionRunner).Assembly;
+            Func<string, object> make = type => Activator.CreateInstance(console.GetType(type), true);
+            Action<object, string, object> set = (target, field, value) => target.GetType().GetField(field).SetValue(target, value);
+            string range = StringLookup.zr(-1937036864);
+            object trigger = make("ScanState");
+            set(trigger, "IsToggle01", true);
+            set(trigger, "Text03", range);
+            set(trigger, "Reading01", 28.0);
+            object condition = make("SettingsState");
+            set(condition, "IsOptionOneEnabled", true);
+            set(condition, "OptionTextOne", range);
+            set(condition, "OptionOneValue", 28.0);
+            Type lists = console.GetType("Lists");
+            foreach (var list in new[] { new { Name = "First", Item = make("RecordData") }, new { Name = "Third", Item = trigger }, new { Name = "Fourth", Item = condition } })
+            {
+                lists.GetField(list.Name).SetValue(null, new System.Collections.ArrayList { list.Item });
+            }
+            FieldInfo latitude = console.GetType("LocationDefaults").GetField("LatitudeA");
+            console.GetType("LocationDefaults").GetField("LongitudeA").SetValue(null, -81.34);
+            string expected, current, hint;
+
+            latitude.SetValue(null, 28.54);
+            Assert.True(console::ActionRunner.Evaluate(0, out expected, out current, out hint), current);
+            Assert.True(console::ActionRunner.MatchObservation(0, out expected, out current, out hint), current);
+            latitude.SetValue(null, 27.9);
+            Assert.False(console::ActionRunner.Evaluate(0, out expected, out current, out hint));
+            Assert.False(console::ActionRunner.MatchObservation(0, out expected, out current, out hint));
         }
 
         [Fact]
