@@ -7,8 +7,8 @@ public sealed class InputForm : Form
 {
     private IContainer components;
     private TextBox inputTextBox;
-    private Button closeButton;
     private Button okButton;
+    private Button cancelButton;
 
     public InputForm()
     {
@@ -19,8 +19,8 @@ public sealed class InputForm : Form
     private void ApplyColors()
     {
         this.BackColor = ColorPalette2.FormBackground;
-        closeButton.ForeColor = ColorPalette2.TextColor;
         okButton.ForeColor = ColorPalette2.TextColor;
+        cancelButton.ForeColor = ColorPalette2.TextColor;
         inputTextBox.ForeColor = ColorPalette2.TextColor;
     }
 
@@ -51,8 +51,8 @@ public sealed class InputForm : Form
     private void InitializeComponent()
     {
         this.inputTextBox = new TextBox();
+        this.cancelButton = new Button();
         this.okButton = new Button();
-        this.closeButton = new Button();
         this.SuspendLayout();
         // 
         // inputTextBox
@@ -62,27 +62,27 @@ public sealed class InputForm : Form
         this.inputTextBox.Size = new Size(208, 20);
         this.inputTextBox.TabIndex = 0;
         // 
+        // cancelButton
+        // 
+        this.cancelButton.DialogResult = DialogResult.Cancel;
+        this.cancelButton.Location = new Point(145, 53);
+        this.cancelButton.Name = StringLookup.zr(-1937043186);
+        this.cancelButton.Size = new Size(75, 28);
+        this.cancelButton.TabIndex = 2;
+        this.cancelButton.Text = StringLookup.zr(-1937046530);
+        this.cancelButton.TextImageRelation = TextImageRelation.TextBeforeImage;
+        this.cancelButton.UseVisualStyleBackColor = true;
+        // 
         // okButton
         // 
-        this.okButton.DialogResult = DialogResult.Cancel;
-        this.okButton.Location = new Point(145, 53);
-        this.okButton.Name = StringLookup.zr(-1937043186);
+        this.okButton.DialogResult = DialogResult.OK;
+        this.okButton.Location = new Point(12, 53);
+        this.okButton.Name = StringLookup.zr(-1937043182);
         this.okButton.Size = new Size(75, 28);
-        this.okButton.TabIndex = 2;
-        this.okButton.Text = StringLookup.zr(-1937046530);
+        this.okButton.TabIndex = 1;
+        this.okButton.Text = StringLookup.zr(-1937042967);
         this.okButton.TextImageRelation = TextImageRelation.TextBeforeImage;
         this.okButton.UseVisualStyleBackColor = true;
-        // 
-        // closeButton
-        // 
-        this.closeButton.DialogResult = DialogResult.OK;
-        this.closeButton.Location = new Point(12, 53);
-        this.closeButton.Name = StringLookup.zr(-1937043182);
-        this.closeButton.Size = new Size(75, 28);
-        this.closeButton.TabIndex = 1;
-        this.closeButton.Text = StringLookup.zr(-1937042967);
-        this.closeButton.TextImageRelation = TextImageRelation.TextBeforeImage;
-        this.closeButton.UseVisualStyleBackColor = true;
         // 
         // InputForm
         // 
@@ -90,8 +90,8 @@ public sealed class InputForm : Form
         this.AutoScaleMode = AutoScaleMode.Font;
         this.ClientSize = new Size(235, 93);
         this.ControlBox = false;
+        this.Controls.Add(this.cancelButton);
         this.Controls.Add(this.okButton);
-        this.Controls.Add(this.closeButton);
         this.Controls.Add(this.inputTextBox);
         this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
         this.Name = StringLookup.zr(-1937042254);
