@@ -880,7 +880,7 @@ public sealed class UdpListener
                 {
                     if (Convert.ToDouble(pair[1]) > 0.0)
                     {
-                        NoDataDefaults.UnsetValue25 = Math.Round(UnitConverter.KmhToMph(Convert.ToDouble(pair[1])), 2);
+                        NoDataDefaults.UnsetValue25 = Math.Round(UnitConverter.JoulesToFootPounds(Convert.ToDouble(pair[1])), 2);
                     }
                 }
                 else if (string.Compare(pair[0], max3Key) == 0)
@@ -889,7 +889,7 @@ public sealed class UdpListener
                     {
                         if (ProgramOptions.Mode1 > 1)
                         {
-                            NoDataDefaults.UnsetValue26 = Math.Round(UnitConverter.KmhToMph(Convert.ToDouble(pair[1])), 2);
+                            NoDataDefaults.UnsetValue26 = Math.Round(UnitConverter.JoulesToFootPounds(Convert.ToDouble(pair[1])), 2);
                         }
                         else
                         {

@@ -907,8 +907,8 @@ public sealed class UnitConverter
         return (Double)(sender * 196.85000610351562);
     }
     #endregion
-    #region kmh_mph変換 ----
-    public static Double KmhToMph(Double sender)
+    #region J_ftlb変換 ----
+    public static Double JoulesToFootPounds(Double sender)
     {
         return (Double)(sender * 0.7375599741935730);
     }
