@@ -16,7 +16,7 @@ public sealed partial class InstrumentForm : Form
         KeypadForm keypad = new KeypadForm();
 
         keypad.SetTitle(StringLookup.zr(-1937079975));
-        keypad.SetDisplayText(heightBox.Text);
+        keypad.SetDisplayText(headingBox.Text);
 
         keypad.ShowDialog();
 
@@ -24,7 +24,7 @@ public sealed partial class InstrumentForm : Form
         {
             if (keypad.GetDisplayText() != string.Empty)
             {
-                heightBox.Text = Math.Round(System.Convert.ToDouble(keypad.GetDisplayText()), 0).ToString(StringLookup.zr(-1937071464));
+                headingBox.Text = Math.Round(System.Convert.ToDouble(keypad.GetDisplayText()), 0).ToString(StringLookup.zr(-1937071464));
             }
         }
     }

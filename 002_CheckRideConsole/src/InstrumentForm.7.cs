@@ -773,7 +773,7 @@ public sealed partial class InstrumentForm : Form
 
     private void RefreshSpeedBox(object sender, MouseEventArgs e)
     {
-        this.heightBox.Text = this.indicatorWidget01.Value.ToString(StringLookup.Get(-1937071464));
+        this.headingBox.Text = this.indicatorWidget01.Value.ToString(StringLookup.Get(-1937071464));
     }
 
     private void HandleNavigationClick(object sender, MouseEventArgs e)

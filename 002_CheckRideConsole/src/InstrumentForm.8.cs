@@ -533,7 +533,7 @@ public sealed partial class InstrumentForm : Form
 		{
 			if (categoryCombo.SelectedIndex == 0)
 			{
-				RotateShapeAboutPoint(ref thirdViewer, ref LocatorMarkerShape, Convert.ToDouble(firstCoordinateBox.Text), Convert.ToDouble(primaryCodeBox.Text), Convert.ToDouble(heightBox.Text), center);
+				RotateShapeAboutPoint(ref thirdViewer, ref LocatorMarkerShape, Convert.ToDouble(firstCoordinateBox.Text), Convert.ToDouble(primaryCodeBox.Text), Convert.ToDouble(headingBox.Text), center);
 			}
 			else if (categoryCombo.SelectedIndex == 1)
 			{

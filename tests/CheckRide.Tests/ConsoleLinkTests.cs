@@ -243,7 +243,7 @@ namespace CheckRide.Tests
             Control<Button>("button17").PerformClick();
             Control<ComboBox>("categoryCombo").SelectedIndex = 0;
             // In Select mode, a click on the map before a runway gives the heading takes the clicked point
-            Assert.Equal(string.Empty, Control<TextBox>("heightBox").Text);
+            Assert.Equal(string.Empty, Control<TextBox>("headingBox").Text);
             Control<Button>("button87").PerformClick();
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(Control<Control>("thirdViewer"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 20, 20, 0) });
@@ -257,7 +257,7 @@ namespace CheckRide.Tests
             double latitude = Convert.ToDouble(Control<TextBox>("firstCoordinateBox").Text);
             Assert.True(Pump(() => Equals(Simulator.Variables["PLANE LATITUDE"], latitude)), "POSITION=0.00|" + latitude + "|…");
             Assert.Equal(Convert.ToDouble(Control<TextBox>("primaryCodeBox").Text), Simulator.Variables["PLANE LONGITUDE"]);
-            Assert.Equal(Convert.ToDouble(Control<TextBox>("heightBox").Text), Simulator.Variables["PLANE HEADING DEGREES TRUE"]);
+            Assert.Equal(Convert.ToDouble(Control<TextBox>("headingBox").Text), Simulator.Variables["PLANE HEADING DEGREES TRUE"]);
         }
     }
 }

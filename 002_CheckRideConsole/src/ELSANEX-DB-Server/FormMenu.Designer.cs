@@ -401,7 +401,7 @@ public sealed partial class InstrumentForm
         this.label61 = new System.Windows.Forms.Label();
         this.firstPanel = new System.Windows.Forms.Panel();
         this.indicatorWidget01 = new PerpetuumSoft.Instrumentation.Windows.Forms.IndicatorWidget();
-        this.heightBox = new System.Windows.Forms.TextBox();
+        this.headingBox = new System.Windows.Forms.TextBox();
         this.label62 = new System.Windows.Forms.Label();
         this.label63 = new System.Windows.Forms.Label();
         this.primaryCodeBox = new System.Windows.Forms.TextBox();
@@ -5807,7 +5807,7 @@ public sealed partial class InstrumentForm
         // firstPanel
         // 
         this.firstPanel.Controls.Add(this.label62);
-        this.firstPanel.Controls.Add(this.heightBox);
+        this.firstPanel.Controls.Add(this.headingBox);
         this.firstPanel.Controls.Add(this.indicatorWidget01);
         this.firstPanel.Controls.Add(this.label63);
         this.firstPanel.Controls.Add(this.firstCoordinateBox);
@@ -5831,14 +5831,14 @@ public sealed partial class InstrumentForm
         this.indicatorWidget01.TabIndex = 317;
         this.indicatorWidget01.MouseUp += new System.Windows.Forms.MouseEventHandler(this.RefreshSpeedBox);
         // 
-        // heightBox
+        // headingBox
         // 
-        this.heightBox.Location = new System.Drawing.Point(122, 6);
-        this.heightBox.Name = "heightBox";
-        this.heightBox.Size = new System.Drawing.Size(110, 23);
-        this.heightBox.TabIndex = 318;
-        this.heightBox.Click += new System.EventHandler(this.EditStartValue);
-        this.heightBox.TextChanged += new System.EventHandler(this.OnHeightTextChanged);
+        this.headingBox.Location = new System.Drawing.Point(122, 6);
+        this.headingBox.Name = "headingBox";
+        this.headingBox.Size = new System.Drawing.Size(110, 23);
+        this.headingBox.TabIndex = 318;
+        this.headingBox.Click += new System.EventHandler(this.EditStartValue);
+        this.headingBox.TextChanged += new System.EventHandler(this.OnHeadingTextChanged);
         // 
         // label62
         // 

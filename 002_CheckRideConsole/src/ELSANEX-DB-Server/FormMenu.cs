@@ -692,7 +692,7 @@ public sealed partial class InstrumentForm : System.Windows.Forms.Form
     private Label label61;
     private Panel firstPanel;
     private PerpetuumSoft.Instrumentation.Windows.Forms.IndicatorWidget indicatorWidget01;
-    private TextBox heightBox;
+    private TextBox headingBox;
     private Label label62;
     private Label label63;
     private TextBox primaryCodeBox;

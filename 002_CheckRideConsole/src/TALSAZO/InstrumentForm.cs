@@ -111,13 +111,13 @@ public sealed partial class InstrumentForm : Form
   {
     try
     {
-      heightBox.Text = ConnectionOptions.IncludedPaths[listBox01.SelectedIndex];
+      headingBox.Text = ConnectionOptions.IncludedPaths[listBox01.SelectedIndex];
       string[] items = ConnectionOptions.ExcludedNames[listBox01.SelectedIndex].Split(';');
-      double[] dst = GeoMath.DestinationPoint(Convert.ToDouble(items[0]), Convert.ToDouble(items[1]), Convert.ToDouble(heightBox.Text), 0.008228939957916737, StringLookup.zr(-1937005118));
+      double[] dst = GeoMath.DestinationPoint(Convert.ToDouble(items[0]), Convert.ToDouble(items[1]), Convert.ToDouble(headingBox.Text), 0.008228939957916737, StringLookup.zr(-1937005118));
       firstCoordinateBox.Text = dst[0].ToString(StringLookup.zr(-1937005254));
       primaryCodeBox.Text = dst[1].ToString(StringLookup.zr(-1937005254));
 
-      this.PlaceLocatorMarker(Convert.ToDouble(firstCoordinateBox.Text), Convert.ToDouble(primaryCodeBox.Text), Convert.ToDouble(heightBox.Text));
+      this.PlaceLocatorMarker(Convert.ToDouble(firstCoordinateBox.Text), Convert.ToDouble(primaryCodeBox.Text), Convert.ToDouble(headingBox.Text));
       SetViewerCenter(ref thirdViewer, Convert.ToDouble(firstCoordinateBox.Text), Convert.ToDouble(primaryCodeBox.Text));
 
     }
@@ -172,7 +172,7 @@ public sealed partial class InstrumentForm : Form
         if (categoryCombo.SelectedIndex == 0)
         {
           double hdg;
-          if (double.TryParse(heightBox.Text, out hdg))
+          if (double.TryParse(headingBox.Text, out hdg))
             this.PlaceLocatorMarker(ptgWGS.Y, ptgWGS.X, hdg);
           firstCoordinateBox.Text = ptgWGS.Y.ToString(StringLookup.zr(-1937005254));
           primaryCodeBox.Text = ptgWGS.X.ToString(StringLookup.zr(-1937005254));
@@ -189,12 +189,12 @@ public sealed partial class InstrumentForm : Form
     }
   }
 
-  private void OnHeightTextChanged(object aee, EventArgs aet)
+  private void OnHeadingTextChanged(object aee, EventArgs aet)
   {
     try
     {
-      indicatorWidget01.Value = Convert.ToDouble(heightBox.Text);
-      this.SetShapeRotation(ref thirdViewer, ref LocatorMarkerShape, Convert.ToDouble(heightBox.Text));
+      indicatorWidget01.Value = Convert.ToDouble(headingBox.Text);
+      this.SetShapeRotation(ref thirdViewer, ref LocatorMarkerShape, Convert.ToDouble(headingBox.Text));
     }
     catch { }
   }
@@ -203,7 +203,7 @@ public sealed partial class InstrumentForm : Form
   {
     try
     {
-      this.RotateShapeAboutPoint(ref thirdViewer, ref LocatorMarkerShape, Convert.ToDouble(firstCoordinateBox.Text), Convert.ToDouble(primaryCodeBox.Text), Convert.ToDouble(heightBox.Text), false);
+      this.RotateShapeAboutPoint(ref thirdViewer, ref LocatorMarkerShape, Convert.ToDouble(firstCoordinateBox.Text), Convert.ToDouble(primaryCodeBox.Text), Convert.ToDouble(headingBox.Text), false);
     }
     catch { }
   }
@@ -212,7 +212,7 @@ public sealed partial class InstrumentForm : Form
   {
     try
     {
-      this.RotateShapeAboutPoint(ref thirdViewer, ref LocatorMarkerShape, Convert.ToDouble(firstCoordinateBox.Text), Convert.ToDouble(primaryCodeBox.Text), Convert.ToDouble(heightBox.Text), false);
+      this.RotateShapeAboutPoint(ref thirdViewer, ref LocatorMarkerShape, Convert.ToDouble(firstCoordinateBox.Text), Convert.ToDouble(primaryCodeBox.Text), Convert.ToDouble(headingBox.Text), false);
     }
     catch { }
   }
@@ -251,7 +251,7 @@ public sealed partial class InstrumentForm : Form
     bool returns = false;
 
     if (categoryCombo.SelectedIndex == 0)
-      returns = (inputPathBox.Text.Length > 0 && firstCoordinateBox.Text.Length > 0 && primaryCodeBox.Text.Length > 0 && heightBox.Text.Length > 0);
+      returns = (inputPathBox.Text.Length > 0 && firstCoordinateBox.Text.Length > 0 && primaryCodeBox.Text.Length > 0 && headingBox.Text.Length > 0);
     else if (categoryCombo.SelectedIndex == 1)
       returns = (inputPathBox.Text.Length > 0 && firstCoordinateBoxOne.Text.Length > 0 && secondBoxA.Text.Length > 0 && flowBox.Text.Length > 0 && altitudeTextB.Text.Length > 0 && angleBoxOne.Text.Length > 0);
     else if (categoryCombo.SelectedIndex == 2)
@@ -335,12 +335,12 @@ public sealed partial class InstrumentForm : Form
           Tunables.Value2 = Convert.ToDouble(firstCoordinateBox.Text);
           Tunables.Value3 = Convert.ToDouble(primaryCodeBox.Text);
           Tunables.Value1 = 0;
-          Tunables.Value6 = Convert.ToDouble(heightBox.Text);
+          Tunables.Value6 = Convert.ToDouble(headingBox.Text);
           Tunables.Value7 = 0;
 
           LocationDefaults.LatitudeA = Convert.ToDouble(firstCoordinateBox.Text);
           LocationDefaults.LongitudeA = Convert.ToDouble(primaryCodeBox.Text);
-          LocationDefaults.Offset2 = Convert.ToDouble(heightBox.Text);
+          LocationDefaults.Offset2 = Convert.ToDouble(headingBox.Text);
           LocationDefaults.Span = 0;
         }
 

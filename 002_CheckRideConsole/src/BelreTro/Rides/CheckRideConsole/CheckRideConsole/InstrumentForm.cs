@@ -56,7 +56,7 @@ public sealed partial class InstrumentForm : Form
                 longitude = Convert.ToDouble(primaryCodeBox.Text);
                 altitude = 0d;
                 angle = 0d;
-                heading = Convert.ToDouble(heightBox.Text);
+                heading = Convert.ToDouble(headingBox.Text);
             }
             else if (categoryCombo.SelectedIndex == 1)
             {
