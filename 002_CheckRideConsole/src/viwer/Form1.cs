@@ -55,7 +55,7 @@ public sealed partial class InstrumentForm : Form
 
                             shp1.AddPoint(ToMapPoint(ref viewerWnd, X, Y));
 
-                            shp1.SetField("Info_Field", (string.Format("{0}", dr["evt_id"])).ToString());
+                            shp1.SetField("Info_Field", string.Format("{0}", dr["evt_id"]));
 
                             shp1.Unlock();
 
@@ -111,7 +111,7 @@ public sealed partial class InstrumentForm : Form
                     {
                         if (int.TryParse(dr["spd"].ToString(), out int tableIds))
                         {
-                            if (eid == (dr["evt_id"].ToString()).ToString())
+                            if (eid == dr["evt_id"].ToString())
                             {
                                 doit = false;
                             }
@@ -122,7 +122,7 @@ public sealed partial class InstrumentForm : Form
 
                             if (doit == true)
                             {
-                                eid = (dr["evt_id"].ToString()).ToString();
+                                eid = dr["evt_id"].ToString();
 
                                 if (viewerWnd == mapViewer) { shp1 = SecondLineLayer.CreateShape(TatukGIS.NDK.TGIS_ShapeType.Arc); }
                                 else if (viewerWnd == fourthViewer) { shp1 = TertiaryHatchLayer.CreateShape(TatukGIS.NDK.TGIS_ShapeType.Arc); }
