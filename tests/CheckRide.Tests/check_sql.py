@@ -2,7 +2,7 @@
 """The console's SQLite statements against its schema (issue 7's schema test; run by ConsoleRulesTests).
 
 For every SQL statement that the console's SQLite code builds from string-table texts
-(SqliteHelper parts, SqliteHelper2, BackgroundOperations) the statement is rebuilt from the code's
+(SqliteHelper parts, SqliteHelper2, SqliteHelper.SchemaAndLookups) the statement is rebuilt from the code's
 concatenation of keys (dummy values where the code inserts run-time values), prepared and run with
 dummy parameters on a fresh database made from the schema's group for that database, inside a
 transaction that is rolled back. It checks that
@@ -153,81 +153,81 @@ ID, NAME, VER, DATE, TS = L('1'), L('Sample'), L('1.0'), L('2024-05-01'), L('202
 Q = '03305'
 M = 'main'
 
-# ---- bg.cs
-S('bg.InsertRecord insert', M, ['13852', NAME, '13985', TS, '14007'])
-S('bg.InsertRecord new id', M, ['14010'], readers=['13929'])
-S('bg.InsertRecord update', M,
-  concat_keys('bg.cs', 'InsertRecord', 'sql = StringLookup.zr(-1936996500)', 'using (SQLiteCommand detailCommand'),
-  params=params_in('bg.cs', 'InsertRecord'))
-S('bg.RunUpdate', M, ['12576', '12529', L('2'), '12490', ID])
-S('bg.SaveImage text', M, ['12708', '12558', ID], params=['12703'])
-S('bg.SaveImage image', M, ['12643', '12558', ID], params=['12636'])
-S('bg.InsertBatch', M, ['11823'], params=params_in('bg.cs', 'InsertBatch'))
-# ---- brains-cs/CheckRideConsole.cs
-S('brains.InsertRecords', M, ['10223'], params=params_in('brains-cs/CheckRideConsole.cs', 'InsertRecords'))
-S('brains.InsertCompactRecords', M,
-  concat_keys('brains-cs/CheckRideConsole.cs', 'InsertCompactRecords', 'string query', 'string connectionString'),
-  params=params_in('brains-cs/CheckRideConsole.cs', 'InsertCompactRecords'))
-# ---- Unsorted/SqliteHelper.cs
-_u = open(os.path.join(args.src, 'Unsorted/SqliteHelper.cs'), encoding='utf-8-sig').read()
+# ---- SqliteHelper.ScenarioInserts.cs
+S('SqliteHelper.ScenarioInserts.InsertRecord insert', M, ['13852', NAME, '13985', TS, '14007'])
+S('SqliteHelper.ScenarioInserts.InsertRecord new id', M, ['14010'], readers=['13929'])
+S('SqliteHelper.ScenarioInserts.InsertRecord update', M,
+  concat_keys('SqliteHelper.ScenarioInserts.cs', 'InsertRecord', 'sql = StringLookup.zr(-1936996500)', 'using (SQLiteCommand detailCommand'),
+  params=params_in('SqliteHelper.ScenarioInserts.cs', 'InsertRecord'))
+S('SqliteHelper.ScenarioInserts.RunUpdate', M, ['12576', '12529', L('2'), '12490', ID])
+S('SqliteHelper.ScenarioInserts.SaveImage text', M, ['12708', '12558', ID], params=['12703'])
+S('SqliteHelper.ScenarioInserts.SaveImage image', M, ['12643', '12558', ID], params=['12636'])
+S('SqliteHelper.ScenarioInserts.InsertBatch', M, ['11823'], params=params_in('SqliteHelper.ScenarioInserts.cs', 'InsertBatch'))
+# ---- SqliteHelper.ChecksAndConditions.cs
+S('SqliteHelper.ChecksAndConditions.InsertRecords', M, ['10223'], params=params_in('SqliteHelper.ChecksAndConditions.cs', 'InsertRecords'))
+S('SqliteHelper.ChecksAndConditions.InsertCompactRecords', M,
+  concat_keys('SqliteHelper.ChecksAndConditions.cs', 'InsertCompactRecords', 'string query', 'string connectionString'),
+  params=params_in('SqliteHelper.ChecksAndConditions.cs', 'InsertCompactRecords'))
+# ---- SqliteHelper.SessionsAndDeletes.cs
+_u = open(os.path.join(args.src, 'SqliteHelper.SessionsAndDeletes.cs'), encoding='utf-8-sig').read()
 _parts = re.findall(r'-\d+', re.search(r'RowCommandParts\s*=\s*\{([^}]*)\}', _u).group(1))
 _pkeys = re.findall(r'-\d+', re.search(r'RowParameterKeys\s*=\s*\{([^}]*)\}', _u).group(1))
-S('Unsorted.InsertRows', M, _parts, params=['11364'] + _pkeys)
-S('Unsorted.ReadPairs count', M, ['87913', ID])
-S('Unsorted.ReadPairs', M, ['98666', ID], readers=['00941', '00872'])
-S('Unsorted.UpdateValues', M, ['88116'], params=params_in('Unsorted/SqliteHelper.cs', 'UpdateValues'))
-S('Unsorted.InsertEntry', M, ['87540'], params=params_in('Unsorted/SqliteHelper.cs', 'InsertEntry'))
-S('Unsorted.InsertDetailedEntry', M, ['86972'], params=params_in('Unsorted/SqliteHelper.cs', 'InsertDetailedEntry'))
-S('Unsorted.SaveBatch', M, ['86435'], params=params_in('Unsorted/SqliteHelper.cs', 'SaveBatch'))
+S('SqliteHelper.SessionsAndDeletes.InsertRows', M, _parts, params=['11364'] + _pkeys)
+S('SqliteHelper.SessionsAndDeletes.ReadPairs count', M, ['87913', ID])
+S('SqliteHelper.SessionsAndDeletes.ReadPairs', M, ['98666', ID], readers=['00941', '00872'])
+S('SqliteHelper.SessionsAndDeletes.UpdateValues', M, ['88116'], params=params_in('SqliteHelper.SessionsAndDeletes.cs', 'UpdateValues'))
+S('SqliteHelper.SessionsAndDeletes.InsertEntry', M, ['87540'], params=params_in('SqliteHelper.SessionsAndDeletes.cs', 'InsertEntry'))
+S('SqliteHelper.SessionsAndDeletes.InsertDetailedEntry', M, ['86972'], params=params_in('SqliteHelper.SessionsAndDeletes.cs', 'InsertDetailedEntry'))
+S('SqliteHelper.SessionsAndDeletes.SaveBatch', M, ['86435'], params=params_in('SqliteHelper.SessionsAndDeletes.cs', 'SaveBatch'))
 for lab, k in [('DeleteItem2', '86561'), ('DropTable2', '86549'), ('ExecuteStatement', '85709'),
                ('DropPageTable', '85639'), ('DropSettingsTable', '85620'), ('DropMarkTable', '85814'),
                ('DropNoteTable', '85740'), ('ExecuteTableCommand', '85934')]:
-    S('Unsorted.' + lab, M, [k, ID])
-S('Unsorted.ReadCount', M, ['85862', L('admin'), Q], readers=['03518'])
-# ---- velletec/SqliteHelper.cs
-S('velletec.TryLoadColumns 1', M, ['01433', NAME, Q], readers=['03518'])
-S('velletec.TryLoadColumns 2', M, ['00552', ID, '00538', L('Check 1'), Q], readers=['00499'])
-S('velletec.TryLoadColumns 3', M, ['00450', ID, '00671', L('2')], readers=['00630', '00578'])
-S('velletec.ReadRecords count', M, ['00605', ID])
-S('velletec.ReadRecords', M, ['00793', ID, '00728'], readers=readers_in('velletec/SqliteHelper.cs', 'ReadRecords'))
-S('velletec.ReadExtendedRecords count', M, ['00436', ID, '00728'])
-S('velletec.ReadExtendedRecords', M, ['00325', ID, '00728'],
-  readers=readers_in('velletec/SqliteHelper.cs', 'ReadExtendedRecords'))
-# ---- Folder1/SqliteHelper.cs
-S('Folder1.ReadStringValue', M, ['01433', NAME, '14463', VER, Q], readers=['03518'])
-S('Folder1.TryGetRecord', M, ['14420', NAME, '14595', VER, Q], readers=readers_in('Folder1/SqliteHelper.cs', 'TryGetRecord'))
-S('Folder1.GetRowsJoined count', M, ['97260', ID])
-S('Folder1.GetRowsJoined', M, ['98852', ID], readers=readers_in('Folder1/SqliteHelper.cs', 'GetRowsJoined'))
-S('Folder1.TryGetAllRows count', M, ['96435'])
-S('Folder1.TryGetAllRows', M, ['96357'], readers=readers_in('Folder1/SqliteHelper.cs', 'TryGetAllRows'))
-S('Folder1.TryGetAllRows (import db)', 'import', ['96357'], readers=readers_in('Folder1/SqliteHelper.cs', 'TryGetAllRows'))
-S('Folder1.TryLoadSettings', M, ['14420', NAME, '14463', VER, '14584'],
-  readers=readers_in('Folder1/SqliteHelper.cs', 'TryLoadSettings'))
-S('Folder1.ReadAttributes', M, ['14420', NAME, Q], readers=readers_in('Folder1/SqliteHelper.cs', 'ReadAttributes'))
-S('Folder1.ReadFirstInt', M, ['14537', NAME, Q], readers=['03518'])
-S('Folder1.TryCheckEntry', M, ['03313', L('admin'), Q], readers=readers_in('Folder1/SqliteHelper.cs', 'TryCheckEntry'))
-S('Folder1.LoadImageResources text', 'import', ['96583', ID], readers=['14668'])
-S('Folder1.LoadImageResources image', 'import', ['96570', ID])
-S('Folder1.LoadTextAndImage text', M, ['14744', NAME, '14584'], readers=['14668'])
-S('Folder1.LoadTextAndImage image', M, ['13861', NAME, '14584'])
-S('Folder1.ReadJoinedRows', M, ['98666', ID], readers=['00941', '00872'])
-# ---- CODE/AN/FENRONO/special/CheckRide/data.cs (parts built from texts)
-S('data.ReadKeyValueRows', M, ['83292', '01272', ID, '83352'], plain_readers=['Id', 'Dpt'])
-S('data.ReadRecordRows', M, ['82635', '82718', L('Samp'), '82858'],
-  readers=readers_in('CODE/AN/FENRONO/special/CheckRide/data.cs', 'ReadRecordRows'))
-S('data.ReadNameColumn(true)', M, ['83040'], plain_readers=['VarName'])
-S('data.ReadNameColumn(true) count', M, ['93144'])
-S('data.ReadNameColumn(false)', M, ['82935'], plain_readers=['VarName'])
-S('data.ReadNameColumn(false) count', M, ['93032'])
-S('data.ReadPairList', M, ['82228'], readers=['04999'], plain_readers=['VarName'])
-S('data.ReadPairList count', M, ['93278'])
-S('data.ReadNames(true)', M, ['82318'], readers=['04980'])
-S('data.ReadNames(true) count', M, ['93209'])
-S('data.ReadNames(false)', M, ['82480'], readers=['04980'])
-S('data.ReadNames(false) count', M, ['92343'])
-S('data.ReadNamedPairs', M, ['97914'], readers=['04980', '04931'])
-S('data.ReadNamedPairs count', M, ['92266'])
-_fr = readers_in('CODE/AN/FENRONO/special/CheckRide/data.cs', 'QueryFilteredRows')
+    S('SqliteHelper.SessionsAndDeletes.' + lab, M, [k, ID])
+S('SqliteHelper.SessionsAndDeletes.ReadCount', M, ['85862', L('admin'), Q], readers=['03518'])
+# ---- SqliteHelper.StepsAndChecks.cs
+S('SqliteHelper.StepsAndChecks.TryLoadColumns 1', M, ['01433', NAME, Q], readers=['03518'])
+S('SqliteHelper.StepsAndChecks.TryLoadColumns 2', M, ['00552', ID, '00538', L('Check 1'), Q], readers=['00499'])
+S('SqliteHelper.StepsAndChecks.TryLoadColumns 3', M, ['00450', ID, '00671', L('2')], readers=['00630', '00578'])
+S('SqliteHelper.StepsAndChecks.ReadRecords count', M, ['00605', ID])
+S('SqliteHelper.StepsAndChecks.ReadRecords', M, ['00793', ID, '00728'], readers=readers_in('SqliteHelper.StepsAndChecks.cs', 'ReadRecords'))
+S('SqliteHelper.StepsAndChecks.ReadExtendedRecords count', M, ['00436', ID, '00728'])
+S('SqliteHelper.StepsAndChecks.ReadExtendedRecords', M, ['00325', ID, '00728'],
+  readers=readers_in('SqliteHelper.StepsAndChecks.cs', 'ReadExtendedRecords'))
+# ---- SqliteHelper.Scenarios.cs
+S('SqliteHelper.Scenarios.ReadStringValue', M, ['01433', NAME, '14463', VER, Q], readers=['03518'])
+S('SqliteHelper.Scenarios.TryGetRecord', M, ['14420', NAME, '14595', VER, Q], readers=readers_in('SqliteHelper.Scenarios.cs', 'TryGetRecord'))
+S('SqliteHelper.Scenarios.GetRowsJoined count', M, ['97260', ID])
+S('SqliteHelper.Scenarios.GetRowsJoined', M, ['98852', ID], readers=readers_in('SqliteHelper.Scenarios.cs', 'GetRowsJoined'))
+S('SqliteHelper.Scenarios.TryGetAllRows count', M, ['96435'])
+S('SqliteHelper.Scenarios.TryGetAllRows', M, ['96357'], readers=readers_in('SqliteHelper.Scenarios.cs', 'TryGetAllRows'))
+S('SqliteHelper.Scenarios.TryGetAllRows (import db)', 'import', ['96357'], readers=readers_in('SqliteHelper.Scenarios.cs', 'TryGetAllRows'))
+S('SqliteHelper.Scenarios.TryLoadSettings', M, ['14420', NAME, '14463', VER, '14584'],
+  readers=readers_in('SqliteHelper.Scenarios.cs', 'TryLoadSettings'))
+S('SqliteHelper.Scenarios.ReadAttributes', M, ['14420', NAME, Q], readers=readers_in('SqliteHelper.Scenarios.cs', 'ReadAttributes'))
+S('SqliteHelper.Scenarios.ReadFirstInt', M, ['14537', NAME, Q], readers=['03518'])
+S('SqliteHelper.Scenarios.TryCheckEntry', M, ['03313', L('admin'), Q], readers=readers_in('SqliteHelper.Scenarios.cs', 'TryCheckEntry'))
+S('SqliteHelper.Scenarios.LoadImageResources text', 'import', ['96583', ID], readers=['14668'])
+S('SqliteHelper.Scenarios.LoadImageResources image', 'import', ['96570', ID])
+S('SqliteHelper.Scenarios.LoadTextAndImage text', M, ['14744', NAME, '14584'], readers=['14668'])
+S('SqliteHelper.Scenarios.LoadTextAndImage image', M, ['13861', NAME, '14584'])
+S('SqliteHelper.Scenarios.ReadJoinedRows', M, ['98666', ID], readers=['00941', '00872'])
+# ---- SqliteHelper.FlightLog.cs (parts built from texts)
+S('SqliteHelper.FlightLog.ReadKeyValueRows', M, ['83292', '01272', ID, '83352'], plain_readers=['Id', 'Dpt'])
+S('SqliteHelper.FlightLog.ReadRecordRows', M, ['82635', '82718', L('Samp'), '82858'],
+  readers=readers_in('SqliteHelper.FlightLog.cs', 'ReadRecordRows'))
+S('SqliteHelper.FlightLog.ReadNameColumn(true)', M, ['83040'], plain_readers=['VarName'])
+S('SqliteHelper.FlightLog.ReadNameColumn(true) count', M, ['93144'])
+S('SqliteHelper.FlightLog.ReadNameColumn(false)', M, ['82935'], plain_readers=['VarName'])
+S('SqliteHelper.FlightLog.ReadNameColumn(false) count', M, ['93032'])
+S('SqliteHelper.FlightLog.ReadPairList', M, ['82228'], readers=['04999'], plain_readers=['VarName'])
+S('SqliteHelper.FlightLog.ReadPairList count', M, ['93278'])
+S('SqliteHelper.FlightLog.ReadNames(true)', M, ['82318'], readers=['04980'])
+S('SqliteHelper.FlightLog.ReadNames(true) count', M, ['93209'])
+S('SqliteHelper.FlightLog.ReadNames(false)', M, ['82480'], readers=['04980'])
+S('SqliteHelper.FlightLog.ReadNames(false) count', M, ['92343'])
+S('SqliteHelper.FlightLog.ReadNamedPairs', M, ['97914'], readers=['04980', '04931'])
+S('SqliteHelper.FlightLog.ReadNamedPairs count', M, ['92266'])
+_fr = readers_in('SqliteHelper.FlightLog.cs', 'QueryFilteredRows')
 for b, c in [(True, True), (False, False), (True, False), (False, True)]:
     parts = ['98266', '92467', L('Pilot A'), Q]
     if b:
@@ -235,60 +235,60 @@ for b, c in [(True, True), (False, False), (True, False), (False, True)]:
     if c:
         parts += ['92398', L('Instructor B'), Q]
     parts += ['92615', L('2024-05-01 00:00'), Q, '98206', L('2024-05-31 23:59'), Q, '98319']
-    S('data.QueryFilteredRows B=%s C=%s' % (b, c), M, parts, readers=_fr)
+    S('SqliteHelper.FlightLog.QueryFilteredRows B=%s C=%s' % (b, c), M, parts, readers=_fr)
     cparts = ['98273', '98239', L('2024-05-01 00:00'), Q, '98206', L('2024-05-31 23:59'), Q, '98167', L('Pilot A'), Q]
     if b:
         cparts += ['98387', L('C172'), Q]
     if c:
         cparts += ['98347', L('Instructor B'), Q]
-    S('data.QueryFilteredRows count B=%s C=%s' % (b, c), M, cparts)
-S('data.InsertRecord', M, ['92636'], params=params_in('CODE/AN/FENRONO/special/CheckRide/data.cs', 'InsertRecord'))
-S('data.RemoveByKey', M, ['97652', L('2024-05-01 10:30'), '97826', L('Pilot A'), Q])
-S('data.RemoveByFilter', M, ['97852', L('Pilot A'), '97771', L('2024-01-01 00:00'), Q])
-S('data.SaveRecord', M, ['96970', '96944'], params=['97518', '97533'])
-S('data.SaveRecord (third)', M, ['96970', '96944', '96884'], params=['97518', '97533', '97741'])
-# ---- Torlera/CheckRide/SqliteHelper.cs
-_tor = 'Torlera/CheckRide/SqliteHelper.cs'
-S('Torlera.FetchFilteredRecords', M, ['86089', '86035'], readers=readers_in(_tor, 'FetchFilteredRecords'))
-S('Torlera.FetchFilteredRecords where', M, ['86069', L("IsAdmin = '1'"), '01230', '86035'],
+    S('SqliteHelper.FlightLog.QueryFilteredRows count B=%s C=%s' % (b, c), M, cparts)
+S('SqliteHelper.FlightLog.InsertRecord', M, ['92636'], params=params_in('SqliteHelper.FlightLog.cs', 'InsertRecord'))
+S('SqliteHelper.FlightLog.RemoveByKey', M, ['97652', L('2024-05-01 10:30'), '97826', L('Pilot A'), Q])
+S('SqliteHelper.FlightLog.RemoveByFilter', M, ['97852', L('Pilot A'), '97771', L('2024-01-01 00:00'), Q])
+S('SqliteHelper.FlightLog.SaveRecord', M, ['96970', '96944'], params=['97518', '97533'])
+S('SqliteHelper.FlightLog.SaveRecord (third)', M, ['96970', '96944', '96884'], params=['97518', '97533', '97741'])
+# ---- SqliteHelper.UsersAndSessions.cs
+_tor = 'SqliteHelper.UsersAndSessions.cs'
+S('SqliteHelper.UsersAndSessions.FetchFilteredRecords', M, ['86089', '86035'], readers=readers_in(_tor, 'FetchFilteredRecords'))
+S('SqliteHelper.UsersAndSessions.FetchFilteredRecords where', M, ['86069', L("IsAdmin = '1'"), '01230', '86035'],
   readers=readers_in(_tor, 'FetchFilteredRecords'))
-S('Torlera.FetchRecordSummaries', M, ['85093', '85211', ID, '85172'], readers=readers_in(_tor, 'FetchRecordSummaries'))
-S('Torlera.FetchSingleRecord', M,
+S('SqliteHelper.UsersAndSessions.FetchRecordSummaries', M, ['85093', '85211', ID, '85172'], readers=readers_in(_tor, 'FetchRecordSummaries'))
+S('SqliteHelper.UsersAndSessions.FetchSingleRecord', M,
   concat_keys(_tor, 'FetchSingleRecord', 'sSELECT = StringLookup', 'sSELECT = sSELECT +')
   + ['85211', ID, '84870', NAME, '84882', DATE, Q], readers=readers_in(_tor, 'FetchSingleRecord'))
-S('Torlera.FetchNameValuePairs', M, ['85988', '85211', ID, '85172'], readers=readers_in(_tor, 'FetchNameValuePairs'))
-S('Torlera.DeleteDependents', M, ['84842', ID])
-S('Torlera.InsertRecordBatch', M, ['87254'], params=params_in(_tor, 'InsertRecordBatch'))
-S('Torlera.UpdateRecordStatus', M, ['85087'], params=params_in(_tor, 'UpdateRecordStatus'))
-S('Torlera.FetchColumnValues', M, ['84976', ID], readers=readers_in(_tor, 'FetchColumnValues'))
-S('Torlera.ExecuteUpdateField', M, ['84110', ID, '84084', TS, Q])
-S('Torlera.RunKeyedCommand', M, ['84297', ID, '84084', TS, Q])
-S('Torlera.UpdateFieldWhere', M, ['84229', L('New text'), '84210', ID, '84084', TS, Q])
-S('Torlera.DeleteRecord', M, ['84297', ID])
-S('Torlera.DeleteByName', M, ['84110', ID])
-S('Torlera.DeleteIfPresent', M, ['84426', ID])
-S('Torlera.DeleteItem', M, ['84406', ID])
-S('Torlera.SaveEntryRecord', M, ['84328'], params=params_in(_tor, 'SaveEntryRecord'))
-S('Torlera.SetFlagValue', M, ['84459'], params=params_in(_tor, 'SetFlagValue'))
-S('Torlera.FetchFirstValue', M, ['83598', ID, '84870', NAME, '84882', DATE, Q], readers=['83753'])
-S('Torlera.FetchScalarText', M, ['83769', ID, '83711', TS, Q], readers=['83753'])
-S('Torlera.FetchTextField', M, ['83928', ID, '84870', NAME, '84882', DATE, Q], readers=['83825'])
-S('Torlera.FetchRecordFields', M, ['84039', ID, '84870', NAME, '84882', DATE, Q],
+S('SqliteHelper.UsersAndSessions.FetchNameValuePairs', M, ['85988', '85211', ID, '85172'], readers=readers_in(_tor, 'FetchNameValuePairs'))
+S('SqliteHelper.UsersAndSessions.DeleteDependents', M, ['84842', ID])
+S('SqliteHelper.UsersAndSessions.InsertRecordBatch', M, ['87254'], params=params_in(_tor, 'InsertRecordBatch'))
+S('SqliteHelper.UsersAndSessions.UpdateRecordStatus', M, ['85087'], params=params_in(_tor, 'UpdateRecordStatus'))
+S('SqliteHelper.UsersAndSessions.FetchColumnValues', M, ['84976', ID], readers=readers_in(_tor, 'FetchColumnValues'))
+S('SqliteHelper.UsersAndSessions.ExecuteUpdateField', M, ['84110', ID, '84084', TS, Q])
+S('SqliteHelper.UsersAndSessions.RunKeyedCommand', M, ['84297', ID, '84084', TS, Q])
+S('SqliteHelper.UsersAndSessions.UpdateFieldWhere', M, ['84229', L('New text'), '84210', ID, '84084', TS, Q])
+S('SqliteHelper.UsersAndSessions.DeleteRecord', M, ['84297', ID])
+S('SqliteHelper.UsersAndSessions.DeleteByName', M, ['84110', ID])
+S('SqliteHelper.UsersAndSessions.DeleteIfPresent', M, ['84426', ID])
+S('SqliteHelper.UsersAndSessions.DeleteItem', M, ['84406', ID])
+S('SqliteHelper.UsersAndSessions.SaveEntryRecord', M, ['84328'], params=params_in(_tor, 'SaveEntryRecord'))
+S('SqliteHelper.UsersAndSessions.SetFlagValue', M, ['84459'], params=params_in(_tor, 'SetFlagValue'))
+S('SqliteHelper.UsersAndSessions.FetchFirstValue', M, ['83598', ID, '84870', NAME, '84882', DATE, Q], readers=['83753'])
+S('SqliteHelper.UsersAndSessions.FetchScalarText', M, ['83769', ID, '83711', TS, Q], readers=['83753'])
+S('SqliteHelper.UsersAndSessions.FetchTextField', M, ['83928', ID, '84870', NAME, '84882', DATE, Q], readers=['83825'])
+S('SqliteHelper.UsersAndSessions.FetchRecordFields', M, ['84039', ID, '84870', NAME, '84882', DATE, Q],
   readers=readers_in(_tor, 'FetchRecordFields'))
-# ---- BackgroundOperations.cs (schema helpers; sample arguments as SeedDefaultRecords would pass them)
-S('Background.CheckQueryReadable', M, ['97186', L('FlightLog')])
-S('Background.RowExists', M, ['97213', L('Duration'), '03140', L('FlightLog'), '97155'])
-S('Background.DropTable (create)', M, ['03067', L('NewTable'), '97172', '97130'])
-S('Background.InsertRow (index)', M, ['03259', '04140', '03223', '04891', '03228', '04103', '03182'],
+# ---- SqliteHelper.SchemaAndLookups.cs (schema helpers; sample arguments as SeedDefaultRecords would pass them)
+S('SqliteHelper.SchemaAndLookups.CheckQueryReadable', M, ['97186', L('FlightLog')])
+S('SqliteHelper.SchemaAndLookups.RowExists', M, ['97213', L('Duration'), '03140', L('FlightLog'), '97155'])
+S('SqliteHelper.SchemaAndLookups.DropTable (create)', M, ['03067', L('NewTable'), '97172', '97130'])
+S('SqliteHelper.SchemaAndLookups.InsertRow (index)', M, ['03259', '04140', '03223', '04891', '03228', '04103', '03182'],
   setup=['DROP INDEX IF EXISTS IX_FlightStart'])
-S('Background.UpsertRow', M, [['03159', L('FlightLog'), '03364', L('Extra'), '03384', '97245'],
+S('SqliteHelper.SchemaAndLookups.UpsertRow', M, [['03159', L('FlightLog'), '03364', L('Extra'), '03384', '97245'],
                              ['03392', L('FlightLog'), '03342', L('Extra'), '03346', Q, L('x'), Q]])
-S('Background.ReadFirstRecord', 'import', ['97367'], readers=readers_in('BackgroundOperations.cs', 'ReadFirstRecord'))
-S('Background.ReplaceAndReinsert', M, ['03478', ID], readers=['03395'])
-S('Background.ListValues', M, ['02620', '02649'], readers=['02871'])
-S('Background.ListValues filtered', M, ['02553', '02669', ID, '03384', '02681', '02649'], readers=['02871'])
-# ---- ralronia/a_srrdb.cs (SqliteHelper2)
-_r = 'ralronia/a_srrdb.cs'
+S('SqliteHelper.SchemaAndLookups.ReadFirstRecord', 'import', ['97367'], readers=readers_in('SqliteHelper.SchemaAndLookups.cs', 'ReadFirstRecord'))
+S('SqliteHelper.SchemaAndLookups.ReplaceAndReinsert', M, ['03478', ID], readers=['03395'])
+S('SqliteHelper.SchemaAndLookups.ListValues', M, ['02620', '02649'], readers=['02871'])
+S('SqliteHelper.SchemaAndLookups.ListValues filtered', M, ['02553', '02669', ID, '03384', '02681', '02649'], readers=['02871'])
+# ---- SqliteHelper2.cs (SqliteHelper2)
+_r = 'SqliteHelper2.cs'
 for verbose in ('91226', '91185'):
     S('SqliteHelper2.ReadRowSummary ' + verbose, 'nav', ['91041', '90985', '91205', L('KJFK'), verbose],
       readers=readers_in(_r, 'ReadRowSummary'))
@@ -325,73 +325,73 @@ for meth, sel, cnt, frm, f1, f2, o1, o2 in [
     S('SqliteHelper2.%s no filter' % meth, 'location', [sel, frm] + _box, readers=readers_in(_r, meth))
 
 # ------------------------------------------------------------------ SQL Server twins (standard SQL only)
-_e = 'Engine/DatabaseHelper.cs'
-S('twin DatabaseHelper.InsertBasicRecords', M, ['11823'], params=params_in('DatabaseHelper.cs', 'InsertBasicRecords'), twin=True)
-S('twin DatabaseHelper.InsertFullRecords', M, ['10223'], params=params_in('DatabaseHelper.cs', 'InsertFullRecords'), twin=True)
-S('twin DatabaseHelper.InsertSummaryRecords', M,
-  concat_keys('DatabaseHelper.cs', 'InsertSummaryRecords', 'sql = StringLookup', 'using (connection'),
-  params=params_in('DatabaseHelper.cs', 'InsertSummaryRecords'), twin=True)
-S('twin Engine.InsertDetailRows', M, concat_keys(_e, 'InsertDetailRows', 'q = global', 'using (SqlConnection'),
+_e = 'DatabaseHelper.SessionsAndDeletes.cs'
+S('twin DatabaseHelper.ScenarioInserts.InsertBasicRecords', M, ['11823'], params=params_in('DatabaseHelper.ScenarioInserts.cs', 'InsertBasicRecords'), twin=True)
+S('twin DatabaseHelper.ScenarioInserts.InsertFullRecords', M, ['10223'], params=params_in('DatabaseHelper.ScenarioInserts.cs', 'InsertFullRecords'), twin=True)
+S('twin DatabaseHelper.ScenarioInserts.InsertSummaryRecords', M,
+  concat_keys('DatabaseHelper.ScenarioInserts.cs', 'InsertSummaryRecords', 'sql = StringLookup', 'using (connection'),
+  params=params_in('DatabaseHelper.ScenarioInserts.cs', 'InsertSummaryRecords'), twin=True)
+S('twin DatabaseHelper.SessionsAndDeletes.InsertDetailRows', M, concat_keys(_e, 'InsertDetailRows', 'q = global', 'using (SqlConnection'),
   params=params_in(_e, 'InsertDetailRows'), twin=True)
-S('twin Engine.QueryRecords count', M, ['87913', ID], twin=True)
-S('twin Engine.QueryRecords', M, ['98666', ID], readers=['00941', '00872'], twin=True)
-S('twin Engine.InsertRows', M, ['88116'], params=params_in(_e, 'InsertRows'), twin=True)
-S('twin Engine.InsertSummaryRows', M, ['87254'], params=params_in(_e, 'InsertSummaryRows'), twin=True)
-S('twin Engine.InsertAuditEntry', M, ['87540'], params=params_in(_e, 'InsertAuditEntry'), twin=True)
-S('twin Engine.InsertFullRecord', M, ['86972'], params=params_in(_e, 'InsertFullRecord'), twin=True)
-S('twin Engine.SaveSnapshot', M, ['86435'], params=params_in(_e, 'SaveSnapshot'), twin=True)
+S('twin DatabaseHelper.SessionsAndDeletes.QueryRecords count', M, ['87913', ID], twin=True)
+S('twin DatabaseHelper.SessionsAndDeletes.QueryRecords', M, ['98666', ID], readers=['00941', '00872'], twin=True)
+S('twin DatabaseHelper.SessionsAndDeletes.InsertRows', M, ['88116'], params=params_in(_e, 'InsertRows'), twin=True)
+S('twin DatabaseHelper.SessionsAndDeletes.InsertSummaryRows', M, ['87254'], params=params_in(_e, 'InsertSummaryRows'), twin=True)
+S('twin DatabaseHelper.SessionsAndDeletes.InsertAuditEntry', M, ['87540'], params=params_in(_e, 'InsertAuditEntry'), twin=True)
+S('twin DatabaseHelper.SessionsAndDeletes.InsertFullRecord', M, ['86972'], params=params_in(_e, 'InsertFullRecord'), twin=True)
+S('twin DatabaseHelper.SessionsAndDeletes.SaveSnapshot', M, ['86435'], params=params_in(_e, 'SaveSnapshot'), twin=True)
 for lab, k in [('DeleteBatch', '86561'), ('PurgeTrace', '86549'), ('RemoveRecord2', '85709'), ('PurgeDetail', '85639'),
                ('PurgeSummary', '85620'), ('PurgeHeader', '85814'), ('PurgeFooter', '85740'), ('PurgeIndex', '85934')]:
-    S('twin Engine.' + lab, M, [k, L('@start_id')], params=['@start_id'], twin=True)
-S('twin Engine.ReadFirstInt', M, ['85862', L('admin'), Q], readers=['03518'], twin=True)
-S('twin Engine.ReadRecordList', M, ['86089', L('@log_id')], params=['@log_id'], readers=readers_in(_e, 'ReadRecordList'), twin=True)
-S('twin Engine.ReadRecordList obs', M, ['86069', L("IsAdmin = '1'"), '01230', L('@log_id')], params=['@log_id'],
+    S('twin DatabaseHelper.SessionsAndDeletes.' + lab, M, [k, L('@start_id')], params=['@start_id'], twin=True)
+S('twin DatabaseHelper.SessionsAndDeletes.ReadFirstInt', M, ['85862', L('admin'), Q], readers=['03518'], twin=True)
+S('twin DatabaseHelper.SessionsAndDeletes.ReadRecordList', M, ['86089', L('@log_id')], params=['@log_id'], readers=readers_in(_e, 'ReadRecordList'), twin=True)
+S('twin DatabaseHelper.SessionsAndDeletes.ReadRecordList obs', M, ['86069', L("IsAdmin = '1'"), '01230', L('@log_id')], params=['@log_id'],
   readers=readers_in(_e, 'ReadRecordList'), twin=True)
-S('twin Engine.ReadSummaryList', M, ['85988', '85211', ID, '85172'], readers=readers_in(_e, 'ReadSummaryList'), twin=True)
-_g = 'CODE/grdzeta.cs'
+S('twin DatabaseHelper.SessionsAndDeletes.ReadSummaryList', M, ['85988', '85211', ID, '85172'], readers=readers_in(_e, 'ReadSummaryList'), twin=True)
+_g = 'DatabaseHelper.ScenarioTables.cs'
 for meth, cnt, sel in [('LoadDetailRows', '00436', '00325'), ('LoadSummaryRows', '99302', '98475'),
                        ('LoadLegacyRows', '98529', '98742')]:
-    S('twin grdzeta.%s count' % meth, M, [cnt, ID, '00728'], twin=True)
-    S('twin grdzeta.%s' % meth, M, [sel, ID, '00728'], readers=readers_in(_g, meth), twin=True)
-S('twin grdzeta.ReadConcatenatedValues', M, ['98666', ID], readers=['00941', '00872'], twin=True)
-S('twin grdzeta.ReadRecordFields', M, ['98852', ID], readers=readers_in(_g, 'ReadRecordFields'), twin=True)
-S('twin grdzeta.HasRecord', M, ['01433', NAME, '14463', VER, Q], twin=True)
-_f = 'Forms/DatabaseHelper.cs'
-S('twin Forms.QueryRecords', M, ['01092', '01272', ID, '01230', '02871'], readers=readers_in(_f, 'QueryRecords', 77), twin=True)
-S('twin Forms.QueryRecords extended', M, ['01092', '02681', '01272', ID, '01230', '02871'],
+    S('twin DatabaseHelper.ScenarioTables.%s count' % meth, M, [cnt, ID, '00728'], twin=True)
+    S('twin DatabaseHelper.ScenarioTables.%s' % meth, M, [sel, ID, '00728'], readers=readers_in(_g, meth), twin=True)
+S('twin DatabaseHelper.ScenarioTables.ReadConcatenatedValues', M, ['98666', ID], readers=['00941', '00872'], twin=True)
+S('twin DatabaseHelper.ScenarioTables.ReadRecordFields', M, ['98852', ID], readers=readers_in(_g, 'ReadRecordFields'), twin=True)
+S('twin DatabaseHelper.ScenarioTables.HasRecord', M, ['01433', NAME, '14463', VER, Q], twin=True)
+_f = 'DatabaseHelper.Scenarios.cs'
+S('twin DatabaseHelper.Scenarios.QueryRecords', M, ['01092', '01272', ID, '01230', '02871'], readers=readers_in(_f, 'QueryRecords', 77), twin=True)
+S('twin DatabaseHelper.Scenarios.QueryRecords extended', M, ['01092', '02681', '01272', ID, '01230', '02871'],
   readers=readers_in(_f, 'QueryRecords', 77), twin=True)
-S('twin Forms.ReadSingleRecord', M, ['01245', NAME, Q], readers=readers_in(_f, 'ReadSingleRecord'), twin=True)
-S('twin Forms.TryLoadSplitFields 1', M, ['01433', NAME, Q], readers=['03518'], twin=True)
-S('twin Forms.TryLoadSplitFields 2', M, ['00552', ID, '00538', L('Check 1'), Q], readers=['00499'], twin=True)
-S('twin Forms.TryLoadSplitFields 3', M, ['00450', ID, '00671', L('2')], readers=['00630', '00578'], twin=True)
-S('twin Forms.ReadRowArray count', M, ['00605', ID], twin=True)
-S('twin Forms.ReadRowArray', M, ['00793', ID, '00728'], readers=readers_in(_f, 'ReadRowArray'), twin=True)
-_s = 'sections/DatabaseHelper.cs'
-S('twin sections.FindRecords', M, ['98266', '98239', L('2024-05-01 00:00'), Q, '98206', L('2024-05-31 23:59'), Q,
+S('twin DatabaseHelper.Scenarios.ReadSingleRecord', M, ['01245', NAME, Q], readers=readers_in(_f, 'ReadSingleRecord'), twin=True)
+S('twin DatabaseHelper.Scenarios.TryLoadSplitFields 1', M, ['01433', NAME, Q], readers=['03518'], twin=True)
+S('twin DatabaseHelper.Scenarios.TryLoadSplitFields 2', M, ['00552', ID, '00538', L('Check 1'), Q], readers=['00499'], twin=True)
+S('twin DatabaseHelper.Scenarios.TryLoadSplitFields 3', M, ['00450', ID, '00671', L('2')], readers=['00630', '00578'], twin=True)
+S('twin DatabaseHelper.Scenarios.ReadRowArray count', M, ['00605', ID], twin=True)
+S('twin DatabaseHelper.Scenarios.ReadRowArray', M, ['00793', ID, '00728'], readers=readers_in(_f, 'ReadRowArray'), twin=True)
+_s = 'DatabaseHelper.FlightLog.cs'
+S('twin DatabaseHelper.FlightLog.FindRecords', M, ['98266', '98239', L('2024-05-01 00:00'), Q, '98206', L('2024-05-31 23:59'), Q,
                                    '98167', L('Pilot A'), Q, '98387', L('C172'), Q, '98347', L('Instr B'), Q, '98319'],
   readers=readers_in(_s, 'FindRecords'), twin=True)
-S('twin sections.SaveRecord', M, ['97482'], params=params_in(_s, 'SaveRecord'), twin=True)
-S('twin sections.DeleteItem', M, ['97652', L('2024-05-01 10:30'), '97826', L('Pilot A'), Q], twin=True)
-S('twin sections.DeleteEntry', M, ['97852', L('Pilot A'), '97771', L('2024-01-01 00:00'), Q], twin=True)
-S('twin sections.UpdateRecord', M, ['96970', '96944', '96884'], params=['97518', '97533', '97741'], twin=True)
-_d = 'CheckRideConsole/database.cs'
+S('twin DatabaseHelper.FlightLog.SaveRecord', M, ['97482'], params=params_in(_s, 'SaveRecord'), twin=True)
+S('twin DatabaseHelper.FlightLog.DeleteItem', M, ['97652', L('2024-05-01 10:30'), '97826', L('Pilot A'), Q], twin=True)
+S('twin DatabaseHelper.FlightLog.DeleteEntry', M, ['97852', L('Pilot A'), '97771', L('2024-01-01 00:00'), Q], twin=True)
+S('twin DatabaseHelper.FlightLog.UpdateRecord', M, ['96970', '96944', '96884'], params=['97518', '97533', '97741'], twin=True)
+_d = 'DatabaseHelper.SchemaAndLookups.cs'
 _src_d = open(os.path.join(args.src, _d), encoding='utf-8-sig').read()
 _report_cols = re.findall(r'-\d+', re.search(r'ReportColumnKeys\s*=\s*new int\[\]\s*\{([^}]*)\}', _src_d).group(1))
-S('twin database.RunParameterizedCommand (index)', M,
+S('twin DatabaseHelper.SchemaAndLookups.RunParameterizedCommand (index)', M,
   ['03259', '04140', '03223', '04891', '03228', '04103', '03182'], setup=['DROP INDEX IF EXISTS IX_FlightStart'], twin=True)
-S('twin database.VerifyAccount', M, ['03313', L('admin'), Q], readers=readers_in(_d, 'VerifyAccount'), twin=True)
-S('twin database.ProcessPendingRecords', M, ['03478', ID], readers=['03395'], twin=True)
-S('twin database.GetJoinedValues', M, ['02620', '02681', '02649'], readers=['02871'], twin=True)
-S('twin database.GetJoinedValues index', M, ['02553', '02669', ID, '03384', '02649'], readers=['02871'], twin=True)
-S('twin database.BuildReportRows', M, ['02839', '02767', '02989', '02871'], readers=_report_cols, twin=True)
-S('twin database.BuildReportRows no flag', M, ['02839', '02989', '02871'], readers=_report_cols, twin=True)
-S('twin database.BuildReportRows filter', M, ['03005', ID, '02915', '03518'], readers=_report_cols, twin=True)
+S('twin DatabaseHelper.SchemaAndLookups.VerifyAccount', M, ['03313', L('admin'), Q], readers=readers_in(_d, 'VerifyAccount'), twin=True)
+S('twin DatabaseHelper.SchemaAndLookups.ProcessPendingRecords', M, ['03478', ID], readers=['03395'], twin=True)
+S('twin DatabaseHelper.SchemaAndLookups.GetJoinedValues', M, ['02620', '02681', '02649'], readers=['02871'], twin=True)
+S('twin DatabaseHelper.SchemaAndLookups.GetJoinedValues index', M, ['02553', '02669', ID, '03384', '02649'], readers=['02871'], twin=True)
+S('twin DatabaseHelper.SchemaAndLookups.BuildReportRows', M, ['02839', '02767', '02989', '02871'], readers=_report_cols, twin=True)
+S('twin DatabaseHelper.SchemaAndLookups.BuildReportRows no flag', M, ['02839', '02989', '02871'], readers=_report_cols, twin=True)
+S('twin DatabaseHelper.SchemaAndLookups.BuildReportRows filter', M, ['03005', ID, '02915', '03518'], readers=_report_cols, twin=True)
 
 
-# EnsureDefaults (bhr.cs) run through UpdateTwoStatements on tables that lack the columns: the kinds and
+# EnsureDefaults (DatabaseHelper.SchemaUpgrade.cs) run through UpdateTwoStatements on tables that lack the columns: the kinds and
 # defaults must make valid ALTER/UPDATE statements (NVARCHAR kinds get quoted defaults)
 def ensure_defaults_statements():
-    bhr = open(os.path.join(args.src, 'bhr.cs'), encoding='utf-8-sig').read()
+    bhr = open(os.path.join(args.src, 'DatabaseHelper.SchemaUpgrade.cs'), encoding='utf-8-sig').read()
     var = {}
     for m in re.finditer(r'string\s+(\w+)\s*=\s*' + KEYCALL + r';', bhr):
         var[m.group(1)] = TEXT[m.group(2)]
