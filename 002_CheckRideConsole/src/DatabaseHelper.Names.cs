@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 
-// SQL Server halves of the flight-log name lists of CODE/AN/FENRONO/special/CheckRide/data.cs (ReadNameColumn,
+// SQL Server halves of the flight-log name lists of SqliteHelper.FlightLog.cs (ReadNameColumn,
 // ReadNames): the same statements (the same string keys), on the shared connection string.
 internal sealed partial class DatabaseHelper
 {

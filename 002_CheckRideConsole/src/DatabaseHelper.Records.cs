@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 
-// SQL Server halves of the history, mark and flag methods of Torlera/CheckRide/SqliteHelper.cs: each one runs the
+// SQL Server halves of the history, mark and flag methods of SqliteHelper.UsersAndSessions.cs: each one runs the
 // same statement (the same string keys) as its SQLite twin, on the shared connection string.
 internal sealed partial class DatabaseHelper
 {

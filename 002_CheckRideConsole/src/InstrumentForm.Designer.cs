@@ -1,4 +1,4 @@
-// The designer part of InstrumentForm: creates the controls declared in ELSANEX-DB-Server/FormMenu.cs, lays them out
+// The designer part of InstrumentForm: creates the controls declared in InstrumentForm.Fields.cs, lays them out
 // plainly (one hidden-tab TabControl whose pages hold the map viewers, gauges, lists and the rest) and wires the events
 // to their handlers. Gauge contents are read from InstrumentationStream; element names come from the string table.
 public sealed partial class InstrumentForm

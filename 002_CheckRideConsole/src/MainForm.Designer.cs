@@ -2,8 +2,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 // The designer part of MainForm, the console's settings and administration dialog (InstrumentForm.OpenSettingsDialog
-// opens it): creates the controls that MainForm.cs, CheckRideConsole/ReplayLibrary/MainForm.cs and
-// DirOffline/command_offline/command_offline.cs use, lays them out plainly on tabs that group them as that code does
+// opens it): creates the controls that MainForm.PositionsAndLayers.cs, MainForm.PresetsAndTools.cs and
+// MainForm.Handlers.cs use, lays them out plainly on tabs that group them as that code does
 // (the tabs ApplyLayout removes by edition, the groups it hides when a tool is missing) and wires the handlers.
 public sealed partial class MainForm
 {
@@ -239,7 +239,7 @@ public sealed partial class MainForm
     private TextBox settingKeyFour;
     private Button testButton;
 
-    // The network check box under its second name (CheckRideConsole/ReplayLibrary/MainForm.cs).
+    // The network check box under its second name (MainForm.PresetsAndTools.cs).
     private CheckBox bus { get { return networkCheck; } }
 
     protected override void Dispose(bool disposing)

@@ -4,8 +4,8 @@ using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
 
-// SQLite halves of DatabaseHelper.QueryInt (Tartan.CheckRide/DBConnection_SQLServer.cs), QueryRecords and
-// ReadSingleRecord (Forms/DatabaseHelper.cs) and BuildReportRows (CheckRideConsole/database.cs): the same statements
+// SQLite halves of DatabaseHelper.QueryInt (DatabaseHelper.Connection.cs), QueryRecords and
+// ReadSingleRecord (DatabaseHelper.Scenarios.cs) and BuildReportRows (DatabaseHelper.SchemaAndLookups.cs): the same statements
 // (the same string keys) on the database file passed in.
 internal sealed partial class SqliteHelper
 {

@@ -2,8 +2,8 @@ using System.Data.SQLite;
 using System.IO;
 
 /// <summary>
-/// Keeps the layout of a SQLite database up to date: the twin of DatabaseHelper.EnsureDefaults (bhr.cs),
-/// through the SQLite helpers of BackgroundOperations.cs.
+/// Keeps the layout of a SQLite database up to date: the twin of DatabaseHelper.EnsureDefaults (DatabaseHelper.SchemaUpgrade.cs),
+/// through the SQLite helpers of SqliteHelper.SchemaAndLookups.cs.
 /// </summary>
 internal sealed partial class SqliteHelper
 {
