@@ -257,7 +257,7 @@ public sealed class ItemPickerForm : System.Windows.Forms.Form
 		System.Drawing.Font font = new System.Drawing.Font("Microsoft Sans Serif", 20f, System.Drawing.FontStyle.Regular);
 		System.Drawing.Graphics graphics = e.Graphics;
 		e.DrawBackground();
-		FillBounds(graphics, System.Drawing.Color.Black, e.Bounds);
+		graphics.FillRectangle(System.Drawing.Brushes.Black, e.Bounds);
 		e.Graphics.DrawString(e.Header.Text, font, System.Drawing.Brushes.White, e.Bounds);
 		font.Dispose();
 	}
@@ -270,15 +270,15 @@ public sealed class ItemPickerForm : System.Windows.Forms.Form
 			System.Drawing.Graphics graphics = e.Graphics;
 			if (e.ItemIndex % 2 != 0)
 			{
-				FillBounds(graphics, System.Drawing.Color.GhostWhite, e.Bounds);
+				graphics.FillRectangle(System.Drawing.Brushes.GhostWhite, e.Bounds);
 			}
 			else
 			{
-				FillBounds(graphics, System.Drawing.Color.White, e.Bounds);
+				graphics.FillRectangle(System.Drawing.Brushes.White, e.Bounds);
 			}
 			if (e.Item.Selected)
 			{
-				FillBounds(graphics, System.Drawing.Color.Blue, e.Bounds);
+				graphics.FillRectangle(System.Drawing.Brushes.Blue, e.Bounds);
 				e.Graphics.DrawString(e.Item.Text, font, System.Drawing.Brushes.White, e.Bounds);
 			}
 			else
@@ -296,29 +296,21 @@ public sealed class ItemPickerForm : System.Windows.Forms.Form
 			System.Drawing.Graphics graphics = e.Graphics;
 			if (e.ItemIndex % 2 != 0)
 			{
-				FillBounds(graphics, System.Drawing.Color.GhostWhite, e.Bounds);
+				graphics.FillRectangle(System.Drawing.Brushes.GhostWhite, e.Bounds);
 			}
 			else
 			{
-				FillBounds(graphics, System.Drawing.Color.White, e.Bounds);
+				graphics.FillRectangle(System.Drawing.Brushes.White, e.Bounds);
 			}
 			if (e.Item.Selected)
 			{
-				FillBounds(graphics, System.Drawing.Color.Blue, e.Bounds);
+				graphics.FillRectangle(System.Drawing.Brushes.Blue, e.Bounds);
 				e.Graphics.DrawString(e.SubItem.Text, font, System.Drawing.Brushes.White, e.Bounds);
 			}
 			else
 			{
 				e.Graphics.DrawString(e.SubItem.Text, font, System.Drawing.Brushes.Black, e.Bounds);
 			}
-		}
-	}
-
-	private static void FillBounds(System.Drawing.Graphics graphics, System.Drawing.Color color, System.Drawing.Rectangle bounds)
-	{
-		using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(color))
-		{
-			graphics.FillRectangle(brush, bounds);
 		}
 	}
 
