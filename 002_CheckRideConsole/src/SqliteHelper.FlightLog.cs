@@ -4,7 +4,7 @@ using System.Data.SQLite;
 
 internal sealed partial class SqliteHelper
 {
-    private static string EscapeLiteral(string value)
+    internal static string EscapeLiteral(string value)
     {
         return value == null ? null : value.Replace("'", "''");
     }

@@ -5,11 +5,6 @@ using System.Globalization;
 
 internal sealed class SqliteHelper2 {
 
-    private static string EscapeSql(string value)
-    {
-        return value == null ? value : value.Replace("'", "''");
-    }
-
 
     private static int ExecuteCount(string dbPath, string query)
     {
@@ -80,9 +75,9 @@ internal sealed class SqliteHelper2 {
             query += StringLookup.Get(-1936990985);
             if (ConnectionOptions.VerboseOutput)
             {
-                query += StringLookup.Get(-1936991205) + EscapeSql(name) + StringLookup.Get(-1936991226);
+                query += StringLookup.Get(-1936991205) + SqliteHelper.EscapeLiteral(name) + StringLookup.Get(-1936991226);
             }
-            else { query += StringLookup.Get(-1936991205) + EscapeSql(name) + StringLookup.Get(-1936991185); }
+            else { query += StringLookup.Get(-1936991205) + SqliteHelper.EscapeLiteral(name) + StringLookup.Get(-1936991185); }
             string row = string.Empty;
             int rowIndex = 0;
             using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(query, connection))
@@ -133,7 +128,7 @@ internal sealed class SqliteHelper2 {
         using (System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection(StringLookup.Get(-1937005382) + dbPath + StringLookup.Get(-1936997219)))
         {
             connection.Open();
-            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1936990300) + StringLookup.Get(-1936991205) + EscapeSql(name) + StringLookup.Get(-1937003305), connection))
+            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1936990300) + StringLookup.Get(-1936991205) + SqliteHelper.EscapeLiteral(name) + StringLookup.Get(-1937003305), connection))
             {
                 using (System.Data.SQLite.SQLiteDataReader SQLiteReader = SQLiteComm.ExecuteReader())
                 {
@@ -241,7 +236,7 @@ internal sealed class SqliteHelper2 {
         using (System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection(StringLookup.Get(-1937005382) + dbPath + StringLookup.Get(-1936997219)))
         {
             connection.Open();
-            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1936990678) + StringLookup.Get(-1936991205) + EscapeSql(name) + StringLookup.Get(-1937003305) + StringLookup.Get(-1936990607) + EscapeSql(filter) + StringLookup.Get(-1937003305), connection))
+            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1936990678) + StringLookup.Get(-1936991205) + SqliteHelper.EscapeLiteral(name) + StringLookup.Get(-1937003305) + StringLookup.Get(-1936990607) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937003305), connection))
             {
                 using (System.Data.SQLite.SQLiteDataReader SQLiteReader = SQLiteComm.ExecuteReader())
                 {
@@ -274,7 +269,7 @@ internal sealed class SqliteHelper2 {
         using (System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection(StringLookup.Get(-1937005382) + dbPath + StringLookup.Get(-1936997219)))
         {
             connection.Open();
-            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937038928) + StringLookup.Get(-1936991205) + EscapeSql(name) + StringLookup.Get(-1937003305) + StringLookup.Get(-1936990607) + EscapeSql(filter) + StringLookup.Get(-1937003305), connection))
+            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937038928) + StringLookup.Get(-1936991205) + SqliteHelper.EscapeLiteral(name) + StringLookup.Get(-1937003305) + StringLookup.Get(-1936990607) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937003305), connection))
             {
                 using (System.Data.SQLite.SQLiteDataReader SQLiteReader = SQLiteComm.ExecuteReader())
                 {
@@ -307,7 +302,7 @@ internal sealed class SqliteHelper2 {
         using (System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection(StringLookup.Get(-1937005382) + dbPath + StringLookup.Get(-1936997219)))
         {
             connection.Open();
-            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937039101) + StringLookup.Get(-1937039034) + (scale * 100).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.Get(-1937038996) + EscapeSql(filter) + StringLookup.Get(-1937003305), connection))
+            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937039101) + StringLookup.Get(-1937039034) + (scale * 100).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.Get(-1937038996) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937003305), connection))
             {
                 using (System.Data.SQLite.SQLiteDataReader SQLiteReader = SQLiteComm.ExecuteReader())
                 {
@@ -340,7 +335,7 @@ internal sealed class SqliteHelper2 {
         using (System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection(StringLookup.Get(-1937005382) + dbPath + StringLookup.Get(-1936997219)))
         {
             connection.Open();
-            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937039142) + StringLookup.Get(-1937039034) + (scale * 100).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.Get(-1937039337) + EscapeSql(filter) + StringLookup.Get(-1937003305), connection))
+            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937039142) + StringLookup.Get(-1937039034) + (scale * 100).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.Get(-1937039337) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937003305), connection))
             {
                 using (System.Data.SQLite.SQLiteDataReader SQLiteReader = SQLiteComm.ExecuteReader())
                 {
@@ -373,7 +368,7 @@ internal sealed class SqliteHelper2 {
         using (System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection(StringLookup.Get(-1937005382) + dbPath + StringLookup.Get(-1936997219)))
         {
             connection.Open();
-            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937039294) + StringLookup.Get(-1937039034) + (scale * 100).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.Get(-1937038447) + EscapeSql(filter) + StringLookup.Get(-1937003305), connection))
+            using (System.Data.SQLite.SQLiteCommand SQLiteComm = new System.Data.SQLite.SQLiteCommand(StringLookup.Get(-1937039294) + StringLookup.Get(-1937039034) + (scale * 100).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringLookup.Get(-1937038447) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937003305), connection))
             {
                 using (System.Data.SQLite.SQLiteDataReader SQLiteReader = SQLiteComm.ExecuteReader())
                 {
@@ -413,13 +408,13 @@ internal sealed class SqliteHelper2 {
             DBQuery = DBQuery + StringLookup.Get(-1936990431);
             if ((filter.Length > 0) && (kind == StringLookup.Get(-1937038361)))
             {
-                query = query + StringLookup.Get(-1937038561) + EscapeSql(filter) + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937038561) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937038561) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937038561) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
             }
             else if ((filter.Length > 0) && (kind == StringLookup.Get(-1937014568)))
             {
-                query = query + StringLookup.Get(-1937038538) + EscapeSql(filter) + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937038538) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937038538) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937038538) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
             }
             if (kind == StringLookup.Get(-1937038361))
             {
@@ -484,13 +479,13 @@ internal sealed class SqliteHelper2 {
             bound = y + 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             if ((filter.Length > 0) && (kind == StringLookup.Get(-1937038361)))
             {
-                query = query + StringLookup.Get(-1937038649) + EscapeSql(filter) + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937038649) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937038649) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937038649) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
             }
             else if ((filter.Length > 0) && (kind == StringLookup.Get(-1937014568)))
             {
-                query = query + StringLookup.Get(-1937038609) + EscapeSql(filter) + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937038609) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937038609) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937038609) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
             }
             if (kind == StringLookup.Get(-1937038361))
             {
@@ -555,13 +550,13 @@ internal sealed class SqliteHelper2 {
             bound = y + 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             if ((filter.Length > 0) && (kind == StringLookup.Get(-1937038361)))
             {
-                query = query + StringLookup.Get(-1937037912) + EscapeSql(filter) + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937037912) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937037912) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937037912) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
             }
             else if ((filter.Length > 0) && (kind == StringLookup.Get(-1937014568)))
             {
-                query = query + StringLookup.Get(-1937037872) + EscapeSql(filter) + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937037872) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937037872) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937037872) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
             }
             if (kind == StringLookup.Get(-1937038361))
             {
@@ -626,13 +621,13 @@ internal sealed class SqliteHelper2 {
             bound = y + 2; DBQuery = DBQuery + bound.ToString(CultureInfo.InvariantCulture);
             if ((filter.Length > 0) && (kind == StringLookup.Get(-1937038361)))
             {
-                query = query + StringLookup.Get(-1937038183) + EscapeSql(filter) + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937038183) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937038183) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937038183) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
             }
             else if ((filter.Length > 0) && (kind == StringLookup.Get(-1937014568)))
             {
-                query = query + StringLookup.Get(-1937038183) + EscapeSql(filter) + StringLookup.Get(-1937038535);
-                DBQuery = DBQuery + StringLookup.Get(-1937038183) + EscapeSql(filter) + StringLookup.Get(-1937038535);
+                query = query + StringLookup.Get(-1937038183) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
+                DBQuery = DBQuery + StringLookup.Get(-1937038183) + SqliteHelper.EscapeLiteral(filter) + StringLookup.Get(-1937038535);
             }
             if (kind == StringLookup.Get(-1937038361))
             {
