@@ -42,7 +42,7 @@ internal sealed partial class DatabaseHelper
 		}
 	}
 
-	private static int QueryInt(global::System.String sql)
+	private static int QueryInt(global::System.String sql, params global::System.Data.SqlClient.SqlParameter[] parameters)
 	{
 		int result = 0;
 		using (global::System.Data.SqlClient.SqlConnection sqlConnection = new global::System.Data.SqlClient.SqlConnection(connectionString))
@@ -50,6 +50,7 @@ internal sealed partial class DatabaseHelper
 			sqlConnection.Open();
 			global::System.Data.SqlClient.SqlCommand sqlCommand = new global::System.Data.SqlClient.SqlCommand(sql, sqlConnection);
 			sqlCommand.CommandType = global::System.Data.CommandType.Text;
+			sqlCommand.Parameters.AddRange(parameters);
 			result = global::System.Convert.ToInt32(sqlCommand.ExecuteScalar());
 			sqlCommand.Dispose();
 			if (sqlConnection.State != global::System.Data.ConnectionState.Closed)

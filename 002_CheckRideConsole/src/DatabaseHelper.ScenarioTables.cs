@@ -14,12 +14,13 @@ internal sealed partial class DatabaseHelper {
         String w = string.Empty;
 
         my = 0;
-        sw = new string[QueryInt(StringLookup.zr(-1937000436) + i_strId + StringLookup.zr(-1937000728))];
+        sw = new string[QueryInt(StringLookup.zr(-1937000436) + "@id" + StringLookup.zr(-1937000728), new SqlParameter("@id", i_strId))];
         objConn = new SqlConnection(connectionString);
 
         try {
             objConn.Open();
-            using (SqlCommand objCommand = new SqlCommand(StringLookup.zr(-1937000325) + i_strId + StringLookup.zr(-1937000728), objConn)) {
+            using (SqlCommand objCommand = new SqlCommand(StringLookup.zr(-1937000325) + "@id" + StringLookup.zr(-1937000728), objConn)) {
+                objCommand.Parameters.AddWithValue("@id", i_strId);
 
                 using (SqlDataReader objDataReader = objCommand.ExecuteReader()) {
                     while (objDataReader.Read()) {
@@ -94,12 +95,13 @@ internal sealed partial class DatabaseHelper {
         String w = string.Empty;
 
         my = 0;
-        sw = new string[QueryInt(StringLookup.zr(-1936999302) + i_strId + StringLookup.zr(-1937000728))];
+        sw = new string[QueryInt(StringLookup.zr(-1936999302) + "@id" + StringLookup.zr(-1937000728), new SqlParameter("@id", i_strId))];
         objConn = new SqlConnection(connectionString);
 
         try {
             objConn.Open();
-            using (SqlCommand objCommand = new SqlCommand(StringLookup.zr(-1936998475) + i_strId + StringLookup.zr(-1937000728), objConn)) {
+            using (SqlCommand objCommand = new SqlCommand(StringLookup.zr(-1936998475) + "@id" + StringLookup.zr(-1937000728), objConn)) {
+                objCommand.Parameters.AddWithValue("@id", i_strId);
 
                 using (SqlDataReader objDataReader = objCommand.ExecuteReader()) {
                     while (objDataReader.Read()) {
@@ -166,12 +168,13 @@ internal sealed partial class DatabaseHelper {
         String w = string.Empty;
 
         my = 0;
-        sw = new string[QueryInt(StringLookup.zr(-1936998529) + i_strId + StringLookup.zr(-1937000728))];
+        sw = new string[QueryInt(StringLookup.zr(-1936998529) + "@id" + StringLookup.zr(-1937000728), new SqlParameter("@id", i_strId))];
         objConn = new SqlConnection(connectionString);
 
         try {
             objConn.Open();
-            using (SqlCommand objCommand = new SqlCommand(StringLookup.zr(-1936998742) + i_strId + StringLookup.zr(-1937000728), objConn)) {
+            using (SqlCommand objCommand = new SqlCommand(StringLookup.zr(-1936998742) + "@id" + StringLookup.zr(-1937000728), objConn)) {
+                objCommand.Parameters.AddWithValue("@id", i_strId);
 
                 using (SqlDataReader objDataReader = objCommand.ExecuteReader()) {
                     while (objDataReader.Read()) {

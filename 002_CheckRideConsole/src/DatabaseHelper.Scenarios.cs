@@ -184,13 +184,14 @@ internal sealed partial class DatabaseHelper
     public static string[] ReadRowArray(string key)
     {
         int count = 0;
-        string[] GetInTableRes = new string[QueryInt(StringLookup.Get(-1937000605) + EscapeSqlLiteral(key))];
+        string[] GetInTableRes = new string[QueryInt(StringLookup.Get(-1937000605) + "@id", new SqlParameter("@id", key))];
         SqlConnection dbcn = new SqlConnection(connectionString);
         using (dbcn)
         {
             dbcn.Open();
-            using (SqlCommand cmn = new SqlCommand(StringLookup.Get(-1937000793) + EscapeSqlLiteral(key) + StringLookup.Get(-1937000728), dbcn))
+            using (SqlCommand cmn = new SqlCommand(StringLookup.Get(-1937000793) + "@id" + StringLookup.Get(-1937000728), dbcn))
             {
+                cmn.Parameters.AddWithValue("@id", key);
                 using (SqlDataReader rd = cmn.ExecuteReader())
                 {
                     while (rd.Read())

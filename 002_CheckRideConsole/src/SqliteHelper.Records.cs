@@ -9,7 +9,7 @@ using System.Windows.Forms;
 // (the same string keys) on the database file passed in.
 internal sealed partial class SqliteHelper
 {
-    private static int ExecuteScalarInt(string dbPath, string sql)
+    private static int ExecuteScalarInt(string dbPath, string sql, params SQLiteParameter[] parameters)
     {
         int result = 0;
         using (SQLiteConnection conn = new SQLiteConnection(StringLookup.zr(-1937005382) + dbPath + StringLookup.zr(-1936997219)))
@@ -18,6 +18,7 @@ internal sealed partial class SqliteHelper
             using (SQLiteCommand cmd = new SQLiteCommand(sql, conn))
             {
                 cmd.CommandType = CommandType.Text;
+                cmd.Parameters.AddRange(parameters);
                 result = Convert.ToInt32(cmd.ExecuteScalar());
             }
             if (conn.State != ConnectionState.Closed)

@@ -14,12 +14,13 @@ internal sealed partial class SqliteHelper
 		SQLiteCommand sQLiteCommand;
 		string text = string.Empty;
 		num = 0;
-		result = new string[ExecuteScalarInt(id, StringLookup.zr(-1936999302) + by + StringLookup.zr(-1937000728))];
+		result = new string[ExecuteScalarInt(id, StringLookup.zr(-1936999302) + "@id" + StringLookup.zr(-1937000728), new SQLiteParameter("@id", by))];
 		sQLiteConnection = new SQLiteConnection("Data Source=" + id + ";Version=3");
 		try
 		{
 			sQLiteConnection.Open();
-			sQLiteCommand = new SQLiteCommand(StringLookup.zr(-1936998475) + by + StringLookup.zr(-1937000728), sQLiteConnection);
+			sQLiteCommand = new SQLiteCommand(StringLookup.zr(-1936998475) + "@id" + StringLookup.zr(-1937000728), sQLiteConnection);
+			sQLiteCommand.Parameters.AddWithValue("@id", by);
 			try
 			{
 				sQLiteDataReader = sQLiteCommand.ExecuteReader();
@@ -75,12 +76,13 @@ internal sealed partial class SqliteHelper
 		SQLiteCommand sQLiteCommand;
 		string text = string.Empty;
 		num = 0;
-		result = new string[ExecuteScalarInt(id, StringLookup.zr(-1936998529) + by + StringLookup.zr(-1937000728))];
+		result = new string[ExecuteScalarInt(id, StringLookup.zr(-1936998529) + "@id" + StringLookup.zr(-1937000728), new SQLiteParameter("@id", by))];
 		sQLiteConnection = new SQLiteConnection("Data Source=" + id + ";Version=3");
 		try
 		{
 			sQLiteConnection.Open();
-			sQLiteCommand = new SQLiteCommand(StringLookup.zr(-1936998742) + by + StringLookup.zr(-1937000728), sQLiteConnection);
+			sQLiteCommand = new SQLiteCommand(StringLookup.zr(-1936998742) + "@id" + StringLookup.zr(-1937000728), sQLiteConnection);
+			sQLiteCommand.Parameters.AddWithValue("@id", by);
 			try
 			{
 				sQLiteDataReader = sQLiteCommand.ExecuteReader();
@@ -136,10 +138,11 @@ internal sealed partial class SqliteHelper
 		try
 		{
 			sQLiteConnection.Open();
-			string cmdText = StringLookup.zr(-1936998666) + by;
+			string cmdText = StringLookup.zr(-1936998666) + "@id";
 			string text2 = string.Empty;
 			int num = 0;
 			SQLiteCommand sQLiteCommand = new SQLiteCommand(cmdText, sQLiteConnection);
+			sQLiteCommand.Parameters.AddWithValue("@id", by);
 			try
 			{
 				sQLiteDataReader = sQLiteCommand.ExecuteReader();
@@ -205,7 +208,8 @@ internal sealed partial class SqliteHelper
 		try
 		{
 			sQLiteConnection.Open();
-			SQLiteCommand sQLiteCommand = new SQLiteCommand(StringLookup.zr(-1936998852) + by, sQLiteConnection);
+			SQLiteCommand sQLiteCommand = new SQLiteCommand(StringLookup.zr(-1936998852) + "@id", sQLiteConnection);
+			sQLiteCommand.Parameters.AddWithValue("@id", by);
 			try
 			{
 				using (sQLiteDataReader = sQLiteCommand.ExecuteReader())

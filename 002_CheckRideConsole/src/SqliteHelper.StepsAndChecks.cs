@@ -174,12 +174,13 @@ internal sealed partial class SqliteHelper
     string line = string.Empty;
     int index = 0;
     string[] rows;
-    rows = new string[SqliteHelper.ExecuteScalarInt(databasePath, StringLookup.zr(-1937000605) + table)];
+    rows = new string[SqliteHelper.ExecuteScalarInt(databasePath, StringLookup.zr(-1937000605) + "@id", new SQLiteParameter("@id", table))];
 		connection = new SQLiteConnection(StringLookup.zr(-1937005382) + databasePath + StringLookup.zr(-1936997219));
 		try
 		{
       connection.Open();
-      SQLiteCommand command = new SQLiteCommand(StringLookup.zr(-1937000793) + table + StringLookup.zr(-1937000728), connection);
+      SQLiteCommand command = new SQLiteCommand(StringLookup.zr(-1937000793) + "@id" + StringLookup.zr(-1937000728), connection);
+      command.Parameters.AddWithValue("@id", table);
 			try
 			{
         reader = command.ExecuteReader();
@@ -329,12 +330,13 @@ internal sealed partial class SqliteHelper
     string line = string.Empty;
     int index = 0;
     string[] rows;
-    rows = new string[SqliteHelper.ExecuteScalarInt(databasePath, StringLookup.zr(-1937000436) + table + StringLookup.zr(-1937000728))];
+    rows = new string[SqliteHelper.ExecuteScalarInt(databasePath, StringLookup.zr(-1937000436) + "@id" + StringLookup.zr(-1937000728), new SQLiteParameter("@id", table))];
 		connection = new SQLiteConnection(StringLookup.zr(-1937005382) + databasePath + StringLookup.zr(-1936997219));
 		try
 		{
       connection.Open();
-      SQLiteCommand command = new SQLiteCommand(StringLookup.zr(-1937000325) + table + StringLookup.zr(-1937000728), connection);
+      SQLiteCommand command = new SQLiteCommand(StringLookup.zr(-1937000325) + "@id" + StringLookup.zr(-1937000728), connection);
+      command.Parameters.AddWithValue("@id", table);
 			try
 			{
         reader = command.ExecuteReader();
