@@ -798,7 +798,7 @@ public sealed class ItemPickerForm : System.Windows.Forms.Form
 		numberKey2.Name = "exte_df_find_button_close";
 		numberKey2.Size = new System.Drawing.Size(66, 66);
 		numberKey2.TabIndex = 101;
-		numberKey2.Text = "Q";
+		numberKey2.Text = "A";
 		numberKey2.UseVisualStyleBackColor = true;
 		numberKey2.Click += new System.EventHandler(KeyButton_Click);
 		numberKey1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;

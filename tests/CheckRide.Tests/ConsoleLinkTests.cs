@@ -84,6 +84,11 @@ namespace CheckRide.Tests
             return (T)typeof(InstrumentForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(consoleForm);
         }
 
+        private static T Picker<T>(console::ItemPickerForm picker, string name)
+        {
+            return (T)typeof(console::ItemPickerForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(picker);
+        }
+
         // Runs the windows' message loop until the condition holds
         internal static bool Pump(Func<bool> condition)
         {
@@ -258,6 +263,18 @@ namespace CheckRide.Tests
             Assert.True(Pump(() => Equals(Simulator.Variables["PLANE LATITUDE"], latitude)), "POSITION=0.00|" + latitude + "|…");
             Assert.Equal(Convert.ToDouble(Control<TextBox>("primaryCodeBox").Text), Simulator.Variables["PLANE LONGITUDE"]);
             Assert.Equal(Convert.ToDouble(Control<TextBox>("headingBox").Text), Simulator.Variables["PLANE HEADING DEGREES TRUE"]);
+
+            // The airport picker (a click on the airport box opens it) takes a code typed on its own keys
+            using (console::ItemPickerForm picker = new console::ItemPickerForm())
+            {
+                picker.SetSearchText(string.Empty);
+                picker.Show();
+                foreach (char letter in "KMIA")
+                {
+                    Picker<Panel>(picker, "keyboardPanel").Controls.OfType<Button>().Single(key => key.Text == letter.ToString()).PerformClick();
+                }
+                Assert.Equal("KMIA", Picker<TextBox>(picker, "searchTextBox").Text);
+            }
         }
     }
 }
